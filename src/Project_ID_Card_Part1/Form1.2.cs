@@ -66,7 +66,6 @@ namespace Project_ID_Card_Part1
             MessageBox.Show("Selected paper size is not supported.\nMaximum paper size should be (320x400)mm.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        StartPage_Option _MyCard_StartPage_Option;
         public StartPage_Option MyCard_StartPage_Option
         {
             get
@@ -79,7 +78,6 @@ namespace Project_ID_Card_Part1
             }
         }
 
-        Mypanel _Wizard_Mypanel_1, _Wizard_Mypanel_2;
         public Mypanel Wizard_Mypanel
         {
             get
@@ -104,7 +102,6 @@ namespace Project_ID_Card_Part1
         }
 
 
-        ACTIVE_SIDE _MyCard_Active_Side;
         public ACTIVE_SIDE MyCard_Active_Side
         {
             get
@@ -117,7 +114,6 @@ namespace Project_ID_Card_Part1
             }
         }
 
-        Lable_Shape _MyCard_LabelSahpe;
         public Lable_Shape MyCard_LabelSahpe
         {
             get
@@ -130,7 +126,6 @@ namespace Project_ID_Card_Part1
             }
         }
 
-        PRESET _MyCard_Preset;
         public PRESET MyCard_Preset
         {
             get

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Net.Security;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Runtime.InteropServices;
 using System.Drawing.Drawing2D;
 using System.Reflection;
@@ -439,7 +438,7 @@ namespace Project_ID_Card_Part1
                 // Pending paint messages are processed here so the controls are fully drawn before
                 // anything captures them.
                 Application.DoEvents();
-                if (MyCard_Active_Side == ACTIVE_SIDE.Front)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     // The back side takes the front side's Region so both sides have the same
                     // outline before they are captured. The else branch copies it the other way
@@ -710,7 +709,7 @@ namespace Project_ID_Card_Part1
                             {
                                 an_Instance_of_MyPanel_Child_For_Export.Image = My_Get_and_Set.GET_IMAGE(this, Normalize_panel_1,
                                                     Normalize_panel_2, Send_Side_With_Mail,
-                                                    an_Instance_of_MyPanel_Child_For_Export.My_Image_Format, MyTextRenderingHint_BATCH, DPI_Export_Value);
+                                                    an_Instance_of_MyPanel_Child_For_Export.My_Image_Format, MyTextRenderingHint_BATCH, (int)DPI_Export_Value);
                             }
                             else
                             {

@@ -10,7 +10,6 @@ using System.Data;
 using System.Xml.Serialization;
 using BarcodeLib;
 using CustomControl.OrientAbleTextControls;
-using OledbUploader;
 using TranspControl;
 using CtrlCloneTst;
 using PickBoxTest;
@@ -121,7 +120,7 @@ namespace Project_ID_Card_Part1
                     this.toolStripButton35.Enabled = true;
                     // A cut happens only when the item's parent matches the active side, by the
                     // names "side1" and "side2"; otherwise nothing is cut.
-                    if ((MyCard_Active_Side ==  ACTIVE_SIDE.Front_Side) && (cloned_control.Parent.Name == "side1"))
+                    if ((MyCard_Active_Side ==  ACTIVE_SIDE.Side_1) && (cloned_control.Parent.Name == "side1"))
                     {
                         if (CHECK_FOR_LOCK_IN_CONTROL_FUNCTION(cloned_control))
                         {
@@ -191,7 +190,7 @@ namespace Project_ID_Card_Part1
                     this.contextMenuStrip1.Items[2].Enabled = true;
                     this.contextMenuStrip2.Items[0].Enabled = true;
                     this.toolStripButton35.Enabled = true;
-                    if ((MyCard_Active_Side == ACTIVE_SIDE.Front_Side) && (cloned_control.Parent.Name == "side1"))
+                    if ((MyCard_Active_Side == ACTIVE_SIDE.Side_1) && (cloned_control.Parent.Name == "side1"))
                     {
                         if (CHECK_FOR_LOCK_IN_CONTROL_FUNCTION(cloned_control))
                         {
@@ -305,7 +304,7 @@ namespace Project_ID_Card_Part1
                     // Only the active side is searched, matching the side the item is added to
                     // below.
                     int num1 = 2;
-                    if (MyCard_Active_Side ==  ACTIVE_SIDE.Front_Side)
+                    if (MyCard_Active_Side ==  ACTIVE_SIDE.Side_1)
                     {
                         foreach (Control control in this.canvas.Controls)
                         {
@@ -342,7 +341,7 @@ namespace Project_ID_Card_Part1
                     // truncated to whole pixels.
                     cloned_control.Size = new Size((int)((float)cloned_control.Width * curnt_zoom / Previous_Zoom_Value_For_Cut_Copy), (int)(cloned_control.Height * curnt_zoom / Previous_Zoom_Value_For_Cut_Copy));
 
-                    if (MyCard_Active_Side == ACTIVE_SIDE.Front_Side)
+                    if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                     {
                         // Centring uses the already scaled size, so the scaling step above must
                         // stay before this one.
@@ -398,7 +397,7 @@ namespace Project_ID_Card_Part1
                             // see a disposed control.
                             Selected_Control = null;
                             Delete_Click_buttn_Validation();
-                            if (MyCard_Active_Side ==  ACTIVE_SIDE.Front_Side)
+                            if (MyCard_Active_Side ==  ACTIVE_SIDE.Side_1)
                             {
                                 this.canvas.ContextMenuStrip = this.contextMenuStrip2;
                                 // After a delete, the side panel shows the properties of the
@@ -827,7 +826,7 @@ namespace Project_ID_Card_Part1
                         canvas.Size = new Size((int)((float)canvas.Width * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))), (int)(canvas.Height * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))));
                         side2.Size = new Size((int)((float)side2.Width * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))), (int)(side2.Height * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))));
 
-                        if (MyCard_Active_Side ==  ACTIVE_SIDE.Front_Side)
+                        if (MyCard_Active_Side ==  ACTIVE_SIDE.Side_1)
                         {
                             canvas.Visible = true;
                             canvas.Invalidate();

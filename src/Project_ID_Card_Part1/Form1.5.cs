@@ -9,10 +9,8 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 using Project_ID_Card_Part1.Properties;
 using CustomControl.OrientAbleTextControls;
-using Project_ID_Card_Part1.Data_Set_Make;
 using PickBoxTest;
 using System.Diagnostics.CodeAnalysis;
-using Project_ID_Card_Part1.Excel_Database;
 using BarcodeLib;
 using TranspControl;
 

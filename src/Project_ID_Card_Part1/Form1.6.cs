@@ -10,12 +10,7 @@ using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Timers;
-using OneDSI;
-using ProgressBarPanel;
 using CustomControl.OrientAbleTextControls;
-using BarCodeMaker;
-using RulerControl;
-using file_name;
 
 namespace Project_ID_Card_Part1
 {
@@ -747,7 +742,7 @@ namespace Project_ID_Card_Part1
             GraphicsPath p = new GraphicsPath();
             // Any shape other than the three handled here gets the full rectangle.
             Region s = new Region(r);
-            if (label_shape == Lable_Shape.Rectangle)
+            if (label_shape == Lable_Shape.Reactangle)
             {
                 s = new Region(r);
             }

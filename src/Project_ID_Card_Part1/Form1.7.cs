@@ -8,11 +8,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using CustomControl.OrientAbleTextControls;
 using System.Media;
 using System.Data.OleDb;
-using bases;
 using Project_ID_Card_Part1.Properties;
-using MicrosoftScripting.csc.Scripting;
-using System.Data.SQLite;
-using IDCardDesigner;
 
 using PdfSharp.Pdf;
 

@@ -12,13 +12,11 @@ using System.Data;
 using CustomControl.OrientAbleTextControls;
 using PickBoxTest;
 using BarcodeLib;
-using FindAllPrinters;
 
 namespace Project_ID_Card_Part1
 {
     public partial class Form1 : Form
     {
-        public Panel panel2;
 
         #region STEP_1 Events
         // Loading Background Image

@@ -10,7 +10,6 @@ using System.Net.Mail;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.Timers;
-using Project_ID_Card_Part1.Help;
 
 namespace Project_ID_Card_Part1
 {

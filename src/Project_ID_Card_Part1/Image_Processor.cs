@@ -277,7 +277,7 @@ namespace Project_ID_Card_Part1
                 path.AddArc(rec.X, rec.Y + rec.Height - rad, rad, rad, 90, 90);
                 g.FillPath(brush1, path);
             }
-            else if (MyCard_LabelShape ==Lable_Shape.Rectangle)
+            else if (MyCard_LabelShape ==Lable_Shape.Reactangle)
             {
                 g.FillRectangle(brush1, rec);
             }

@@ -91,6 +91,12 @@ namespace Project_ID_Card_Part1
             { return null; }
         }
 
+        /// <summary>SKELETON</summary>
+        public static PdfSharp.Pdf.PdfDocument GET_Adobe_Document(Form1 F1, Mypanel S1, Mypanel S2, string Which_Side)
+        {
+            return new PdfSharp.Pdf.PdfDocument();
+        }
+
         /// <summary>
         /// Fills every bound control on the front, and on the back when two sides are required,
         /// from row Index. Dataset bindings read Binding_Data_Table and act only when

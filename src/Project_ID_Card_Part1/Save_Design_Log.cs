@@ -9,7 +9,6 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using BarcodeLib;
 using CustomControl.OrientAbleTextControls;
-using Excel = Microsoft.Office.Interop.Excel;
 
 #endregion
 

@@ -1,0 +1,13 @@
+// SKELETON: placeholder dialog, to be replaced.
+using System.Drawing;
+using System.Drawing.Text;
+using System.Windows.Forms;
+
+namespace Project_ID_Card_Part1
+{
+    public partial class Logo_Propertie : Form
+    {
+        public Logo_Propertie(Form1 F1) { }
+
+    }
+}
