@@ -7,7 +7,7 @@ namespace Project_ID_Card_Part1
 {
     public partial class Splash : Form
     {
-        public Splash() { }
+        public Splash() { Shown += (s, e) => Close(); }
 
     }
 }
