@@ -1,0 +1,190 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Security;
+using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using CustomControl.OrientAbleTextControls;
+using Xunit;
+
+namespace Project_ID_Card_Part1.Tests
+{
+    /// <summary>
+    /// Data-set series (J30) and Mail &gt; Send (J37), under xvfb with MONO_IOMAP=all (the program
+    /// builds its paths with backslashes). Series files go to Application.StartupPath\DataSet.
+    /// </summary>
+    public class OutputDialogTestsB
+    {
+        static readonly string Folder = Application.StartupPath + "\\DataSet";
+
+        static T Find<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true)[0]; }
+
+        static Form1 New_Form1()
+        {
+            Form1 f1 = new Form1(string.Empty);
+            if (f1.canvas == null) { f1.canvas = new Mypanel(); f1.canvas.Size = new System.Drawing.Size(340, 215); }
+            if (f1.side2 == null) { f1.side2 = new Mypanel(); f1.side2.Size = f1.canvas.Size; }
+            return f1;
+        }
+
+        /// <summary>Deletes the series, and the DataSet folder if the test made it.</summary>
+        static void Clean_Up(string name, bool had_folder)
+        {
+            File.Delete(Folder + "\\" + name);
+            if (!had_folder && Directory.Exists(Folder) && !Directory.EnumerateFileSystemEntries(Folder).Any()) Directory.Delete(Folder);
+        }
+
+        [Fact]
+        public void Created_series_is_listed_and_feeds_bound_text_and_name_is_not_reused()
+        {
+            string name = "outb_" + Guid.NewGuid().ToString("N");
+            bool had_folder = Directory.Exists(Folder);
+            try
+            {
+                CreatDataSet cds = new CreatDataSet();
+                cds.Show();
+                Find<TextBox>(cds, "textBox1").Text = name;
+                Find<TextBox>(cds, "textBox2").Text = "Ann\r\n\r\nBob";
+                Find<Button>(cds, "button1").PerformClick();
+
+                Assert.Equal("Ann", MyFunctions.Get_First_Value_Of_Dataset(name));
+                Mypanel side = new Mypanel();
+                side.Controls.Add(new OrientedTextLabel { DataSet = true, Datasetname = name });
+                DataTable table = BindingDataTable.Get_Binding_Table(1, side, null);
+                Assert.Equal(new object[] { "Ann", "Bob" }, table.Rows.Cast<DataRow>().Select(r => r[name]).ToArray());
+
+                CreatDataSet again = new CreatDataSet();
+                again.Show();
+                Find<TextBox>(again, "textBox1").Text = name;
+                Find<TextBox>(again, "textBox2").Text = "Zed";
+                Find<Button>(again, "button1").PerformClick();
+                Assert.True(again.Visible);
+                Assert.Equal(new[] { "Ann", "Bob" }, File.ReadAllLines(Folder + "\\" + name));
+                again.Close();
+
+                Manage_Data_set mds = new Manage_Data_set(0, New_Form1());
+                mds.Show();
+                Assert.Contains(name, Find<ListBox>(mds, "listBox1").Items.Cast<string>());
+                mds.Close();
+            }
+            finally { Clean_Up(name, had_folder); }
+        }
+
+        [Fact]
+        public void Series_bound_on_the_back_side_is_not_deleted()
+        {
+            string name = "outb_" + Guid.NewGuid().ToString("N");
+            bool had_folder = Directory.Exists(Folder);
+            Directory.CreateDirectory(Folder);
+            File.WriteAllText(Folder + "\\" + name, "1\r\n");
+            try
+            {
+                Form1 f1 = New_Form1();
+                f1.side2.Controls.Add(new OrientedTextLabel { DataSet = true, Datasetname = name });
+                Manage_Data_set mds = new Manage_Data_set(0, f1);
+                mds.Show();
+                Find<ListBox>(mds, "listBox1").SelectedItem = name;
+                Find<Button>(mds, "button2").PerformClick();
+                Assert.True(File.Exists(Folder + "\\" + name));
+                Assert.Contains("in use", Find<Label>(mds, "label2").Text);
+                mds.Close();
+            }
+            finally { Clean_Up(name, had_folder); }
+        }
+
+        /// <summary>
+        /// One mail over SMTP offering only STARTTLS before TLS and AUTH LOGIN after it; returns
+        /// the user name and the message.
+        /// </summary>
+        static string[] Serve_One_Mail(TcpListener listener, X509Certificate2 cert)
+        {
+            using (TcpClient client = listener.AcceptTcpClient())
+            {
+                client.ReceiveTimeout = 20000;
+                Stream s = client.GetStream();
+                StreamReader r = new StreamReader(s);
+                string user = null;
+                StringBuilder data = null, message = null;
+                Action<string> send = t => { byte[] b = Encoding.ASCII.GetBytes(t + "\r\n"); s.Write(b, 0, b.Length); };
+                send("220 localhost ESMTP");
+                for (string line; (line = r.ReadLine()) != null; )
+                {
+                    if (data != null) { if (line == ".") { message = data; data = null; send("250 OK"); } else data.AppendLine(line); continue; }
+                    string cmd = line.ToUpperInvariant();
+                    if (cmd.StartsWith("EHLO")) send(s is SslStream ? "250-localhost\r\n250 AUTH LOGIN" : "250-localhost\r\n250 STARTTLS");
+                    else if (cmd == "STARTTLS") { send("220 Ready"); SslStream ssl = new SslStream(s); ssl.AuthenticateAsServer(cert); s = ssl; r = new StreamReader(s); }
+                    else if (cmd == "AUTH LOGIN" && s is SslStream) { send("334 VXNlcm5hbWU6"); user = Encoding.UTF8.GetString(Convert.FromBase64String(r.ReadLine())); send("334 UGFzc3dvcmQ6"); r.ReadLine(); send("235 OK"); }
+                    else if (cmd == "DATA" && user != null) { data = new StringBuilder(); send("354 Go on"); }
+                    else if (cmd == "QUIT") { send("221 Bye"); break; }
+                    else send(cmd.StartsWith("AUTH") || cmd == "DATA" ? "530 Not allowed" : "250 OK");
+                }
+                return new[] { user, message == null ? null : message.ToString() };
+            }
+        }
+
+        [Fact]
+        public void Mail_reaches_a_starttls_server_with_the_card_attached()
+        {
+            // A self-signed certificate for CN=localhost, trusted for this test only.
+            X509Certificate2 cert = new X509Certificate2(Convert.FromBase64String(
+            "MIIFxwIBAzCCBY0GCSqGSIb3DQEHAaCCBX4EggV6MIIFdjCCAnUGCSqGSIb3DQEHAaCCAmYEggJiMIICXjCCAloGCyqGSIb3" +
+            "DQEMCgEDoIICIjCCAh4GCiqGSIb3DQEJFgGgggIOBIICCjCCAgYwggFvoAMCAQICFAOyh4BwBlO7I+MO60Fq1jWjyvpJMA0G" +
+            "CSqGSIb3DQEBCwUAMBQxEjAQBgNVBAMMCWxvY2FsaG9zdDAgFw0yNjEyMTQwMzI4MzJaGA8yMTI2MTEyMDAzMjgzMlowFDES" +
+            "MBAGA1UEAwwJbG9jYWxob3N0MIGfMA0GCSqGSIb3DQEBAQUAA4GNADCBiQKBgQDIkQgF+f8hMI74iYsBpuuNhdjzXnjw+c3l" +
+            "q18Mrq15k9I3bS71vQo5gHA3bda1vsaLZSvi/9ZmHiLzv2NtPCDtv5jeEopqiAb4gw6fo+O9b6jHhqzG9XkVPJNhFr7UdnPj" +
+            "Jt6KJlAofOf7IBeBAE8vP7RDVOGfEMcXY/8j39kzEQIDAQABo1MwUTAdBgNVHQ4EFgQUtyyBVQ1HT+dR5TmX/BA11fS5FCcw" +
+            "HwYDVR0jBBgwFoAUtyyBVQ1HT+dR5TmX/BA11fS5FCcwDwYDVR0TAQH/BAUwAwEB/zANBgkqhkiG9w0BAQsFAAOBgQAqnvwZ" +
+            "a1dzBjNZ23POV7XZtRV58uFzjv9qzNgnwBqMaQx/FeEMZBppYJDfTjhuzRHHcHMUc04X3SWZW9zdRmPqpI+BUX2SBUUHeFpM" +
+            "8CnpsNKgwacpwmhe7XfLuShvZ4omKT96w76B4LFS/pFeT0ptlId7aecq8gDAu3MSM8NBVjElMCMGCSqGSIb3DQEJFTEWBBQ+" +
+            "6F7O1ayJ11ktwm7X50zKNFBg3jCCAvkGCSqGSIb3DQEHAaCCAuoEggLmMIIC4jCCAt4GCyqGSIb3DQEMCgECoIICpjCCAqIw" +
+            "HAYKKoZIhvcNAQwBAzAOBAjSTw2CYFMbJQICCAAEggKAHEccgW6yqW4xlAqykwIs88KtQmcEB5XBRDEdNso/YXKr9CkF7YFv" +
+            "zZtzjRGo8apRALqbZVUdADfZBdfQpNe4NHI8YMySfHcSw30AiIhk+GXzIGYGbNAlwmYbY8GFmU5J6W9z0wd6o8W863i3ncU6" +
+            "WtRZ7hiF/XYBpZ/jBcDgIO3ISiyq1eeAh6vZ+OaC/Q17nKDwWe9M1nNOyiO5BgVZ3uaeCDeV4I/vW45brU3TDdnl2NMm7xlD" +
+            "NUGDhczu9MowdxWw6UwLL6VRPSMekXflFYIp95oNtT9ufozhmkVUsLxWFT/UONIbO/Nqx0y/5seV0XPEXNtMLl7Kn0QFJIwZ" +
+            "U5DVEDC56SYlLRYxEe0rPp4ZypMgvq53yqLIuydINSb4RF13EmW+8rna1lRcd2Iea2fzApL/TSurFFhCh+SOgid6/0LrkTjx" +
+            "FQfMQMHGZj7TObpQ08uXb5+onJ4mHwDwJYKHY8XISV4MkCKNmto/FacPzmptCgSC2RH4jXcjc5x1Y8cs2BUw/wFSa02Wy7BH" +
+            "xQPKhT1rK7a/dI3OdhwFferTog+Fxo1Sbm/t+FqkDu8eDd18gqC0kem431nnPC9IThU5dlhd74ZnHbCfajAjRKfv6jka5O2N" +
+            "EySwCG7AGv9U5oxAASRazrCG+75JPPoDXR2tEM+fai+ewdy+dEcLyjE2eBxdeliZyv3h88zAZ7xDcDkTJw3nCkzKksm9cd7U" +
+            "0GuZtLw0ApcdgZWYX9bOltbYl3FG+WBRbx20n0+dspke36dhX5tojNoDe4k6LDpr1LHJ83QnR58FTKvcO9Ex6xHUToFExCHx" +
+            "mTTsZ8oEWkLx2Z4Sf/bW7ZV9pEzlwGHrXzElMCMGCSqGSIb3DQEJFTEWBBQ+6F7O1ayJ11ktwm7X50zKNFBg3jAxMCEwCQYF" +
+            "Kw4DAhoFAAQUUbz8/slGHVmmaeYR/4sAPa3edF4ECHwGOmh1yBLYAgIIAA=="), "");
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            ServicePointManager.ServerCertificateValidationCallback = (o, c, ch, e) => true;
+            try
+            {
+                string[] got = null;
+                Thread server = new Thread(() => got = Serve_One_Mail(listener, cert));
+                server.Start();
+                Form1 f1 = New_Form1();
+                // The settings file shipped beside the exe gives server, account and STARTTLS;
+                // only the port is this run's free one.
+                f1.App_data_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+                Mail_Send ms = new Mail_Send(f1);
+                Assert.Equal("localhost", f1.Mail_Cnfgr.SMTP_Server);
+                f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
+                ms.Show();
+                Find<TextBox>(ms, "textBox1").Text = "someone@example.com";
+                Find<Button>(ms, "button1").PerformClick();
+                Assert.StartsWith("The card has been sent", Find<Label>(ms, "label4").Text);
+                ms.Close();
+
+                Assert.True(server.Join(20000));
+                Assert.Equal(f1.Mail_Cnfgr.Email_ID, got[0]);
+                Assert.Contains("someone@example.com", got[1]);
+                Assert.Contains("ID_Card_Front.jpg", got[1]);
+                Assert.Contains("/9j/", got[1]); // base64 of a JPEG's first bytes
+            }
+            finally
+            {
+                ServicePointManager.ServerCertificateValidationCallback = null;
+                listener.Stop();
+            }
+        }
+    }
+}
