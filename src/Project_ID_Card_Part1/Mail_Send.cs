@@ -71,19 +71,28 @@ namespace Project_ID_Card_Part1
         #endregion
 
         #region Events
+        /// <summary>
+        /// Shows the outcome under the inputs: red for a refusal or failure, plain for success.
+        /// </summary>
+        void Show_Message(string Message, bool Is_Error)
+        {
+            label4.ForeColor = Is_Error ? Color.Red : SystemColors.ControlText;
+            label4.Text = Message;
+        }
+
         private void button1_Click(object sender, EventArgs e)
         {
             string Mail_To = textBox1.Text.Trim();
             string Which_Side = Side_Codes[Math.Max(comboBox1.SelectedIndex, 0)];
             if (Mail_To.Length == 0)
             {
-                label4.Text = "Enter the recipient's e-mail address.";
+                Show_Message("Enter the recipient's e-mail address.", true);
                 textBox1.Focus();
                 return;
             }
             if (F1.Mail_Cnfgr.Email_ID.Trim().Length == 0 || F1.Mail_Cnfgr.SMTP_Server.Trim().Length == 0)
             {
-                label4.Text = "The e-mail address or the SMTP server is missing in Mail_Settings.eltetix.";
+                Show_Message("The e-mail address or the SMTP server is missing in Mail_Settings.eltetix.", true);
                 return;
             }
 
@@ -99,7 +108,7 @@ namespace Project_ID_Card_Part1
                 }
                 catch (FormatException)
                 {
-                    label4.Text = "\"" + Mail_To + "\" is not a valid e-mail address.";
+                    Show_Message("\"" + Mail_To + "\" is not a valid e-mail address.", true);
                     textBox1.Focus();
                     return;
                 }
@@ -111,7 +120,7 @@ namespace Project_ID_Card_Part1
                 Card_Image = Get_Card_Image(Which_Side);
                 if (Card_Image == null)
                 {
-                    label4.Text = "The card could not be drawn.";
+                    Show_Message("The card could not be drawn.", true);
                     return;
                 }
                 MemoryStream Image_Stream = new MemoryStream();
@@ -124,17 +133,18 @@ namespace Project_ID_Card_Part1
                 SMTP_Client = F1.Mail_Cnfgr.Get_SMTP_Client();
                 if (SMTP_Client == null)
                 {
-                    label4.Text = "The mail settings in Mail_Settings.eltetix are not usable.";
+                    Show_Message("The mail settings in Mail_Settings.eltetix are not usable.", true);
                     return;
                 }
                 this.Cursor = Cursors.WaitCursor;
                 SMTP_Client.Send(Mail);
                 F1.Send_Side_With_Mail = Which_Side;
-                label4.Text = "The card has been sent to " + Mail_To + ".";
+                Show_Message("The card has been sent to " + Mail_To + ".", false);
             }
             catch (Exception ex)
             {
-                label4.Text = "The mail could not be sent: " + ex.Message;
+                Show_Message("The mail could not be sent: " + ex.Message
+                    + (ex.InnerException != null ? " " + ex.InnerException.Message : string.Empty), true);
             }
             finally
             {

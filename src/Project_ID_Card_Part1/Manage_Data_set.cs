@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
 
@@ -48,7 +49,7 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception ex)
             {
-                label2.Text = "The series could not be listed: " + ex.Message;
+                Show_Message("The series could not be listed: " + ex.Message, true);
             }
             if (Select_Index >= 0 && Select_Index < listBox1.Items.Count)
             {
@@ -70,6 +71,15 @@ namespace Project_ID_Card_Part1
         #endregion
 
         #region Events
+        /// <summary>
+        /// Shows the outcome under the inputs: red for a refusal or failure, plain for success.
+        /// </summary>
+        void Show_Message(string Message, bool Is_Error)
+        {
+            label2.ForeColor = Is_Error ? Color.Red : SystemColors.ControlText;
+            label2.Text = Message;
+        }
+
         private void Manage_Data_set_Load(object sender, EventArgs e)
         {
             Load_Dataset_List(_Selected_Index);
@@ -78,7 +88,7 @@ namespace Project_ID_Card_Part1
         private void listBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
             textBox1.Clear();
-            label2.Text = string.Empty;
+            Show_Message(string.Empty, true);
             Set_Buttons();
             if (listBox1.SelectedIndex < 0) return;
             try
@@ -87,7 +97,7 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception ex)
             {
-                label2.Text = "The series could not be read: " + ex.Message;
+                Show_Message("The series could not be read: " + ex.Message, true);
             }
         }
 
@@ -102,16 +112,16 @@ namespace Project_ID_Card_Part1
                 List<string> Values = CreatDataSet.Get_Values(textBox1.Lines);
                 if (Values.Count == 0)
                 {
-                    label2.Text = "A series needs at least one value; delete it instead.";
+                    Show_Message("A series needs at least one value; delete it instead.", true);
                     return;
                 }
                 File.WriteAllLines(Selected_Dataset_Path, Values.ToArray());
                 textBox1.Lines = Values.ToArray();
-                label2.Text = "\"" + listBox1.SelectedItem + "\" saved.";
+                Show_Message("\"" + listBox1.SelectedItem + "\" saved.", false);
             }
             catch (Exception ex)
             {
-                label2.Text = "The series could not be saved: " + ex.Message;
+                Show_Message("The series could not be saved: " + ex.Message, true);
             }
         }
 
@@ -126,14 +136,14 @@ namespace Project_ID_Card_Part1
             {
                 if (CHECK_VALIDATION_IN_PROJECT.CHECK_DATASET_ISIN_USE(F1, Dataset_Name))
                 {
-                    label2.Text = "\"" + Dataset_Name + "\" is in use on the card and can not be deleted.";
+                    Show_Message("\"" + Dataset_Name + "\" is in use on the card and can not be deleted.", true);
                     return;
                 }
             }
             catch (Exception)
             {
                 // Without the card sides the use can not be checked, so nothing is deleted.
-                label2.Text = "\"" + Dataset_Name + "\" can not be checked against the card and is not deleted.";
+                Show_Message("\"" + Dataset_Name + "\" can not be checked against the card and is not deleted.", true);
                 return;
             }
             try
@@ -141,11 +151,11 @@ namespace Project_ID_Card_Part1
                 int Index = listBox1.SelectedIndex;
                 File.Delete(Selected_Dataset_Path);
                 Load_Dataset_List(Math.Min(Index, listBox1.Items.Count - 2));
-                label2.Text = "\"" + Dataset_Name + "\" deleted.";
+                Show_Message("\"" + Dataset_Name + "\" deleted.", false);
             }
             catch (Exception ex)
             {
-                label2.Text = "The series could not be deleted: " + ex.Message;
+                Show_Message("The series could not be deleted: " + ex.Message, true);
             }
         }
 

@@ -159,7 +159,7 @@ namespace Project_ID_Card_Part1.Tests
             try
             {
                 string[] got = null;
-                Thread server = new Thread(() => got = Serve_One_Mail(listener, cert));
+                Thread server = new Thread(() => { try { got = Serve_One_Mail(listener, cert); } catch (Exception) { } }) { IsBackground = true };
                 server.Start();
                 Form1 f1 = New_Form1();
                 // The settings file shipped beside the exe gives server, account and STARTTLS;
