@@ -3,7 +3,10 @@ using System.Drawing.Imaging;
 
 namespace Project_ID_Card_Part1
 {
-    /// <summary>SKELETON</summary>
+    /// <summary>
+    /// What the batch export loop carries from one row to the next: the image of the current row,
+    /// the folder it goes to, and the file extension and image format of the export.
+    /// </summary>
     class MyPanel_Child_For_Export
     {
         public Image Image { get; set; }

@@ -91,10 +91,61 @@ namespace Project_ID_Card_Part1
             { return null; }
         }
 
-        /// <summary>SKELETON</summary>
+        /// <summary>
+        /// Makes a PDF of the card: one page for "F" (S1) or "B" (S2), two pages, front then back,
+        /// for "BOTH". Each page is the side's size in mm (the sides are the 100% zoom copies, at
+        /// 3.7795 px per mm) and holds the side as GET_IMAGE renders it at 300 DPI. Any failure,
+        /// including an unknown Which_Side, returns null.
+        /// </summary>
         public static PdfSharp.Pdf.PdfDocument GET_Adobe_Document(Form1 F1, Mypanel S1, Mypanel S2, string Which_Side)
         {
-            return new PdfSharp.Pdf.PdfDocument();
+            PdfSharp.Pdf.PdfDocument MyDocument = null;
+            try
+            {
+                string[] Sides;
+                if (Which_Side == "F" || Which_Side == "B")
+                { Sides = new string[] { Which_Side }; }
+                else if (Which_Side == "BOTH")
+                { Sides = new string[] { "F", "B" }; }
+                else
+                { return null; }
+
+                MyDocument = new PdfSharp.Pdf.PdfDocument();
+                foreach (string Side in Sides)
+                {
+                    Mypanel MySide = (Side == "F") ? S1 : S2;
+                    Bitmap MyBitMap = GET_IMAGE(F1, S1, S2, Side, System.Drawing.Imaging.ImageFormat.Png, TextRenderingHint.AntiAliasGridFit, 300);
+                    if (MySide == null || MyBitMap == null)
+                    {
+                        MyDocument.Dispose();
+                        return null;
+                    }
+
+                    PdfSharp.Pdf.PdfPage MyPage = MyDocument.AddPage();
+                    MyPage.Width = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Width / 3.7795276641845703);
+                    MyPage.Height = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Height / 3.7795276641845703);
+
+                    // The bitmap goes to the page as PNG data, stretched over the whole page.
+                    using (System.IO.MemoryStream MyStream = new System.IO.MemoryStream())
+                    {
+                        MyBitMap.Save(MyStream, System.Drawing.Imaging.ImageFormat.Png);
+                        MyBitMap.Dispose();
+                        MyStream.Position = 0;
+                        using (PdfSharp.Drawing.XImage MyImage = PdfSharp.Drawing.XImage.FromStream(MyStream))
+                        using (PdfSharp.Drawing.XGraphics gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(MyPage))
+                        {
+                            gfx.DrawImage(MyImage, 0, 0, MyPage.Width.Point, MyPage.Height.Point);
+                        }
+                    }
+                }
+                return MyDocument;
+            }
+            catch (Exception)
+            {
+                if (MyDocument != null)
+                { MyDocument.Dispose(); }
+                return null;
+            }
         }
 
         /// <summary>
