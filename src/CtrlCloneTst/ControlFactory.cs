@@ -75,6 +75,15 @@ namespace CtrlCloneTst
             if (bag == null) return null;
             return Create_Control(Deserialize(bag));
         }
+
+        /// <summary>
+        /// A new element of the same type with the same properties, made without the clipboard
+        /// (the side copies Form1.Do_Normalize_My_Panels makes).
+        /// </summary>
+        public static Control Clone(Control ctrl)
+        {
+            return Create_Control(Deserialize(Serialize(Get_Properties(ctrl))));
+        }
         #endregion
 
         #region Property bag

@@ -705,11 +705,16 @@ namespace Project_ID_Card_Part1
                         // e.g. pass 7 writes "7.pdf".
                         mi = delegate
                         {
+                            // Each pass puts its own row's values on the cards first.
+                            My_Get_and_Set.SET_ValueChanger(Total_Side_Taken_by_User, Normalize_panel_1, Normalize_panel_2, Send_Index,
+                                                    Binding_DataTable, Send_Mail_With_Excel, Send_Mail_With_Dataset);
                             if (My_Export_type == Export_Side.Export_Type.Image)
                             {
                                 an_Instance_of_MyPanel_Child_For_Export.Image = My_Get_and_Set.GET_IMAGE(this, Normalize_panel_1,
                                                     Normalize_panel_2, Send_Side_With_Mail,
                                                     an_Instance_of_MyPanel_Child_For_Export.My_Image_Format, MyTextRenderingHint_BATCH, (int)DPI_Export_Value);
+                                an_Instance_of_MyPanel_Child_For_Export.Image.Save(an_Instance_of_MyPanel_Child_For_Export.imagePath + "\\" + Send_Index.ToString()
+                                                    + an_Instance_of_MyPanel_Child_For_Export.extension, an_Instance_of_MyPanel_Child_For_Export.My_Image_Format);
                             }
                             else
                             {

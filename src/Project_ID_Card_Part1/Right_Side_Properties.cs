@@ -653,7 +653,7 @@ namespace Project_ID_Card_Part1
         /// Copies the element's current settings into the shared RHS_ fields. Only fields that the
         /// element's type uses are touched. Barcode and signature elements load nothing.
         /// </summary>
-        static void RHS_Load_Properties(Control RHS_Control)
+        internal static void RHS_Load_Properties(Control RHS_Control)
         {
             // Errors are swallowed, so fields loaded before the failure keep their new values and
             // the rest keep their old ones.

@@ -31,7 +31,7 @@ namespace Project_ID_Card_Part1
         public bool FIV { get; set; }
         public float Rotational_Angle { get; set; }
         public float BRITNESS { get; set; }
-        public float CONTRAST { get; set; }
+        public float CONTRAST { get; set; } = 1;
         public int IMAGE_HUE { get; set; }
         public float IMAGE_TRANSPRANCY { get; set; } = 100;
 
