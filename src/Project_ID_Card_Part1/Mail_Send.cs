@@ -48,18 +48,20 @@ namespace Project_ID_Card_Part1
 
         #region Mail
         /// <summary>
-        /// Draws the side as the image export does: from the 100% copies Do_Normalize_My_Panels
-        /// makes when they exist, else from the sides themselves. Null if it can not be drawn.
+        /// Draws the side as the image export does, from the 100%-zoom copies
+        /// Do_Normalize_My_Panels makes, which are released again. Null if it can not be drawn.
         /// </summary>
         Bitmap Get_Card_Image(string Which_Side)
         {
-            Mypanel S1 = F1.Normalize_panel_1, S2 = F1.Normalize_panel_2;
-            if (S1 == null)
+            try
             {
-                S1 = F1.canvas;
-                S2 = F1.side2;
+                F1.Do_Normalize_My_Panels();
+                return My_Get_and_Set.GET_IMAGE(F1, F1.Normalize_panel_1, F1.Normalize_panel_2, Which_Side, ImageFormat.Jpeg, TextRenderingHint.AntiAliasGridFit, Mail_DPI);
             }
-            return My_Get_and_Set.GET_IMAGE(F1, S1, S2, Which_Side, ImageFormat.Jpeg, TextRenderingHint.AntiAliasGridFit, Mail_DPI);
+            finally
+            {
+                F1.Do_Null_My_Normalize_Panels();
+            }
         }
 
         static string Get_Attachment_Name(string Which_Side)
