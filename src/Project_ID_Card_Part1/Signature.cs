@@ -111,10 +111,19 @@ namespace Project_ID_Card_Part1
 
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)
         {
-            // An image signature is not drawn on; Clear goes back to drawing.
-            if (e.Button != MouseButtons.Left || Single_Image != null)
+            if (e.Button != MouseButtons.Left)
             {
                 return;
+            }
+            // A chosen image is not drawn on (Clear goes back to drawing); the built-in
+            // "Default" image of a new signature gives way to the first stroke.
+            if (Single_Image != null)
+            {
+                if (Single_Image_Path != "Default")
+                {
+                    return;
+                }
+                Drop_Single_Image();
             }
             Drawing = true;
             Stroke_Number++;
