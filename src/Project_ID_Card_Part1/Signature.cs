@@ -11,7 +11,8 @@ namespace Project_ID_Card_Part1
     /// mouse in the box (strokes) or taken from one image file. OK writes the pen, background and
     /// the strokes or image to the element and records the change for undo.
     /// The box has the element's proportions; strokes are kept here in box coordinates and are
-    /// scaled to the element's own pixels when they are written back.
+    /// scaled to the element's own pixels at 100% zoom (as the side draws them) when they are
+    /// written back.
     /// </summary>
     public partial class Signature : Form
     {
@@ -19,7 +20,7 @@ namespace Project_ID_Card_Part1
         Signature_Control SC;
 
         /// <summary>
-        /// Box pixels per element pixel.
+        /// Box pixels per element pixel at 100% zoom.
         /// </summary>
         float Box_Scale = 1;
 
@@ -64,12 +65,18 @@ namespace Project_ID_Card_Part1
         /// </summary>
         void Load_Signature()
         {
-            int maxW = pictureBox1.Width;
-            int maxH = pictureBox1.Height;
-            if (SC.Width > 0 && SC.Height > 0)
+            // The element's size at 100% zoom, the scale its strokes are kept in.
+            float zoom = 1;
+            if (SC.Parent is Mypanel && ((Mypanel)SC.Parent).Curnt_ZoomValue_For_Mypanel > 0)
             {
-                Box_Scale = Math.Min((float)maxW / SC.Width, (float)maxH / SC.Height);
-                pictureBox1.Size = new Size(Math.Max(1, (int)(SC.Width * Box_Scale)), Math.Max(1, (int)(SC.Height * Box_Scale)));
+                zoom = ((Mypanel)SC.Parent).Curnt_ZoomValue_For_Mypanel / 100f;
+            }
+            float W = SC.Width / zoom;
+            float H = SC.Height / zoom;
+            if (W > 0 && H > 0)
+            {
+                Box_Scale = Math.Min(pictureBox1.Width / W, pictureBox1.Height / H);
+                pictureBox1.Size = new Size(Math.Max(1, (int)(W * Box_Scale)), Math.Max(1, (int)(H * Box_Scale)));
             }
 
             Pen_Color = SC.PEN_COLOR;
@@ -285,7 +292,8 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Writes the pen, the background and either the image or the strokes (scaled from the
-        /// box to the element's pixels) to the element, then records the change for undo.
+        /// box to the element's pixels at 100% zoom) to the element, then records the change for
+        /// undo.
         /// </summary>
         internal void Apply_Signature()
         {
