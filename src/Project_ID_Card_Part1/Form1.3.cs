@@ -780,7 +780,7 @@ namespace Project_ID_Card_Part1
                 }
                 if ((_result_For_ExcelBinding) && (ExcelBatching.MyExcel_Table != null))
                 {
-                    value = Math.Max(value, ExcelBatching.MyExcel_Table.Rows.Count);
+                    value = Math.Max(value, ExcelBatching.MyExcel_Table.Rows.Count - 1);
                 }
                 // At least one card is always exported, and the total is capped at 10000. For
                 // example, 120 dataset rows and 300 spreadsheet rows give 300, and 15000 rows give
@@ -943,7 +943,7 @@ namespace Project_ID_Card_Part1
                         }
                         else if ((Send_Mail_With_Dataset == false) && Send_Mail_With_Excel)
                         {
-                            export_count = ExcelBatching.MyExcel_Table.Rows.Count;
+                            export_count = ExcelBatching.MyExcel_Table.Rows.Count - 1;
                         }
 
 

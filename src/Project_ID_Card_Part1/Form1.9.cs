@@ -1074,7 +1074,7 @@ namespace Project_ID_Card_Part1
                             }
                             else
                             {
-                                export_count = ExcelBatching.MyExcel_Table.Rows.Count;
+                                export_count = ExcelBatching.MyExcel_Table.Rows.Count - 1;
                             }
                             Total_Side_Taken_by_User = Required_no_of_sides;
                             batch_export_path = _fbd.SelectedPath;

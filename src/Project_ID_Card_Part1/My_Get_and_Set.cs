@@ -160,6 +160,8 @@ namespace Project_ID_Card_Part1
             string _Column_Name = string.Empty;
             int Column_Index = 0;
             int Running_Row_index = Index;
+            // Row 0 of the spreadsheet holds the column names, so data row Index is the next one.
+            int Excel_Row_index = Index + 1;
 
             foreach (Control o1 in S1.Controls)
             {
@@ -186,7 +188,7 @@ namespace Project_ID_Card_Part1
                                 if (_ExcelBinding)
                                 {
                                     int Excel_Column_Index = ((OrientedTextLabel)o1).ExcelBinding_ColumnIndex;
-                                    o1.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                    o1.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                 }
                             }
                         }
@@ -319,9 +321,9 @@ namespace Project_ID_Card_Part1
                                 {
                                     // Rows past the end of the sheet get a blank address, which
                                     // clears the photo below instead of throwing.
-                                    if (Running_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
+                                    if (Excel_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
                                     {
-                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                     }
                                     else
                                     {
@@ -330,9 +332,9 @@ namespace Project_ID_Card_Part1
                                 }
                                 else
                                 {
-                                    // Without Excel batching the first sheet row serves as the
+                                    // Without Excel batching the first data row serves as the
                                     // preview value.
-                                    ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[0][Excel_Column_Index]);
+                                    ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[1][Excel_Column_Index]);
                                 }
                             }
 
@@ -417,7 +419,7 @@ namespace Project_ID_Card_Part1
                                     if (_ExcelBinding)
                                     {
                                         int Excel_Column_Index = ((OrientedTextLabel)o2).ExcelBinding_ColumnIndex;
-                                        o2.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                        o2.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                     }
                                 }
                             }
@@ -533,9 +535,9 @@ namespace Project_ID_Card_Part1
                                     int Excel_Column_Index = ((T_PicBox)o2).ExcelBinding_ColumnIndex;
                                     if (_ExcelBinding)
                                     {
-                                        if (Running_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
+                                        if (Excel_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
                                         {
-                                            ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                            ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                         }
                                         else
                                         {
@@ -544,7 +546,7 @@ namespace Project_ID_Card_Part1
                                     }
                                     else
                                     {
-                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[0][Excel_Column_Index]);
+                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[1][Excel_Column_Index]);
                                     }
                                 }
 

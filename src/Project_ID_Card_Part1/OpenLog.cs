@@ -347,12 +347,12 @@ namespace Project_ID_Card_Part1
                         else
                         {
                             string Image_Address = s.OTC_Datasetname;
-                            string[] full_path = Image_Address.Split(new char[] { '\\' });
+                            string[] full_path = Image_Address.Split(new char[] { '\\', '/' });
                             string old_File_Name = full_path[full_path.Length - 1];
                             string[] Ary_of_Image = Directory.GetFiles(Application.StartupPath + "/images", "*.dld", System.IO.SearchOption.AllDirectories);
                             foreach (string PATH in Ary_of_Image)
                             {
-                                full_path = PATH.Split(new char[] { '\\' });
+                                full_path = PATH.Split(new char[] { '\\', '/' });
                                 string File_Name = full_path[full_path.Length - 1];
                                 if (File_Name == old_File_Name)
                                 {

@@ -1012,7 +1012,7 @@ namespace Project_ID_Card_Part1
                 string[] filenames = Directory.GetFiles(Application.StartupPath + "\\DataSet", "*.*", SearchOption.AllDirectories);
                 foreach (string fname in filenames)
                 {
-                    string[] parts = fname.Split(new char[] { '\\' });
+                    string[] parts = fname.Split(new char[] { '\\', '/' });
                     CB.Items.Add(parts[parts.Length - 1]);
                 }
             }
