@@ -53,7 +53,7 @@ namespace Project_ID_Card_Part1.Tests
             Assert.Equal(Color.Blue, Label.ForeColor1);
             Assert.Equal(90, Label.RotationAngle);
 
-            My_Get_and_Set.SET_ValueChanger(1, F1.canvas, null, 2, null, true, false);
+            My_Get_and_Set.SET_ValueChanger(1, F1.canvas, null, 1, null, true, false);
             Assert.Equal("Rome \"IT\"", Label.Text);
             File.Delete(Csv);
         }
