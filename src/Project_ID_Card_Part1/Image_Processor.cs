@@ -207,10 +207,14 @@ namespace Project_ID_Card_Part1
                 if (FIV == true)
                 {
                     // Rotate180FlipX gives a vertical flip.
+                    // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+                    MyTempImage = (Bitmap)MyTempImage.Clone();
                     MyTempImage.RotateFlip(System.Drawing.RotateFlipType.Rotate180FlipX);
                 }
                 if (FIH == true)
                 {
+                    // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+                    MyTempImage = (Bitmap)MyTempImage.Clone();
                     MyTempImage.RotateFlip(System.Drawing.RotateFlipType.RotateNoneFlipX);
                 }
 

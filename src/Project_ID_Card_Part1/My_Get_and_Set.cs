@@ -626,10 +626,14 @@ namespace Project_ID_Card_Part1
                 if (FIV == true)
                 {
                     // Rotate180FlipX is the same as a vertical flip, so FIV mirrors top to bottom.
+                    // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+                    BMP = (Bitmap)BMP.Clone();
                     BMP.RotateFlip(System.Drawing.RotateFlipType.Rotate180FlipX);
                 }
                 if (FIH == true)
                 {
+                    // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+                    BMP = (Bitmap)BMP.Clone();
                     BMP.RotateFlip(System.Drawing.RotateFlipType.RotateNoneFlipX);
                 }
 
@@ -717,6 +721,8 @@ namespace Project_ID_Card_Part1
                 MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
                 // The back is turned 180 degrees, so in the stacked cell it is upside down
                 // relative to the front.
+                // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+                MYBMP2 = (Bitmap)MYBMP2.Clone();
                 MYBMP2.RotateFlip(RotateFlipType.Rotate180FlipNone);
                 G.DrawImage(MYBMP2, new Rectangle(0, Printpage_Height + Front_Back_Sides_Margin, Printpage_width, Printpage_Height));
                 MYBMP2.Dispose(); MYBMP2 = null;
@@ -785,6 +791,8 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP2 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.DrawToBitmap(MYBMP2, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
                 MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
+                // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+                MYBMP2 = (Bitmap)MYBMP2.Clone();
                 MYBMP2.RotateFlip(RotateFlipType.Rotate180FlipNone);
                 MYBMP2 = new Bitmap(MYBMP2, Printpage_width, Printpage_Height);
                 G.DrawImage(MYBMP2, new Rectangle(0, Printpage_Height - (Front_Back_Sides_Margin / 2) + Front_Back_Sides_Margin, Printpage_width, Printpage_Height - (Front_Back_Sides_Margin / 2)));

@@ -143,6 +143,8 @@ namespace BarcodeLib
                     format.Dispose();
                 }
             }
+            // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
+            bmp = (Bitmap)bmp.Clone();
             bmp.RotateFlip(RotateFlipType);
             return bmp;
         }
