@@ -12,7 +12,7 @@ namespace BarcodeLibTest
     /// Barcode properties dialog. It encodes the chosen type and value with BarcodeLib and hands
     /// the image and settings to Form1.barcode, which puts a new barcode element on the card. In
     /// "Prop" mode the dialog opens with the selected barcode's settings, and the new element
-    /// takes the old one's place: same location, and the old element is removed.
+    /// takes the old one's place: same location and layer, and the old element is removed.
     /// </summary>
     public partial class TestApp : Form
     {
@@ -271,7 +271,10 @@ namespace BarcodeLibTest
                 }
                 if (made != null)
                 {
+                    // It keeps the old one's place and layer.
                     made.Location = old.Location;
+                    made.TabIndex = old.TabIndex;
+                    side.Controls.SetChildIndex(made, side.Controls.GetChildIndex(old));
                     made.TRANSPARENT_BACKGROUND = ((BarCode_PicBox)old).TRANSPARENT_BACKGROUND;
                     made.TRANSPRANCY = ((BarCode_PicBox)old).TRANSPRANCY;
                     try
