@@ -102,6 +102,8 @@ namespace Project_ID_Card_Part1
         {
             // Collapsing Panel2 hides the right-hand pane and gives the full width to Panel1.
             splitContainer1.Panel2Collapsed = true;
+            // Under Mono collapsing one panel does not open the other.
+            splitContainer1.Panel1Collapsed = false;
         }
         // MY_TEMPLATES
         private void toolStripButton19_Click(object sender, EventArgs e)

@@ -662,6 +662,9 @@ namespace Project_ID_Card_Part1
             try
             {
                 Right_Side_Properties.RHS_Loading_Properties = true;
+                // Under Mono both panels of a split container can be collapsed at once, so the
+                // pane is opened here as well.
+                splitContainer1.Panel2Collapsed = false;
                 if (c.GetType() == typeof(OrientedTextLabel))
                 {
                     textBox6.Text = Right_Side_Properties.RHS_Update_Text;
@@ -913,7 +916,7 @@ namespace Project_ID_Card_Part1
                 trackBar2.Value = Math.Max(trackBar2.Minimum, Math.Min(trackBar2.Maximum, 0));
                 trackBar3.Value = Math.Max(trackBar3.Minimum, Math.Min(trackBar3.Maximum, 100));
                 trackBar4.Value = Math.Max(trackBar4.Minimum, Math.Min(trackBar4.Maximum, 0));
-                trackBar5.Value = Math.Max(trackBar5.Minimum, Math.Min(trackBar5.Maximum, 0));
+                trackBar5.Value = Math.Max(trackBar5.Minimum, Math.Min(trackBar5.Maximum, 100));
                 checkBox1.Checked = false;
                 checkBox2.Checked = false;
                 checkBox3.Checked = false;
@@ -925,7 +928,7 @@ namespace Project_ID_Card_Part1
                     side.CONTRAST = 1;
                     side.GAMMA = 1;
                     side.HUE = 0;
-                    side.SATURATION = 0;
+                    side.SATURATION = 100;
                     side.SEPIA = false;
                     side.GRAYSCALE = false;
                     side.FIV = false;

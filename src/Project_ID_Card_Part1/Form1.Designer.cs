@@ -925,6 +925,7 @@ namespace Project_ID_Card_Part1
             // 
             this.rulerControl2.Location = new System.Drawing.Point(0, 0);
             this.rulerControl2.Name = "rulerControl2";
+            this.rulerControl2.Orientation = System.Windows.Forms.Orientation.Vertical;
             this.rulerControl2.Size = new System.Drawing.Size(24, 600);
             this.rulerControl2.TabIndex = 0;
             // 

@@ -7,7 +7,7 @@ namespace Project_ID_Card_Part1
 {
     /// <summary>
     /// The adjustments of a card's background image. The neutral values are brightness 0,
-    /// contrast 1, gamma 1, hue 0 and saturation 0, which give back the image unchanged.
+    /// contrast 1, gamma 1, hue 0 and saturation 100, which give back the image unchanged.
     /// </summary>
     static class Paintclass_BackgroundSetting
     {
@@ -19,8 +19,8 @@ namespace Project_ID_Card_Part1
         /// a factor around mid grey (trackBar3 / 100, 1 unchanged, 0 flat grey). Gamma is the
         /// gamma correction as ImageAttributes.SetGamma applies it, out = in ^ Gamma (1 unchanged,
         /// above 1 darker; 0 or less is taken as 1). Hue turns the colours by that many degrees
-        /// (-180..180). Saturation is a change in percent (-100 grey, 0 unchanged, 100 twice as
-        /// strong). GrayScale and Sepia tone the image; FIV flips it upside down and FIH mirrors
+        /// (-180..180). Saturation is in percent of the image's own (0 grey, 100 unchanged, 200
+        /// twice as strong), as Image_Processor.UpdateImage takes it. GrayScale and Sepia tone the image; FIV flips it upside down and FIH mirrors
         /// it left to right. Any failure returns null.
         /// </summary>
         public static Bitmap Background_Setting_Funtion(Bitmap Source, int Brightness, float Contrast, float Gamma, int Hue, int Saturation, bool Sepia, bool GrayScale, bool FIV, bool FIH)
@@ -34,9 +34,9 @@ namespace Project_ID_Card_Part1
                 {
                     _Matrix = Multiply(_Matrix, Hue_Matrix(Hue));
                 }
-                if (Saturation != 0)
+                if (Saturation != 100)
                 {
-                    _Matrix = Multiply(_Matrix, Saturation_Matrix(Math.Max(0f, 1f + Saturation / 100f)));
+                    _Matrix = Multiply(_Matrix, Saturation_Matrix(Math.Max(0f, Saturation / 100f)));
                 }
                 if (GrayScale)
                 {
