@@ -79,7 +79,11 @@ namespace Project_ID_Card_Part1
             Set_Fitting_Cells();
             Loading = false;
             Update_Info();
-            printPreviewControl1.Document = printDocument1;
+            // Without a printer there are no pages to lay out.
+            if (comboBox1.Items.Count > 0)
+            {
+                printPreviewControl1.Document = printDocument1;
+            }
         }
 
         #region Options
@@ -239,6 +243,10 @@ namespace Project_ID_Card_Part1
             numericUpDown4.Maximum = _Shown;
             label6.Text = Total_Cells().ToString() + " card(s) on " + _Pages.ToString() + " page(s)."
                 + (_Pages > _Shown ? "\nThe preview shows the first " + _Shown.ToString() + "." : "");
+            if (comboBox1.Items.Count == 0)
+            {
+                label6.Text = "No printer is installed.";
+            }
         }
         #endregion
 

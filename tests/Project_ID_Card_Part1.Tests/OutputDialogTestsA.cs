@@ -1,0 +1,151 @@
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.Windows.Forms;
+using CustomControl.OrientAbleTextControls;
+using Project_ID_Card_Part1;
+using Xunit;
+
+namespace Project_ID_Card_Part1.Tests
+{
+    /// <summary>
+    /// The export options, print and user-profile dialogs as Form1 uses them (J32-J36).
+    /// </summary>
+    public class OutputDialogTestsA
+    {
+        /// <summary>
+        /// Runs the document's events as PrintDocument.Print does, each page into a bitmap of
+        /// Letter size at 1/100 inch, so no printer is needed. Returns the pages.
+        /// </summary>
+        static List<Bitmap> Print_To_Bitmaps(PrintDocument Document)
+        {
+            System.Reflection.BindingFlags F = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
+            List<Bitmap> Pages = new List<Bitmap>();
+            typeof(PrintDocument).GetMethod("OnBeginPrint", F).Invoke(Document, new object[] { new PrintEventArgs() });
+            PrintPageEventArgs E;
+            do
+            {
+                Bitmap B = new Bitmap(850, 1100);
+                Pages.Add(B);
+                E = new PrintPageEventArgs(Graphics.FromImage(B), new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+                typeof(PrintDocument).GetMethod("OnPrintPage", F).Invoke(Document, new object[] { E });
+            } while (E.HasMorePages && Pages.Count < 10);
+            typeof(PrintDocument).GetMethod("OnEndPrint", F).Invoke(Document, new object[] { new PrintEventArgs() });
+            return Pages;
+        }
+
+        static OrientedTextLabel Label_On(Mypanel Side, string Text, Point At)
+        {
+            OrientedTextLabel L = new OrientedTextLabel();
+            L.Text = Text;
+            L.Location = At;
+            L.Size = new Size(80, 20);
+            Side.Controls.Add(L);
+            return L;
+        }
+
+        static T Find<T>(Control Parent, System.Predicate<T> Match) where T : Control
+        {
+            foreach (Control C in Parent.Controls)
+            {
+                if (C is T && Match((T)C)) { return (T)C; }
+                T Inner = Find(C, Match);
+                if (Inner != null) { return Inner; }
+            }
+            return null;
+        }
+
+        [Fact]
+        public void Export_options_set_the_batch_flags_Form1_reads()
+        {
+            Form1 F1 = new Form1(string.Empty);
+            F1.Required_no_of_sides = 1;
+            Export_Side D = new Export_Side(F1);
+            // Form1 disables the spreadsheet batch when no field is bound to it.
+            D.checkBox3.Enabled = false;
+            D.Shown += delegate
+            {
+                D.checkBox2.Checked = true;
+                D.checkBox3.Checked = true;
+                ((Button)D.AcceptButton).PerformClick();
+            };
+            Assert.Equal(DialogResult.OK, D.ShowDialog());
+            Assert.True(F1.Send_Mail_With_Dataset);
+            Assert.False(F1.Send_Mail_With_Excel);
+            Assert.Equal("F", D.Which_Side);
+            D.Dispose();
+        }
+
+        [Fact]
+        public void Print_puts_one_card_per_spreadsheet_row_and_restores_the_design()
+        {
+            Form1 F1 = new Form1(string.Empty);
+            F1.Required_no_of_sides = 1;
+            F1.canvas = new Mypanel();
+            F1.canvas.Size = new Size(120, 80);
+            OrientedTextLabel L = Label_On(F1.canvas, "design", new Point(5, 5));
+            L.ExcelBinding = true;
+            L.ExcelBinding_ColumnIndex = 0;
+            DataTable Sheet = new DataTable();
+            Sheet.Columns.Add("Name");
+            Sheet.Rows.Add("r0"); Sheet.Rows.Add("r1"); Sheet.Rows.Add("r2");
+            ExcelBatching.MyExcel_Table = Sheet;
+            try
+            {
+                // Each capture of the side paints it; record what the label holds then.
+                List<string> Painted = new List<string>();
+                F1.canvas.Paint += delegate (object o, PaintEventArgs e)
+                {
+                    Painted.Add(L.Text);
+                    e.Graphics.FillRectangle(Brushes.Red, 0, 0, 120, 80);
+                };
+                Print P = new Print(F1);
+                Assert.False(P.checkBox1.Enabled);
+                P.checkBox2.Checked = true;
+
+                List<Bitmap> Pages = Print_To_Bitmaps(P.printDocument1);
+
+                // A 120 x 80 side is 125 x 83 on paper; cells go left to right, 10 apart.
+                Assert.Single(Pages);
+                Assert.Equal(Color.Red.ToArgb(), Pages[0].GetPixel(110, 90).ToArgb());
+                Assert.Equal(Color.Red.ToArgb(), Pages[0].GetPixel(380, 90).ToArgb());
+                Assert.NotEqual(Color.Red.ToArgb(), Pages[0].GetPixel(515, 90).ToArgb());
+                Assert.Equal(new[] { "r0", "r1", "r2" }, Painted.ToArray());
+                Assert.Equal("design", L.Text);
+                P.Dispose();
+            }
+            finally { ExcelBatching.MyExcel_Table = null; }
+        }
+
+        [Fact]
+        public void Profile_edits_the_copy_and_returns_it_at_full_size()
+        {
+            Form1 F1 = new Form1(string.Empty);
+            Mypanel Copy = new Mypanel();
+            Copy.Size = new Size(400, 300);
+            OrientedTextLabel L = Label_On(Copy, "Old", new Point(100, 50));
+            ShowUserProfile D = new ShowUserProfile(F1.pb);
+            D.ActivePanel = Copy;
+            // Form1 shrinks a copy too large for panel1, and tells the zoom.
+            Copy.Size = new Size(200, 150);
+            D.Zoom_Value = 50;
+            Point Shown_At = Point.Empty;
+            D.Shown += delegate
+            {
+                Shown_At = L.Location;
+                TextBox Field = Find<TextBox>(D, T => T.Text == "Old");
+                if (Field != null) { Field.Text = "New"; }
+                ((Button)D.AcceptButton).PerformClick();
+            };
+            Assert.Equal(DialogResult.OK, D.ShowDialog());
+            D.Dispose();
+
+            Assert.Equal(new Point(50, 25), Shown_At);
+            Assert.Equal("New", L.Text);
+            Assert.Equal(new Point(100, 50), L.Location);
+            Assert.False(Copy.IsDisposed);
+            Assert.Same(Copy, L.Parent);
+        }
+    }
+}
