@@ -91,10 +91,61 @@ namespace Project_ID_Card_Part1
             { return null; }
         }
 
-        /// <summary>SKELETON</summary>
+        /// <summary>
+        /// Makes a PDF of the card: one page for "F" (S1) or "B" (S2), two pages, front then back,
+        /// for "BOTH". Each page is the side's size in mm (the sides are the 100% zoom copies, at
+        /// 3.7795 px per mm) and holds the side as GET_IMAGE renders it at 300 DPI. Any failure,
+        /// including an unknown Which_Side, returns null.
+        /// </summary>
         public static PdfSharp.Pdf.PdfDocument GET_Adobe_Document(Form1 F1, Mypanel S1, Mypanel S2, string Which_Side)
         {
-            return new PdfSharp.Pdf.PdfDocument();
+            PdfSharp.Pdf.PdfDocument MyDocument = null;
+            try
+            {
+                string[] Sides;
+                if (Which_Side == "F" || Which_Side == "B")
+                { Sides = new string[] { Which_Side }; }
+                else if (Which_Side == "BOTH")
+                { Sides = new string[] { "F", "B" }; }
+                else
+                { return null; }
+
+                MyDocument = new PdfSharp.Pdf.PdfDocument();
+                foreach (string Side in Sides)
+                {
+                    Mypanel MySide = (Side == "F") ? S1 : S2;
+                    Bitmap MyBitMap = GET_IMAGE(F1, S1, S2, Side, System.Drawing.Imaging.ImageFormat.Png, TextRenderingHint.AntiAliasGridFit, 300);
+                    if (MySide == null || MyBitMap == null)
+                    {
+                        MyDocument.Dispose();
+                        return null;
+                    }
+
+                    PdfSharp.Pdf.PdfPage MyPage = MyDocument.AddPage();
+                    MyPage.Width = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Width / 3.7795276641845703);
+                    MyPage.Height = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Height / 3.7795276641845703);
+
+                    // The bitmap goes to the page as PNG data, stretched over the whole page.
+                    using (System.IO.MemoryStream MyStream = new System.IO.MemoryStream())
+                    {
+                        MyBitMap.Save(MyStream, System.Drawing.Imaging.ImageFormat.Png);
+                        MyBitMap.Dispose();
+                        MyStream.Position = 0;
+                        using (PdfSharp.Drawing.XImage MyImage = PdfSharp.Drawing.XImage.FromStream(MyStream))
+                        using (PdfSharp.Drawing.XGraphics gfx = PdfSharp.Drawing.XGraphics.FromPdfPage(MyPage))
+                        {
+                            gfx.DrawImage(MyImage, 0, 0, MyPage.Width.Point, MyPage.Height.Point);
+                        }
+                    }
+                }
+                return MyDocument;
+            }
+            catch (Exception)
+            {
+                if (MyDocument != null)
+                { MyDocument.Dispose(); }
+                return null;
+            }
         }
 
         /// <summary>
@@ -109,6 +160,8 @@ namespace Project_ID_Card_Part1
             string _Column_Name = string.Empty;
             int Column_Index = 0;
             int Running_Row_index = Index;
+            // Row 0 of the spreadsheet holds the column names, so data row Index is the next one.
+            int Excel_Row_index = Index + 1;
 
             foreach (Control o1 in S1.Controls)
             {
@@ -135,7 +188,7 @@ namespace Project_ID_Card_Part1
                                 if (_ExcelBinding)
                                 {
                                     int Excel_Column_Index = ((OrientedTextLabel)o1).ExcelBinding_ColumnIndex;
-                                    o1.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                    o1.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                 }
                             }
                         }
@@ -268,9 +321,9 @@ namespace Project_ID_Card_Part1
                                 {
                                     // Rows past the end of the sheet get a blank address, which
                                     // clears the photo below instead of throwing.
-                                    if (Running_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
+                                    if (Excel_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
                                     {
-                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                     }
                                     else
                                     {
@@ -279,9 +332,9 @@ namespace Project_ID_Card_Part1
                                 }
                                 else
                                 {
-                                    // Without Excel batching the first sheet row serves as the
+                                    // Without Excel batching the first data row serves as the
                                     // preview value.
-                                    ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[0][Excel_Column_Index]);
+                                    ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[1][Excel_Column_Index]);
                                 }
                             }
 
@@ -366,7 +419,7 @@ namespace Project_ID_Card_Part1
                                     if (_ExcelBinding)
                                     {
                                         int Excel_Column_Index = ((OrientedTextLabel)o2).ExcelBinding_ColumnIndex;
-                                        o2.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                        o2.Text = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                     }
                                 }
                             }
@@ -482,9 +535,9 @@ namespace Project_ID_Card_Part1
                                     int Excel_Column_Index = ((T_PicBox)o2).ExcelBinding_ColumnIndex;
                                     if (_ExcelBinding)
                                     {
-                                        if (Running_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
+                                        if (Excel_Row_index < ExcelBatching.MyExcel_Table.Rows.Count)
                                         {
-                                            ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Running_Row_index][Excel_Column_Index]);
+                                            ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[Excel_Row_index][Excel_Column_Index]);
                                         }
                                         else
                                         {
@@ -493,7 +546,7 @@ namespace Project_ID_Card_Part1
                                     }
                                     else
                                     {
-                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[0][Excel_Column_Index]);
+                                        ADDR = Convert.ToString(ExcelBatching.MyExcel_Table.Rows[1][Excel_Column_Index]);
                                     }
                                 }
 
