@@ -43,6 +43,7 @@ namespace Project_ID_Card_Part1
         // The design's own values, kept while rows are put on the sides.
         Dictionary<Control, string> Kept_Text = new Dictionary<Control, string>();
         Dictionary<Control, Image> Kept_Image = new Dictionary<Control, Image>();
+        Dictionary<Mypanel, bool> Kept_Grid = new Dictionary<Mypanel, bool>();
 
         public Print(Form1 F1)
         {
@@ -123,7 +124,8 @@ namespace Project_ID_Card_Part1
                 {
                     _Dataset = false;
                 }
-                if (ExcelBatching.MyExcel_Table == null || ExcelBatching.MyExcel_Table.Rows.Count == 0)
+                // Row 0 of the spreadsheet holds the column names.
+                if (ExcelBatching.MyExcel_Table == null || ExcelBatching.MyExcel_Table.Rows.Count < 2)
                 {
                     _Excel = false;
                 }
@@ -135,14 +137,14 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Number of different cards: 1, or the rows of the chosen sources (the larger count
-        /// when both are chosen).
+        /// when both are chosen). The spreadsheet's first row holds the column names.
         /// </summary>
         int Card_Count()
         {
             int _count = 1;
             if (Batch_Dataset && Batch_Excel)
             {
-                _count = Math.Max(F1.Binding_DataTable.Rows.Count, ExcelBatching.MyExcel_Table.Rows.Count);
+                _count = Math.Max(F1.Binding_DataTable.Rows.Count, ExcelBatching.MyExcel_Table.Rows.Count - 1);
             }
             else if (Batch_Dataset)
             {
@@ -150,7 +152,7 @@ namespace Project_ID_Card_Part1
             }
             else if (Batch_Excel)
             {
-                _count = ExcelBatching.MyExcel_Table.Rows.Count;
+                _count = ExcelBatching.MyExcel_Table.Rows.Count - 1;
             }
             return Math.Max(1, Math.Min(_count, Batch_Limit));
         }
@@ -252,15 +254,19 @@ namespace Project_ID_Card_Part1
 
         #region Rows
         /// <summary>
-        /// Keeps what SET_ValueChanger may change: label texts, pictures and barcodes.
+        /// Keeps what SET_ValueChanger may change: label texts, pictures and barcodes. The
+        /// design grid is not printed.
         /// </summary>
         void Keep_Design_Values()
         {
             Kept_Text.Clear();
             Kept_Image.Clear();
+            Kept_Grid.Clear();
             foreach (Mypanel _Side in new Mypanel[] { F1.canvas, F1.side2 })
             {
                 if (_Side == null) { continue; }
+                Kept_Grid[_Side] = _Side.GRID;
+                _Side.GRID = false;
                 foreach (Control _C in _Side.Controls)
                 {
                     if (_C.GetType() == typeof(OrientedTextLabel)) { Kept_Text[_C] = _C.Text; }
@@ -273,7 +279,11 @@ namespace Project_ID_Card_Part1
 
         void Restore_Design_Values()
         {
-            if (Printed_Row < 0) { return; }
+            foreach (KeyValuePair<Mypanel, bool> _Pair in Kept_Grid)
+            {
+                _Pair.Key.GRID = _Pair.Value;
+            }
+            Kept_Grid.Clear();
             foreach (KeyValuePair<Control, string> _Pair in Kept_Text)
             {
                 _Pair.Key.Text = _Pair.Value;

@@ -78,7 +78,6 @@ namespace Project_ID_Card_Part1
                                                  Math.Max(0, (panel1.ClientSize.Height - ActivePanel.Height) / 2));
                 panel1.Controls.Add(ActivePanel);
                 ActivePanel.Visible = true;
-                ActivePanel.Paint += ActivePanel_Paint;
                 Build_Field_List();
             }
             catch (Exception) { }
@@ -177,6 +176,7 @@ namespace Project_ID_Card_Part1
                     y += 33;
                 }
                 Element.Click += Element_Click;
+                Element.Paint += Element_Paint;
             }
             if (Elements.Count == 0)
             {
@@ -288,17 +288,16 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// Marks the element whose field has the focus.
+        /// Marks the element whose field has the focus, over the side's painting of it.
         /// </summary>
-        private void ActivePanel_Paint(object sender, PaintEventArgs e)
+        private void Element_Paint(object sender, PaintEventArgs e)
         {
-            if (Selected_Element == null || Selected_Element.Parent != ActivePanel) { return; }
+            if (sender != Selected_Element) { return; }
             using (Pen P = new Pen(Color.RoyalBlue, 1))
             {
                 P.DashStyle = DashStyle.Dash;
-                Rectangle R = Selected_Element.Bounds;
-                R.Inflate(1, 1);
-                e.Graphics.DrawRectangle(P, R);
+                Control Element = (Control)sender;
+                e.Graphics.DrawRectangle(P, 0, 0, Element.Width - 1, Element.Height - 1);
             }
         }
         #endregion
@@ -336,8 +335,8 @@ namespace Project_ID_Card_Part1
                 foreach (Control Element in Editors.Keys)
                 {
                     Element.Click -= Element_Click;
+                    Element.Paint -= Element_Paint;
                 }
-                ActivePanel.Paint -= ActivePanel_Paint;
                 if (panel1.Controls.Contains(ActivePanel))
                 {
                     panel1.Controls.Remove(ActivePanel);

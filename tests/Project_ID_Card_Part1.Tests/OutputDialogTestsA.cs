@@ -35,6 +35,20 @@ namespace Project_ID_Card_Part1.Tests
             return Pages;
         }
 
+        static double Red_Share(Bitmap Page, Rectangle Area)
+        {
+            int Red = 0;
+            for (int x = Area.Left; x < Area.Right; x++)
+            {
+                for (int y = Area.Top; y < Area.Bottom; y++)
+                {
+                    Color C = Page.GetPixel(x, y);
+                    if (C.A > 200 && C.R > 200 && C.G < 90) { Red++; }
+                }
+            }
+            return (double)Red / (Area.Width * Area.Height);
+        }
+
         static OrientedTextLabel Label_On(Mypanel Side, string Text, Point At)
         {
             OrientedTextLabel L = new OrientedTextLabel();
@@ -84,22 +98,19 @@ namespace Project_ID_Card_Part1.Tests
             F1.Required_no_of_sides = 1;
             F1.canvas = new Mypanel();
             F1.canvas.Size = new Size(120, 80);
+            F1.canvas.FILL_COLOR_1 = Color.Red;
             OrientedTextLabel L = Label_On(F1.canvas, "design", new Point(5, 5));
             L.ExcelBinding = true;
             L.ExcelBinding_ColumnIndex = 0;
             DataTable Sheet = new DataTable();
             Sheet.Columns.Add("Name");
-            Sheet.Rows.Add("r0"); Sheet.Rows.Add("r1"); Sheet.Rows.Add("r2");
+            Sheet.Rows.Add("Name"); Sheet.Rows.Add("r0"); Sheet.Rows.Add("r1"); Sheet.Rows.Add("r2");
             ExcelBatching.MyExcel_Table = Sheet;
             try
             {
                 // Each capture of the side paints it; record what the label holds then.
                 List<string> Painted = new List<string>();
-                F1.canvas.Paint += delegate (object o, PaintEventArgs e)
-                {
-                    Painted.Add(L.Text);
-                    e.Graphics.FillRectangle(Brushes.Red, 0, 0, 120, 80);
-                };
+                F1.canvas.Paint += delegate { Painted.Add(L.Text); };
                 Print P = new Print(F1);
                 Assert.False(P.checkBox1.Enabled);
                 P.checkBox2.Checked = true;
@@ -108,9 +119,9 @@ namespace Project_ID_Card_Part1.Tests
 
                 // A 120 x 80 side is 125 x 83 on paper; cells go left to right, 10 apart.
                 Assert.Single(Pages);
-                Assert.Equal(Color.Red.ToArgb(), Pages[0].GetPixel(110, 90).ToArgb());
-                Assert.Equal(Color.Red.ToArgb(), Pages[0].GetPixel(380, 90).ToArgb());
-                Assert.NotEqual(Color.Red.ToArgb(), Pages[0].GetPixel(515, 90).ToArgb());
+                Assert.True(Red_Share(Pages[0], new Rectangle(50, 50, 125, 83)) > 0.5);
+                Assert.True(Red_Share(Pages[0], new Rectangle(320, 50, 125, 83)) > 0.5);
+                Assert.True(Red_Share(Pages[0], new Rectangle(455, 50, 125, 83)) < 0.01);
                 Assert.Equal(new[] { "r0", "r1", "r2" }, Painted.ToArray());
                 Assert.Equal("design", L.Text);
                 P.Dispose();
