@@ -130,33 +130,43 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
-        public void Profile_edits_the_copy_and_returns_it_at_full_size()
+        public void Profile_edit_comes_back_onto_the_side_through_Form1()
         {
             Form1 F1 = new Form1(string.Empty);
-            Mypanel Copy = new Mypanel();
-            Copy.Size = new Size(400, 300);
-            OrientedTextLabel L = Label_On(Copy, "Old", new Point(100, 50));
-            ShowUserProfile D = new ShowUserProfile(F1.pb);
-            D.ActivePanel = Copy;
-            // Form1 shrinks a copy too large for panel1, and tells the zoom.
-            Copy.Size = new Size(200, 150);
-            D.Zoom_Value = 50;
+            F1.canvas = new Mypanel();
+            F1.side2 = new Mypanel();
+            // Wider than the dialog's panel1, so Form1 shows the copy shrunk.
+            F1.canvas.Size = F1.side2.Size = new Size(700, 300);
+            OrientedTextLabel L = Label_On(F1.canvas, "Old", new Point(100, 50));
+            L.TabIndex = 1;
+
+            int Ticks = 0;
             Point Shown_At = Point.Empty;
-            D.Shown += delegate
+            int Zoom = 0;
+            Timer T = new Timer();
+            T.Interval = 100;
+            T.Tick += delegate
             {
-                Shown_At = L.Location;
-                TextBox Field = Find<TextBox>(D, T => T.Text == "Old");
+                ShowUserProfile D = null;
+                foreach (Form F in Application.OpenForms) { if (F is ShowUserProfile) { D = (ShowUserProfile)F; } }
+                if (D == null) { if (++Ticks > 50) { T.Stop(); } return; }
+                T.Stop();
+                Shown_At = D.ActivePanel.Controls[0].Location;
+                Zoom = D.Zoom_Value;
+                TextBox Field = Find<TextBox>(D, B => B.Text == "Old");
                 if (Field != null) { Field.Text = "New"; }
                 ((Button)D.AcceptButton).PerformClick();
             };
-            Assert.Equal(DialogResult.OK, D.ShowDialog());
-            D.Dispose();
+            T.Start();
+            typeof(Form1).GetMethod("toolStripButton13_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(F1, new object[] { null, System.EventArgs.Empty });
+            T.Stop();
 
-            Assert.Equal(new Point(50, 25), Shown_At);
+            // Shown shrunk, copied back at 100%: the label keeps its place.
+            Assert.InRange(Zoom, 1, 99);
+            Assert.Equal(new Point(100 * Zoom / 100, 50 * Zoom / 100), Shown_At);
             Assert.Equal("New", L.Text);
             Assert.Equal(new Point(100, 50), L.Location);
-            Assert.False(Copy.IsDisposed);
-            Assert.Same(Copy, L.Parent);
         }
     }
 }
