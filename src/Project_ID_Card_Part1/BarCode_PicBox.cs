@@ -28,7 +28,7 @@ namespace Project_ID_Card_Part1
         public bool INCLUDE_BARCODE_LABLE { get; set; }
         public AlignmentPositions ALLINGMENT_POSITION { get; set; }
         public LabelPositions LABLE_POSITION { get; set; }
-        public string FILP_TYPE { get; set; } = RotateFlipType.RotateNoneFlipNone.ToString();
+        public string FILP_TYPE { get; set; } = "RotateNoneFlipNone";
         public bool TRANSPARENT_BACKGROUND { get; set; }
         public int TRANSPRANCY { get; set; } = 100;
 

@@ -681,6 +681,7 @@ namespace Project_ID_Card_Part1
             // toolStripContainer1.ContentPanel
             // 
             this.toolStripContainer1.ContentPanel.Controls.Add(this.panel2);
+            this.toolStripContainer1.ContentPanel.Controls.Add(this.panel9);
             this.toolStripContainer1.ContentPanel.Controls.Add(this.panel5);
             this.toolStripContainer1.ContentPanel.Controls.Add(this.panel6);
             this.toolStripContainer1.ContentPanel.Controls.Add(this.splitContainer1);
@@ -904,9 +905,9 @@ namespace Project_ID_Card_Part1
             this.panel2.AutoScroll = true;
             this.panel2.BackColor = System.Drawing.SystemColors.AppWorkspace;
             this.panel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.panel2.Location = new System.Drawing.Point(25, 25);
+            this.panel2.Location = new System.Drawing.Point(33, 25);
             this.panel2.Name = "panel2";
-            this.panel2.Size = new System.Drawing.Size(859, 662);
+            this.panel2.Size = new System.Drawing.Size(851, 662);
             this.panel2.TabIndex = 0;
             this.panel2.Scroll += new System.Windows.Forms.ScrollEventHandler(this.panel2_Scroll);
             this.panel2.SizeChanged += new System.EventHandler(this.panel2_SizeChanged);
@@ -914,7 +915,6 @@ namespace Project_ID_Card_Part1
             // panel5
             // 
             this.panel5.Controls.Add(this.rulerControl2);
-            this.panel5.Controls.Add(this.panel9);
             this.panel5.Dock = System.Windows.Forms.DockStyle.Left;
             this.panel5.Location = new System.Drawing.Point(0, 25);
             this.panel5.Name = "panel5";
@@ -931,11 +931,11 @@ namespace Project_ID_Card_Part1
             // 
             // panel9
             // 
-            this.panel9.BackColor = System.Drawing.SystemColors.ControlDark;
-            this.panel9.Dock = System.Windows.Forms.DockStyle.Right;
-            this.panel9.Location = new System.Drawing.Point(24, 0);
+            this.panel9.BackColor = System.Drawing.SystemColors.AppWorkspace;
+            this.panel9.Dock = System.Windows.Forms.DockStyle.Left;
+            this.panel9.Location = new System.Drawing.Point(25, 25);
             this.panel9.Name = "panel9";
-            this.panel9.Size = new System.Drawing.Size(1, 662);
+            this.panel9.Size = new System.Drawing.Size(8, 662);
             this.panel9.TabIndex = 1;
             // 
             // panel6

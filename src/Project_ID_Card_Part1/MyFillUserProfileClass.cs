@@ -9,6 +9,11 @@ namespace Project_ID_Card_Part1
     /// </summary>
     static class MyFillUserProfileClass
     {
+        static MyFillUserProfileClass()
+        {
+            Reset_FillUserProfile_Values();
+        }
+
         public static bool FillUserProfileEnable { get; set; }
         public static bool ExcelBinding { get; set; }
 
