@@ -961,14 +961,14 @@ namespace Project_ID_Card_Part1
                 if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     // The side's Location already reflects the scroll offset, so each ruler
-                    // follows it. On side 1 the horizontal ruler is shifted right by panel5's
-                    // width plus 8.
+                    // follows it. The horizontal ruler is shifted right by panel5's width plus
+                    // 8.
                     rulerControl1.Location = new Point(canvas.Location.X + (8 + panel5.Width), rulerControl1.Location.Y);
                 }
 
                 if (MyCard_Active_Side == ACTIVE_SIDE.Side_2)
                 {
-                    rulerControl1.Location = new Point(side2.Location.X, rulerControl1.Location.Y);
+                    rulerControl1.Location = new Point(side2.Location.X + (8 + panel5.Width), rulerControl1.Location.Y);
                 }
             }
 

@@ -487,6 +487,11 @@ namespace Project_ID_Card_Part1
             this.Close();
         }
 
+        private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            MyFunctions.Open_Support();
+        }
+
         private void textToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton16_Click(sender, e); }
         private void lineToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton34_Click(sender, e); }
         private void symbolsToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton15_Click(sender, e); }

@@ -825,6 +825,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton12.Name = "toolStripButton12";
             this.toolStripButton12.Size = new System.Drawing.Size(36, 22);
             this.toolStripButton12.Text = "Help";
+            this.toolStripButton12.Click += new System.EventHandler(this.helpToolStripMenuItem1_Click);
             // 
             // toolStripButton14
             // 
@@ -4722,6 +4723,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton21.Name = "toolStripButton21";
             this.toolStripButton21.Size = new System.Drawing.Size(30, 22);
             this.toolStripButton21.Text = "Cut";
+            this.toolStripButton21.Click += new System.EventHandler(this.cutToolStripMenuItem_Click);
             // 
             // toolStripButton31
             // 
@@ -4729,6 +4731,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton31.Name = "toolStripButton31";
             this.toolStripButton31.Size = new System.Drawing.Size(36, 22);
             this.toolStripButton31.Text = "Copy";
+            this.toolStripButton31.Click += new System.EventHandler(this.copyToolStripMenuItem_Click);
             // 
             // toolStripButton35
             // 
@@ -4736,6 +4739,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton35.Name = "toolStripButton35";
             this.toolStripButton35.Size = new System.Drawing.Size(42, 22);
             this.toolStripButton35.Text = "Paste";
+            this.toolStripButton35.Click += new System.EventHandler(this.pastToolStripMenuItem_Click);
             // 
             // toolStripButton48
             // 
@@ -4743,6 +4747,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton48.Name = "toolStripButton48";
             this.toolStripButton48.Size = new System.Drawing.Size(48, 22);
             this.toolStripButton48.Text = "Delete";
+            this.toolStripButton48.Click += new System.EventHandler(this.deleteToolStripMenuItem_Click);
             // 
             // toolStripSeparator7
             // 
@@ -4810,36 +4815,42 @@ namespace Project_ID_Card_Part1
             this.leftSideToolStripMenuItem.Name = "leftSideToolStripMenuItem";
             this.leftSideToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.leftSideToolStripMenuItem.Text = "&Left Side";
+            this.leftSideToolStripMenuItem.Click += new System.EventHandler(this.leftSideToolStripMenuItem_Click);
             // 
             // rightSideToolStripMenuItem
             // 
             this.rightSideToolStripMenuItem.Name = "rightSideToolStripMenuItem";
             this.rightSideToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.rightSideToolStripMenuItem.Text = "&Right Side";
+            this.rightSideToolStripMenuItem.Click += new System.EventHandler(this.rightSideToolStripMenuItem_Click);
             // 
             // topSideToolStripMenuItem
             // 
             this.topSideToolStripMenuItem.Name = "topSideToolStripMenuItem";
             this.topSideToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.topSideToolStripMenuItem.Text = "&Top Side";
+            this.topSideToolStripMenuItem.Click += new System.EventHandler(this.topSideToolStripMenuItem_Click);
             // 
             // bottomSideToolStripMenuItem
             // 
             this.bottomSideToolStripMenuItem.Name = "bottomSideToolStripMenuItem";
             this.bottomSideToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.bottomSideToolStripMenuItem.Text = "&Bottom Side";
+            this.bottomSideToolStripMenuItem.Click += new System.EventHandler(this.bottomSideToolStripMenuItem_Click);
             // 
             // horizontalCenterToolStripMenuItem
             // 
             this.horizontalCenterToolStripMenuItem.Name = "horizontalCenterToolStripMenuItem";
             this.horizontalCenterToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.horizontalCenterToolStripMenuItem.Text = "&Horizontal Center";
+            this.horizontalCenterToolStripMenuItem.Click += new System.EventHandler(this.horizontalCenterToolStripMenuItem_Click);
             // 
             // verticalCenterToolStripMenuItem
             // 
             this.verticalCenterToolStripMenuItem.Name = "verticalCenterToolStripMenuItem";
             this.verticalCenterToolStripMenuItem.Size = new System.Drawing.Size(170, 22);
             this.verticalCenterToolStripMenuItem.Text = "&Vertical Center";
+            this.verticalCenterToolStripMenuItem.Click += new System.EventHandler(this.verticalCenterToolStripMenuItem_Click);
             // 
             // toolStripSeparator10
             // 
@@ -4933,6 +4944,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton25.Name = "toolStripButton25";
             this.toolStripButton25.Size = new System.Drawing.Size(66, 22);
             this.toolStripButton25.Text = "Rectangle";
+            this.toolStripButton25.Click += new System.EventHandler(this.rectangleToolStripMenuItem_Click);
             // 
             // toolStripButton26
             // 
@@ -4940,6 +4952,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton26.Name = "toolStripButton26";
             this.toolStripButton26.Size = new System.Drawing.Size(54, 22);
             this.toolStripButton26.Text = "Ellipse";
+            this.toolStripButton26.Click += new System.EventHandler(this.ellipsToolStripMenuItem_Click);
             // 
             // toolStripButton28
             // 
@@ -4947,6 +4960,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton28.Name = "toolStripButton28";
             this.toolStripButton28.Size = new System.Drawing.Size(60, 22);
             this.toolStripButton28.Text = "Triangle";
+            this.toolStripButton28.Click += new System.EventHandler(this.triangleToolStripMenuItem_Click);
             // 
             // toolStripButton33
             // 
@@ -4954,6 +4968,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton33.Name = "toolStripButton33";
             this.toolStripButton33.Size = new System.Drawing.Size(36, 22);
             this.toolStripButton33.Text = "Star";
+            this.toolStripButton33.Click += new System.EventHandler(this.starToolStripMenuItem_Click);
             // 
             // toolStripSeparator17
             // 
@@ -4979,6 +4994,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton20.Name = "toolStripButton20";
             this.toolStripButton20.Size = new System.Drawing.Size(54, 22);
             this.toolStripButton20.Text = "Picture";
+            this.toolStripButton20.Click += new System.EventHandler(this.insertImageToolStripMenuItem_Click);
             // 
             // toolStripButton36
             // 
@@ -4986,6 +5002,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton36.Name = "toolStripButton36";
             this.toolStripButton36.Size = new System.Drawing.Size(90, 22);
             this.toolStripButton36.Text = "Image Library";
+            this.toolStripButton36.Click += new System.EventHandler(this.imageLibraryToolStripMenuItem_Click);
             // 
             // toolStripSeparator23
             // 
@@ -5212,6 +5229,7 @@ namespace Project_ID_Card_Part1
             this.exitToolStripMenuItem.Name = "exitToolStripMenuItem";
             this.exitToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.exitToolStripMenuItem.Text = "E&xit";
+            this.exitToolStripMenuItem.Click += new System.EventHandler(this.exitToolStripMenuItem_Click);
             // 
             // editToolStripMenuItem
             // 
@@ -5398,36 +5416,42 @@ namespace Project_ID_Card_Part1
             this.leftSideToolStripMenuItem1.Name = "leftSideToolStripMenuItem1";
             this.leftSideToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.leftSideToolStripMenuItem1.Text = "&Left Side";
+            this.leftSideToolStripMenuItem1.Click += new System.EventHandler(this.leftSideToolStripMenuItem_Click);
             // 
             // rightSideToolStripMenuItem1
             // 
             this.rightSideToolStripMenuItem1.Name = "rightSideToolStripMenuItem1";
             this.rightSideToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.rightSideToolStripMenuItem1.Text = "&Right Side";
+            this.rightSideToolStripMenuItem1.Click += new System.EventHandler(this.rightSideToolStripMenuItem_Click);
             // 
             // topSideToolStripMenuItem1
             // 
             this.topSideToolStripMenuItem1.Name = "topSideToolStripMenuItem1";
             this.topSideToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.topSideToolStripMenuItem1.Text = "&Top Side";
+            this.topSideToolStripMenuItem1.Click += new System.EventHandler(this.topSideToolStripMenuItem_Click);
             // 
             // bottomSideToolStripMenuItem1
             // 
             this.bottomSideToolStripMenuItem1.Name = "bottomSideToolStripMenuItem1";
             this.bottomSideToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.bottomSideToolStripMenuItem1.Text = "&Bottom Side";
+            this.bottomSideToolStripMenuItem1.Click += new System.EventHandler(this.bottomSideToolStripMenuItem_Click);
             // 
             // horizontalCenterToolStripMenuItem1
             // 
             this.horizontalCenterToolStripMenuItem1.Name = "horizontalCenterToolStripMenuItem1";
             this.horizontalCenterToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.horizontalCenterToolStripMenuItem1.Text = "&Horizontal Center";
+            this.horizontalCenterToolStripMenuItem1.Click += new System.EventHandler(this.horizontalCenterToolStripMenuItem_Click);
             // 
             // verticalCenterToolStripMenuItem1
             // 
             this.verticalCenterToolStripMenuItem1.Name = "verticalCenterToolStripMenuItem1";
             this.verticalCenterToolStripMenuItem1.Size = new System.Drawing.Size(180, 22);
             this.verticalCenterToolStripMenuItem1.Text = "&Vertical Center";
+            this.verticalCenterToolStripMenuItem1.Click += new System.EventHandler(this.verticalCenterToolStripMenuItem_Click);
             // 
             // toolStripMenuItem7
             // 
@@ -5439,12 +5463,14 @@ namespace Project_ID_Card_Part1
             this.bringToFrontToolStripMenuItem2.Name = "bringToFrontToolStripMenuItem2";
             this.bringToFrontToolStripMenuItem2.Size = new System.Drawing.Size(230, 22);
             this.bringToFrontToolStripMenuItem2.Text = "Bring to &Front";
+            this.bringToFrontToolStripMenuItem2.Click += new System.EventHandler(this.bringToFrontToolStripMenuItem2_Click);
             // 
             // sentToBackToolStripMenuItem2
             // 
             this.sentToBackToolStripMenuItem2.Name = "sentToBackToolStripMenuItem2";
             this.sentToBackToolStripMenuItem2.Size = new System.Drawing.Size(230, 22);
             this.sentToBackToolStripMenuItem2.Text = "Send to &Back";
+            this.sentToBackToolStripMenuItem2.Click += new System.EventHandler(this.sentToBackToolStripMenuItem2_Click);
             // 
             // toolStripMenuItem21
             // 
@@ -5456,6 +5482,7 @@ namespace Project_ID_Card_Part1
             this.gridPropertiesToolStripMenuItem.Name = "gridPropertiesToolStripMenuItem";
             this.gridPropertiesToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.gridPropertiesToolStripMenuItem.Text = "&Grid Properties...";
+            this.gridPropertiesToolStripMenuItem.Click += new System.EventHandler(this.gridPropertiesToolStripMenuItem_Click);
             // 
             // toolStripMenuItem16
             // 
@@ -5561,6 +5588,7 @@ namespace Project_ID_Card_Part1
             this.textToolStripMenuItem.Name = "textToolStripMenuItem";
             this.textToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.textToolStripMenuItem.Text = "&Text";
+            this.textToolStripMenuItem.Click += new System.EventHandler(this.textToolStripMenuItem_Click);
             // 
             // toolStripMenuItem5
             // 
@@ -5572,30 +5600,35 @@ namespace Project_ID_Card_Part1
             this.lineToolStripMenuItem.Name = "lineToolStripMenuItem";
             this.lineToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.lineToolStripMenuItem.Text = "&Line";
+            this.lineToolStripMenuItem.Click += new System.EventHandler(this.lineToolStripMenuItem_Click);
             // 
             // rectangleToolStripMenuItem
             // 
             this.rectangleToolStripMenuItem.Name = "rectangleToolStripMenuItem";
             this.rectangleToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.rectangleToolStripMenuItem.Text = "&Rectangle";
+            this.rectangleToolStripMenuItem.Click += new System.EventHandler(this.rectangleToolStripMenuItem_Click);
             // 
             // ellipsToolStripMenuItem
             // 
             this.ellipsToolStripMenuItem.Name = "ellipsToolStripMenuItem";
             this.ellipsToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.ellipsToolStripMenuItem.Text = "&Ellipse";
+            this.ellipsToolStripMenuItem.Click += new System.EventHandler(this.ellipsToolStripMenuItem_Click);
             // 
             // triangleToolStripMenuItem
             // 
             this.triangleToolStripMenuItem.Name = "triangleToolStripMenuItem";
             this.triangleToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.triangleToolStripMenuItem.Text = "Tri&angle";
+            this.triangleToolStripMenuItem.Click += new System.EventHandler(this.triangleToolStripMenuItem_Click);
             // 
             // starToolStripMenuItem
             // 
             this.starToolStripMenuItem.Name = "starToolStripMenuItem";
             this.starToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.starToolStripMenuItem.Text = "&Star";
+            this.starToolStripMenuItem.Click += new System.EventHandler(this.starToolStripMenuItem_Click);
             // 
             // toolStripMenuItem6
             // 
@@ -5607,6 +5640,7 @@ namespace Project_ID_Card_Part1
             this.symbolsToolStripMenuItem.Name = "symbolsToolStripMenuItem";
             this.symbolsToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.symbolsToolStripMenuItem.Text = "S&ymbols...";
+            this.symbolsToolStripMenuItem.Click += new System.EventHandler(this.symbolsToolStripMenuItem_Click);
             // 
             // toolStripMenuItem22
             // 
@@ -5618,12 +5652,14 @@ namespace Project_ID_Card_Part1
             this.insertImageToolStripMenuItem.Name = "insertImageToolStripMenuItem";
             this.insertImageToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.insertImageToolStripMenuItem.Text = "Insert &Image";
+            this.insertImageToolStripMenuItem.Click += new System.EventHandler(this.insertImageToolStripMenuItem_Click);
             // 
             // imageLibraryToolStripMenuItem
             // 
             this.imageLibraryToolStripMenuItem.Name = "imageLibraryToolStripMenuItem";
             this.imageLibraryToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.imageLibraryToolStripMenuItem.Text = "Image Li&brary...";
+            this.imageLibraryToolStripMenuItem.Click += new System.EventHandler(this.imageLibraryToolStripMenuItem_Click);
             // 
             // toolStripMenuItem23
             // 
@@ -5635,12 +5671,14 @@ namespace Project_ID_Card_Part1
             this.signatureToolStripMenuItem.Name = "signatureToolStripMenuItem";
             this.signatureToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.signatureToolStripMenuItem.Text = "Si&gnature";
+            this.signatureToolStripMenuItem.Click += new System.EventHandler(this.signatureToolStripMenuItem_Click);
             // 
             // barcodeToolStripMenuItem
             // 
             this.barcodeToolStripMenuItem.Name = "barcodeToolStripMenuItem";
             this.barcodeToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.barcodeToolStripMenuItem.Text = "Bar&code";
+            this.barcodeToolStripMenuItem.Click += new System.EventHandler(this.barcodeToolStripMenuItem_Click);
             // 
             // toolStripMenuItem24
             // 
@@ -5652,6 +5690,7 @@ namespace Project_ID_Card_Part1
             this.watermarkToolStripMenuItem.Name = "watermarkToolStripMenuItem";
             this.watermarkToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.watermarkToolStripMenuItem.Text = "&Watermark...";
+            this.watermarkToolStripMenuItem.Click += new System.EventHandler(this.watermarkToolStripMenuItem_Click);
             // 
             // dataSetsToolStripMenuItem
             // 
@@ -5707,6 +5746,7 @@ namespace Project_ID_Card_Part1
             this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
             this.helpToolStripMenuItem1.Size = new System.Drawing.Size(230, 22);
             this.helpToolStripMenuItem1.Text = "&Help";
+            this.helpToolStripMenuItem1.Click += new System.EventHandler(this.helpToolStripMenuItem1_Click);
             // 
             // aboutUsToolStripMenuItem
             // 

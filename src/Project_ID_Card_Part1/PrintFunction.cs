@@ -453,6 +453,8 @@ namespace Project_ID_Card_Part1
             {
                 Format.Alignment = Label.HORIZONTAL_ALLINGMENT;
                 Format.LineAlignment = Label.VERTICAL_ALLINGMENT;
+                // Text longer than its element runs on past it rather than being cut.
+                Format.FormatFlags |= StringFormatFlags.NoClip;
                 if (!Label.AUTOWRAP)
                 {
                     Format.FormatFlags |= StringFormatFlags.NoWrap;
