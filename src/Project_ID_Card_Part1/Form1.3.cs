@@ -713,8 +713,13 @@ namespace Project_ID_Card_Part1
                                 an_Instance_of_MyPanel_Child_For_Export.Image = My_Get_and_Set.GET_IMAGE(this, Normalize_panel_1,
                                                     Normalize_panel_2, Send_Side_With_Mail,
                                                     an_Instance_of_MyPanel_Child_For_Export.My_Image_Format, MyTextRenderingHint_BATCH, (int)DPI_Export_Value);
-                                an_Instance_of_MyPanel_Child_For_Export.Image.Save(an_Instance_of_MyPanel_Child_For_Export.imagePath + "\\" + Send_Index.ToString()
-                                                    + an_Instance_of_MyPanel_Child_For_Export.extension, an_Instance_of_MyPanel_Child_For_Export.My_Image_Format);
+                                // Written through a file stream, so the folder path is taken as the
+                                // file system takes it.
+                                using (FileStream Export_File = File.Create(an_Instance_of_MyPanel_Child_For_Export.imagePath + "\\" + Send_Index.ToString()
+                                                    + an_Instance_of_MyPanel_Child_For_Export.extension))
+                                {
+                                    an_Instance_of_MyPanel_Child_For_Export.Image.Save(Export_File, an_Instance_of_MyPanel_Child_For_Export.My_Image_Format);
+                                }
                             }
                             else
                             {

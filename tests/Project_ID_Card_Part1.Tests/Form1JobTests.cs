@@ -1,0 +1,234 @@
+using System;
+using System.Drawing;
+using System.Drawing.Imaging;
+using System.Drawing.Text;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using CustomControl.OrientAbleTextControls;
+using Xunit;
+
+namespace Project_ID_Card_Part1.Tests
+{
+    /// <summary>
+    /// Form1's own jobs on an opened design, through its toolbar, menus and the selection
+    /// handles, as the program joins them. Needs a display (xvfb-run).
+    /// </summary>
+    [Collection("Form1")]
+    public class Form1JobTests : IDisposable
+    {
+        static readonly string Design = Path.Combine(Path.GetTempPath(), "form1_jobs.idd");
+        readonly Form1 F1;
+
+        public Form1JobTests()
+        {
+            Form1 Maker = new Form1(string.Empty);
+            Mypanel Front = new Mypanel { Name = "side1", Size = new Size(324, 204) };
+            Mypanel Back = new Mypanel { Name = "side2", Size = new Size(324, 204) };
+            Front.Controls.Add(new TranspControl.TranspControl { Location = new Point(60, 40), Size = new Size(60, 60), FillColor1 = Color.Blue, TabIndex = 4 });
+            Front.Controls.Add(new TranspControl.TranspControl { Location = new Point(40, 20), Size = new Size(60, 60), FillColor1 = Color.Red, TabIndex = 3 });
+            Front.Controls.Add(new OrientedTextLabel { Text = "Name", Location = new Point(150, 150), Size = new Size(120, 30) });
+            Maker.Required_no_of_sides = 2;
+            Maker.MyCard_Name = "Jobs";
+            Maker.Final_IDcard_Width = 324;
+            Maker.Final_IDcard_Height = 204;
+            Save_Design_Log.SAVE_Design_Log_Function(Design, Front, Back, Maker);
+            Maker.Dispose();
+
+            F1 = new Form1(Design);
+            F1.Show();
+            Application.DoEvents();
+        }
+
+        public void Dispose()
+        {
+            F1.Close();
+            F1.Dispose();
+        }
+
+        T Field<T>(string Name)
+        {
+            return (T)typeof(Form1).GetField(Name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(F1);
+        }
+
+        void Click(string Item)
+        {
+            Field<ToolStripItem>(Item).PerformClick();
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// The design file keeps no element names: the shapes are told by colour, the label by
+        /// its type.
+        /// </summary>
+        static Control Element(Mypanel Side, string Name)
+        {
+            if (Name == "who")
+            {
+                return Side.Controls.OfType<OrientedTextLabel>().First();
+            }
+            Color Fill = Name == "red" ? Color.Red : Color.Blue;
+            return Side.Controls.OfType<TranspControl.TranspControl>().First(c => c.FillColor1.ToArgb() == Fill.ToArgb());
+        }
+
+        Control Element(string Name)
+        {
+            return Element(F1.canvas, Name);
+        }
+
+        static void Mouse(Control Target, string Event, MouseButtons Button)
+        {
+            typeof(Control).GetMethod(Event, BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(Target, new object[] { new MouseEventArgs(Button, 1, 5, 5, 0) });
+        }
+
+        /// <summary>
+        /// Presses the mouse on the element and drags it By pixels, as the user would.
+        /// </summary>
+        static void Drag(Control Target, int By)
+        {
+            Point Start = Target.PointToScreen(new Point(5, 5));
+            Cursor.Position = Start;
+            Mouse(Target, "OnMouseDown", MouseButtons.Left);
+            Cursor.Position = new Point(Start.X + By, Start.Y);
+            Mouse(Target, "OnMouseMove", MouseButtons.Left);
+            Mouse(Target, "OnMouseUp", MouseButtons.Left);
+            Application.DoEvents();
+        }
+
+        Color Exported_Pixel(int x, int y)
+        {
+            F1.Do_Normalize_My_Panels();
+            using (Bitmap B = My_Get_and_Set.GET_IMAGE(F1, F1.Normalize_panel_1, F1.Normalize_panel_2, "F", ImageFormat.Png, TextRenderingHint.AntiAlias, 96))
+            {
+                return B.GetPixel(x, y);
+            }
+        }
+
+        [Fact]
+        public void Front_and_back_buttons_switch_the_side_shown()
+        {
+            Assert.Equal(ACTIVE_SIDE.Side_1, F1.MyCard_Active_Side);
+            Click("toolStripButton11");
+            Assert.Equal(ACTIVE_SIDE.Side_2, F1.MyCard_Active_Side);
+            Assert.True(F1.side2.Visible);
+            Assert.False(F1.canvas.Visible);
+            Assert.Same(F1.side2, F1.Selected_Control);
+            Click("toolStripButton10");
+            Assert.Equal(ACTIVE_SIDE.Side_1, F1.MyCard_Active_Side);
+            Assert.True(F1.canvas.Visible);
+        }
+
+        [Fact]
+        public void A_locked_element_is_selected_but_not_moved_until_unlocked()
+        {
+            Control Star = Element("red");
+            Drag(Star, 30);
+            Assert.Same(Star, F1.Selected_Control);
+            Assert.Equal(70, Star.Left);
+
+            Click("toolStripButton22");
+            Assert.True(((TranspControl.TranspControl)Star).LOCKED);
+            Drag(Star, 30);
+            Assert.Equal(70, Star.Left);
+            Assert.Same(Star, F1.Selected_Control);
+
+            Click("toolStripButton23");
+            Drag(Star, 30);
+            Assert.Equal(100, Star.Left);
+        }
+
+        [Fact]
+        public void Bring_to_front_and_send_to_back_change_the_layer_drawn_on_top()
+        {
+            Assert.Equal(Color.Blue.ToArgb(), Exported_Pixel(70, 50).ToArgb());
+            Drag(Element("red"), 0);
+            Click("toolStripButton8");
+            Assert.True(Element("red").TabIndex > Element("blue").TabIndex);
+            Assert.Equal(Color.Red.ToArgb(), Exported_Pixel(70, 50).ToArgb());
+
+            Click("toolStripButton9");
+            Assert.Equal(0, Element("red").TabIndex);
+            Assert.Equal(Color.Blue.ToArgb(), Exported_Pixel(70, 50).ToArgb());
+        }
+
+        [Fact]
+        public void Shapes_from_the_tools_menu_carry_their_counters_names()
+        {
+            Click("rectangleToolStripMenuItem");
+            Click("rectangleToolStripMenuItem");
+            Click("starToolStripMenuItem");
+            string[] Names = F1.canvas.Controls.OfType<TranspControl.TranspControl>().Select(c => c.Name).ToArray();
+            Assert.Contains("Rectangle1", Names);
+            Assert.Contains("Rectangle2", Names);
+            Assert.Equal("star", ((TranspControl.TranspControl)F1.canvas.Controls["Star1"]).style);
+        }
+
+        [Fact]
+        public void Zoom_carries_the_elements_and_the_normalized_copy_is_at_full_size()
+        {
+            Rectangle At_100 = Element("red").Bounds;
+            F1.toolStripComboBox3.SelectedIndex = 1;
+            Assert.Equal(new Size(648, 408), F1.canvas.Size);
+            Assert.Equal(new Rectangle(At_100.X * 2, At_100.Y * 2, At_100.Width * 2, At_100.Height * 2), Element("red").Bounds);
+
+            F1.Do_Normalize_My_Panels();
+            Assert.Equal(new Size(324, 204), F1.Normalize_panel_1.Size);
+            Assert.Equal(At_100, Element(F1.Normalize_panel_1, "red").Bounds);
+            Assert.Equal(100, F1.Normalize_panel_1.Curnt_ZoomValue_For_Mypanel);
+        }
+
+        [Fact]
+        public void Grid_button_and_alignment_act_on_the_card()
+        {
+            Click("toolStripButton30");
+            Assert.True(F1.canvas.GRID && F1.side2.GRID);
+
+            Drag(Element("blue"), 0);
+            Click("leftSideToolStripMenuItem");
+            Assert.Equal(0, Element("blue").Left);
+            Click("verticalCenterToolStripMenuItem");
+            Assert.Equal((204 - 60) / 2, Element("blue").Top);
+        }
+
+        [Fact]
+        public void Batch_export_writes_one_file_per_row_with_that_rows_values()
+        {
+            string Series = Path.Combine(Application.StartupPath, "DataSet", "jobs_people");
+            string Folder = Path.Combine(Path.GetTempPath(), "jobs_export");
+            Directory.CreateDirectory(Path.GetDirectoryName(Series));
+            File.WriteAllLines(Series, new[] { "Ann", "Bob" });
+            if (Directory.Exists(Folder)) { Directory.Delete(Folder, true); }
+            Directory.CreateDirectory(Folder);
+            try
+            {
+                OrientedTextLabel Who = (OrientedTextLabel)Element("who");
+                Who.DataSet = true;
+                Who.Datasetname = "jobs_people";
+                F1.Do_Normalize_My_Panels();
+                F1.Binding_DataTable = BindingDataTable.Get_Binding_Table(1, F1.Normalize_panel_1, F1.Normalize_panel_2);
+                F1.Send_Mail_With_Dataset = true;
+                F1.My_Export_type = Export_Side.Export_Type.Image;
+                F1.batch_export_image_index_type = 4;
+                F1.DPI_Export_Value = 96;
+                F1.Send_Side_With_Mail = "F";
+                typeof(Form1).GetField("export_count", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(F1, 2);
+                typeof(Form1).GetField("batch_export_path", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(F1, Folder);
+                MethodInfo Worker = typeof(Form1).GetMethod("Export_Batch_List", BindingFlags.NonPublic | BindingFlags.Instance);
+
+                Jacksonsoft.WaitWindow.Show((s, e) => Worker.Invoke(F1, new object[] { s, e }), "Please wait");
+
+                string[] Files = Directory.GetFiles(Path.Combine(Folder, "Export_Files1")).OrderBy(f => f).ToArray();
+                Assert.Equal(new[] { "0.png", "1.png" }, Files.Select(Path.GetFileName).ToArray());
+                Assert.NotEqual(File.ReadAllBytes(Files[0]), File.ReadAllBytes(Files[1]));
+                Assert.Equal("Bob", Element(F1.Normalize_panel_1, "who").Text);
+            }
+            finally
+            {
+                File.Delete(Series);
+                Directory.Delete(Folder, true);
+            }
+        }
+    }
+}
