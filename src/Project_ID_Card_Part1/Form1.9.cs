@@ -487,6 +487,11 @@ namespace Project_ID_Card_Part1
             this.Close();
         }
 
+        private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            MyFunctions.Open_Support();
+        }
+
         private void textToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton16_Click(sender, e); }
         private void lineToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton34_Click(sender, e); }
         private void symbolsToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton15_Click(sender, e); }
@@ -662,6 +667,9 @@ namespace Project_ID_Card_Part1
             try
             {
                 Right_Side_Properties.RHS_Loading_Properties = true;
+                // Under Mono both panels of a split container can be collapsed at once, so the
+                // pane is opened here as well.
+                splitContainer1.Panel2Collapsed = false;
                 if (c.GetType() == typeof(OrientedTextLabel))
                 {
                     textBox6.Text = Right_Side_Properties.RHS_Update_Text;
@@ -913,7 +921,7 @@ namespace Project_ID_Card_Part1
                 trackBar2.Value = Math.Max(trackBar2.Minimum, Math.Min(trackBar2.Maximum, 0));
                 trackBar3.Value = Math.Max(trackBar3.Minimum, Math.Min(trackBar3.Maximum, 100));
                 trackBar4.Value = Math.Max(trackBar4.Minimum, Math.Min(trackBar4.Maximum, 0));
-                trackBar5.Value = Math.Max(trackBar5.Minimum, Math.Min(trackBar5.Maximum, 0));
+                trackBar5.Value = Math.Max(trackBar5.Minimum, Math.Min(trackBar5.Maximum, 100));
                 checkBox1.Checked = false;
                 checkBox2.Checked = false;
                 checkBox3.Checked = false;
@@ -925,7 +933,7 @@ namespace Project_ID_Card_Part1
                     side.CONTRAST = 1;
                     side.GAMMA = 1;
                     side.HUE = 0;
-                    side.SATURATION = 0;
+                    side.SATURATION = 100;
                     side.SEPIA = false;
                     side.GRAYSCALE = false;
                     side.FIV = false;
@@ -1074,7 +1082,7 @@ namespace Project_ID_Card_Part1
                             }
                             else
                             {
-                                export_count = ExcelBatching.MyExcel_Table.Rows.Count;
+                                export_count = ExcelBatching.MyExcel_Table.Rows.Count - 1;
                             }
                             Total_Side_Taken_by_User = Required_no_of_sides;
                             batch_export_path = _fbd.SelectedPath;
