@@ -24,6 +24,51 @@ namespace Project_ID_Card_Part1.Tests
 
         static T Find<T>(Control f, string name) where T : Control { return (T)f.Controls.Find(name, true)[0]; }
 
+        /// <summary>A menu or tool-strip item of Form1, by name.</summary>
+        static ToolStripItem Item(Control c, string name)
+        {
+            foreach (ToolStrip strip in c.Controls.OfType<ToolStrip>())
+            {
+                ToolStripItem i = Item(strip.Items, name);
+                if (i != null) return i;
+            }
+            return c.Controls.Cast<Control>().Select(child => Item(child, name)).FirstOrDefault(i => i != null);
+        }
+
+        static ToolStripItem Item(ToolStripItemCollection items, string name)
+        {
+            foreach (ToolStripItem i in items)
+            {
+                ToolStripDropDownItem dd = i as ToolStripDropDownItem;
+                ToolStripItem found = i.Name == name ? i : dd == null ? null : Item(dd.DropDownItems, name);
+                if (found != null) return found;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Clicks Form1's item and works the modal dialog it opens; the dialog is closed after, and
+        /// an error inside is thrown here, not in the dialog's message loop.
+        /// </summary>
+        static void Through_Dialog<T>(Form1 f1, string item, Action<T> work) where T : Form
+        {
+            Exception error = null;
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault();
+                if (dialog == null) return;
+                timer.Stop();
+                try { work(dialog); }
+                catch (Exception ex) { error = ex; }
+                finally { if (dialog.Visible) dialog.Close(); }
+            };
+            timer.Start();
+            Item(f1, item).PerformClick();
+            timer.Dispose();
+            if (error != null) throw error;
+        }
+
         static Form1 New_Form1()
         {
             Form1 f1 = new Form1(string.Empty);
@@ -46,31 +91,33 @@ namespace Project_ID_Card_Part1.Tests
             bool had_folder = Directory.Exists(Folder);
             try
             {
-                CreatDataSet cds = new CreatDataSet();
-                cds.Show();
-                Find<TextBox>(cds, "textBox1").Text = name;
-                Find<TextBox>(cds, "textBox2").Text = "Ann\r\n\r\nBob";
-                Find<Button>(cds, "button1").PerformClick();
-
+                Form1 f1 = New_Form1();
+                Through_Dialog<CreatDataSet>(f1, "creatDataSetSerierToolStripMenuItem", d =>
+                {
+                    Find<TextBox>(d, "textBox1").Text = name;
+                    Find<TextBox>(d, "textBox2").Text = "Ann\r\n\r\nBob";
+                    Find<Button>(d, "button1").PerformClick();
+                });
                 Assert.Equal("Ann", MyFunctions.Get_First_Value_Of_Dataset(name));
                 Mypanel side = new Mypanel();
                 side.Controls.Add(new OrientedTextLabel { DataSet = true, Datasetname = name });
                 DataTable table = BindingDataTable.Get_Binding_Table(1, side, null);
                 Assert.Equal(new object[] { "Ann", "Bob" }, table.Rows.Cast<DataRow>().Select(r => r[name]).ToArray());
 
-                CreatDataSet again = new CreatDataSet();
-                again.Show();
-                Find<TextBox>(again, "textBox1").Text = name;
-                Find<TextBox>(again, "textBox2").Text = "Zed";
-                Find<Button>(again, "button1").PerformClick();
-                Assert.True(again.Visible);
+                bool refused = false;
+                Through_Dialog<CreatDataSet>(f1, "creatDataSetSerierToolStripMenuItem", d =>
+                {
+                    Find<TextBox>(d, "textBox1").Text = name;
+                    Find<TextBox>(d, "textBox2").Text = "Zed";
+                    Find<Button>(d, "button1").PerformClick();
+                    refused = d.Visible;
+                });
+                Assert.True(refused);
                 Assert.Equal(new[] { "Ann", "Bob" }, File.ReadAllLines(Folder + "\\" + name));
-                again.Close();
 
-                Manage_Data_set mds = new Manage_Data_set(0, New_Form1());
-                mds.Show();
-                Assert.Contains(name, Find<ListBox>(mds, "listBox1").Items.Cast<string>());
-                mds.Close();
+                string[] listed = null;
+                Through_Dialog<Manage_Data_set>(f1, "manageDataSetSeriesToolStripMenuItem", d => listed = Find<ListBox>(d, "listBox1").Items.Cast<string>().ToArray());
+                Assert.Contains(name, listed);
             }
             finally { Clean_Up(name, had_folder); }
         }
@@ -86,13 +133,15 @@ namespace Project_ID_Card_Part1.Tests
             {
                 Form1 f1 = New_Form1();
                 f1.side2.Controls.Add(new OrientedTextLabel { DataSet = true, Datasetname = name });
-                Manage_Data_set mds = new Manage_Data_set(0, f1);
-                mds.Show();
-                Find<ListBox>(mds, "listBox1").SelectedItem = name;
-                Find<Button>(mds, "button2").PerformClick();
+                string message = null;
+                Through_Dialog<Manage_Data_set>(f1, "manageDataSetSeriesToolStripMenuItem", d =>
+                {
+                    Find<ListBox>(d, "listBox1").SelectedItem = name;
+                    Find<Button>(d, "button2").PerformClick();
+                    message = Find<Label>(d, "label2").Text;
+                });
                 Assert.True(File.Exists(Folder + "\\" + name));
-                Assert.Contains("in use", Find<Label>(mds, "label2").Text);
-                mds.Close();
+                Assert.Contains("in use", message);
             }
             finally { Clean_Up(name, had_folder); }
         }
@@ -163,16 +212,19 @@ namespace Project_ID_Card_Part1.Tests
                 server.Start();
                 Form1 f1 = New_Form1();
                 // The settings file shipped beside the exe gives server, account and STARTTLS;
-                // only the port is this run's free one.
+                // only the port is this run's free one (set once the dialog has read the file).
                 f1.App_data_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-                Mail_Send ms = new Mail_Send(f1);
-                Assert.Equal("localhost", f1.Mail_Cnfgr.SMTP_Server);
-                f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
-                ms.Show();
-                Find<TextBox>(ms, "textBox1").Text = "someone@example.com";
-                Find<Button>(ms, "button1").PerformClick();
-                Assert.StartsWith("The card has been sent", Find<Label>(ms, "label4").Text);
-                ms.Close();
+                string server_name = null, outcome = null;
+                Through_Dialog<Mail_Send>(f1, "toolStripButton7", d =>
+                {
+                    server_name = f1.Mail_Cnfgr.SMTP_Server;
+                    f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
+                    Find<TextBox>(d, "textBox1").Text = "someone@example.com";
+                    Find<Button>(d, "button1").PerformClick();
+                    outcome = Find<Label>(d, "label4").Text;
+                });
+                Assert.Equal("localhost", server_name);
+                Assert.StartsWith("The card has been sent", outcome);
 
                 Assert.True(server.Join(20000));
                 Assert.Equal(f1.Mail_Cnfgr.Email_ID, got[0]);
