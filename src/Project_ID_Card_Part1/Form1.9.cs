@@ -1127,13 +1127,17 @@ namespace Project_ID_Card_Part1
                 string Folder = Application.StartupPath + "\\Templates";
                 Directory.CreateDirectory(Folder);
                 string File_Name = Folder + "\\" + MyCard_Name + ".idd";
-                if (!MyFunctions.Check_ValidFileName(File_Name))
+                if (File.Exists(File_Name))
+                {
+                    if (MessageBox.Show("Template \"" + MyCard_Name + "\" already exists. Do you want to replace it?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                    {
+                        return;
+                    }
+                }
+                // Check_ValidFileName writes and deletes the file, so it is asked only of a new one.
+                else if (!MyFunctions.Check_ValidFileName(File_Name))
                 {
                     MessageBox.Show("Card name is not a valid file name.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
-                    return;
-                }
-                if (File.Exists(File_Name) && MessageBox.Show("Template \"" + MyCard_Name + "\" already exists. Do you want to replace it?", "Message", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
-                {
                     return;
                 }
                 Do_Normalize_My_Panels();

@@ -197,6 +197,7 @@ namespace Project_ID_Card_Part1.Tests
         {
             string Series = Path.Combine(Application.StartupPath, "DataSet", "jobs_people");
             string Folder = Path.Combine(Path.GetTempPath(), "jobs_export");
+            bool Made_Series_Folder = !Directory.Exists(Path.GetDirectoryName(Series));
             Directory.CreateDirectory(Path.GetDirectoryName(Series));
             File.WriteAllLines(Series, new[] { "Ann", "Bob" });
             if (Directory.Exists(Folder)) { Directory.Delete(Folder, true); }
@@ -227,6 +228,7 @@ namespace Project_ID_Card_Part1.Tests
             finally
             {
                 File.Delete(Series);
+                if (Made_Series_Folder) { Directory.Delete(Path.GetDirectoryName(Series)); }
                 Directory.Delete(Folder, true);
             }
         }
