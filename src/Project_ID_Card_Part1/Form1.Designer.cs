@@ -5951,7 +5951,7 @@ namespace Project_ID_Card_Part1
             this.Controls.Add(this.menuStrip1);
             this.MainMenuStrip = this.menuStrip1;
             this.Name = "Form1";
-            this.Text = "ELTETIX ID Card Design Software (Demo)";
+            this.Text = "ID Card Designer (Demo)";
             this.Load += new System.EventHandler(this.Form1_Load);
             this.Resize += new System.EventHandler(this.Form1_Resize);
             this.toolStripContainer1.BottomToolStripPanel.ResumeLayout(false);
