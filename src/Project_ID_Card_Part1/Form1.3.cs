@@ -705,11 +705,21 @@ namespace Project_ID_Card_Part1
                         // e.g. pass 7 writes "7.pdf".
                         mi = delegate
                         {
+                            // Each pass puts its own row's values on the cards first.
+                            My_Get_and_Set.SET_ValueChanger(Total_Side_Taken_by_User, Normalize_panel_1, Normalize_panel_2, Send_Index,
+                                                    Binding_DataTable, Send_Mail_With_Excel, Send_Mail_With_Dataset);
                             if (My_Export_type == Export_Side.Export_Type.Image)
                             {
                                 an_Instance_of_MyPanel_Child_For_Export.Image = My_Get_and_Set.GET_IMAGE(this, Normalize_panel_1,
                                                     Normalize_panel_2, Send_Side_With_Mail,
                                                     an_Instance_of_MyPanel_Child_For_Export.My_Image_Format, MyTextRenderingHint_BATCH, (int)DPI_Export_Value);
+                                // Written through a file stream, so the folder path is taken as the
+                                // file system takes it.
+                                using (FileStream Export_File = File.Create(an_Instance_of_MyPanel_Child_For_Export.imagePath + "\\" + Send_Index.ToString()
+                                                    + an_Instance_of_MyPanel_Child_For_Export.extension))
+                                {
+                                    an_Instance_of_MyPanel_Child_For_Export.Image.Save(Export_File, an_Instance_of_MyPanel_Child_For_Export.My_Image_Format);
+                                }
                             }
                             else
                             {
@@ -775,7 +785,7 @@ namespace Project_ID_Card_Part1
                 }
                 if ((_result_For_ExcelBinding) && (ExcelBatching.MyExcel_Table != null))
                 {
-                    value = Math.Max(value, ExcelBatching.MyExcel_Table.Rows.Count);
+                    value = Math.Max(value, ExcelBatching.MyExcel_Table.Rows.Count - 1);
                 }
                 // At least one card is always exported, and the total is capped at 10000. For
                 // example, 120 dataset rows and 300 spreadsheet rows give 300, and 15000 rows give
@@ -938,7 +948,7 @@ namespace Project_ID_Card_Part1
                         }
                         else if ((Send_Mail_With_Dataset == false) && Send_Mail_With_Excel)
                         {
-                            export_count = ExcelBatching.MyExcel_Table.Rows.Count;
+                            export_count = ExcelBatching.MyExcel_Table.Rows.Count - 1;
                         }
 
 
