@@ -978,7 +978,7 @@ namespace Project_ID_Card_Part1
             try
             {
                 flowLayoutPanel1.Controls.Clear();
-                foreach (string File_Name in Directory.GetFiles(Application.StartupPath + "\\images\\Background"))
+                foreach (string File_Name in Directory.GetFiles(Path.Combine(Application.StartupPath, "images", "Background")))
                 {
                     PictureBox Preview = new PictureBox();
                     Preview.Size = new Size(120, 76);
