@@ -438,6 +438,9 @@ namespace Project_ID_Card_Part1
             {
                 Printing_To_Printer = true;
                 printDocument1.DocumentName = "ID card";
+                // The preview leaves its own controller on the document (Mono), so the printer's
+                // is set back before printing.
+                printDocument1.PrintController = new StandardPrintController();
                 printDocument1.Print();
                 this.DialogResult = DialogResult.OK;
             }
