@@ -13,10 +13,18 @@ namespace Project_ID_Card_Part1
     /// </summary>
     public partial class Image_library : Form
     {
-        public Image_library()
+        public Image_library() : this("Library", "Image Library")
+        {
+        }
+
+        /// <summary>
+        /// A picker over another library folder beside the program (BackGround_Library).
+        /// </summary>
+        protected Image_library(string Library_Folder, string Title)
         {
             InitializeComponent();
-            Load_Library(Path.Combine(Application.StartupPath, "images", "Library"));
+            Text = Title;
+            Load_Library(Path.Combine(Application.StartupPath, "images", Library_Folder));
         }
 
         /// <summary>
