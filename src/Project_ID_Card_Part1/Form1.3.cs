@@ -202,11 +202,12 @@ namespace Project_ID_Card_Part1
                 if (C.GetType() == typeof(T_PicBox))
                 {
                     // Only a picture box still showing the placeholder file is filled. The path is
-                    // compared in both separator forms because either form can be stored, and a
-                    // photo the user has already set is left alone.
+                    // compared in each separator form it can be stored in (the last is this host's
+                    // own), and a photo the user has already set is left alone.
                     if (
                         (((T_PicBox)C).Image_Location == Application.StartupPath + "/images\\User\\lp.dld") ||
-                        (((T_PicBox)C).Image_Location == Application.StartupPath + "\\images\\User\\lp.dld")
+                        (((T_PicBox)C).Image_Location == Application.StartupPath + "\\images\\User\\lp.dld") ||
+                        (((T_PicBox)C).Image_Location == Path.Combine(Application.StartupPath, "images", "User", "lp.dld"))
                         )
                     {
                         if (FUP_HAV_IMAGE)
