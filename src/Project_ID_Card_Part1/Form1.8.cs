@@ -119,7 +119,7 @@ namespace Project_ID_Card_Part1
                     bool MyProceed = true;
                     if (MessageBox.Show("Do you want to save changes ?", "Message", System.Windows.Forms.MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) == DialogResult.Yes && !Save_DesignLog())
                     {
-                        MyProceed = true;
+                        MyProceed = false;
                     }
                     if (MyProceed)
                     {

@@ -492,6 +492,14 @@ namespace Project_ID_Card_Part1
             MyFunctions.Open_Support();
         }
 
+        /// <summary>
+        /// The window's title as the code writes it, without the card's name, and the version.
+        /// </summary>
+        private void aboutUsToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            MessageBox.Show(Text.Replace("( " + MyCard_Name + " )", string.Empty).Trim() + "\nVersion " + Application.ProductVersion, "About Us", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
         private void textToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton16_Click(sender, e); }
         private void lineToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton34_Click(sender, e); }
         private void symbolsToolStripMenuItem_Click(object sender, EventArgs e) { toolStripButton15_Click(sender, e); }

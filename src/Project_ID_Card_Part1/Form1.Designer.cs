@@ -833,6 +833,7 @@ namespace Project_ID_Card_Part1
             this.toolStripButton14.Name = "toolStripButton14";
             this.toolStripButton14.Size = new System.Drawing.Size(42, 22);
             this.toolStripButton14.Text = "About";
+            this.toolStripButton14.Click += new System.EventHandler(this.aboutUsToolStripMenuItem_Click);
             // 
             // toolStripSeparator4
             // 
@@ -5753,6 +5754,7 @@ namespace Project_ID_Card_Part1
             this.aboutUsToolStripMenuItem.Name = "aboutUsToolStripMenuItem";
             this.aboutUsToolStripMenuItem.Size = new System.Drawing.Size(230, 22);
             this.aboutUsToolStripMenuItem.Text = "&About Us";
+            this.aboutUsToolStripMenuItem.Click += new System.EventHandler(this.aboutUsToolStripMenuItem_Click);
             // 
             // toolStripMenuItem3
             // 

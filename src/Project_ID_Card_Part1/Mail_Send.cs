@@ -11,7 +11,7 @@ namespace Project_ID_Card_Part1
     /// <summary>
     /// Mail &gt; Send: asks for the recipient, the subject and the side, draws the card as the image
     /// export does and sends it as a JPEG attachment through Form1.Mail_Cnfgr, whose settings
-    /// Form1.Get_Email_Settings reads from Mail_Settings.eltetix.
+    /// Form1.Get_Email_Settings reads from the mail settings file.
     /// </summary>
     public partial class Mail_Send : Form
     {
@@ -94,7 +94,7 @@ namespace Project_ID_Card_Part1
             }
             if (F1.Mail_Cnfgr.Email_ID.Trim().Length == 0 || F1.Mail_Cnfgr.SMTP_Server.Trim().Length == 0)
             {
-                Show_Message("The e-mail address or the SMTP server is missing in Mail_Settings.eltetix.", true);
+                Show_Message("The e-mail address or the SMTP server is missing in the mail settings file.", true);
                 return;
             }
 
@@ -135,7 +135,7 @@ namespace Project_ID_Card_Part1
                 SMTP_Client = F1.Mail_Cnfgr.Get_SMTP_Client();
                 if (SMTP_Client == null)
                 {
-                    Show_Message("The mail settings in Mail_Settings.eltetix are not usable.", true);
+                    Show_Message("The settings in the mail settings file are not usable.", true);
                     return;
                 }
                 this.Cursor = Cursors.WaitCursor;

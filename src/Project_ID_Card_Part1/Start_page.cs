@@ -236,10 +236,12 @@ namespace Project_ID_Card_Part1
                 {
                     return;
                 }
+                // The chosen type is selected again when the new list holds it, as the card pane does.
+                object Chosen_Type = CardType_listBox.SelectedItem;
                 CardSize.Populate_ListBox_Acc_to_CardType(CardType_listBox, (CARD_CATEGORY)Category_comboBox.SelectedItem);
                 if (CardType_listBox.Items.Count > 0)
                 {
-                    CardType_listBox.SelectedIndex = 0;
+                    CardType_listBox.SelectedIndex = Math.Max(0, CardType_listBox.Items.IndexOf(Chosen_Type));
                 }
                 else
                 {

@@ -193,6 +193,32 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
+        public void About_shows_the_window_title_without_the_card_and_the_version()
+        {
+            foreach (string Item in new[] { "aboutUsToolStripMenuItem", "toolStripButton14" })
+            {
+                string Shown = null;
+                using (Timer T = new Timer { Interval = 100 })
+                {
+                    T.Tick += delegate
+                    {
+                        Form Box = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.GetType().Name == "MessageBoxForm");
+                        if (Box == null) { return; }
+                        Shown = (string)Box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Box);
+                        Box.Close();
+                    };
+                    T.Start();
+                    Click(Item);
+                }
+                string[] Lines = Shown.Split('\n');
+                Assert.EndsWith("(Demo)", Lines[0]);
+                Assert.StartsWith(Lines[0], F1.Text);
+                Assert.DoesNotContain("Jobs", Lines[0]);
+                Assert.Equal("Version " + Application.ProductVersion, Lines[1]);
+            }
+        }
+
+        [Fact]
         public void Batch_export_writes_one_file_per_row_with_that_rows_values()
         {
             string Series = Path.Combine(Application.StartupPath, "DataSet", "jobs_people");

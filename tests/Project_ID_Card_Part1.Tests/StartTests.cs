@@ -19,11 +19,13 @@ namespace Project_ID_Card_Part1.Tests
         /// <summary>
         /// While alive, presses OK in any My templates dialog (closes it when OK is disabled, as
         /// with no templates) and closes any message box (not "Yes"), counting the message boxes.
+        /// With Yes, message boxes are answered Yes and a Save As dialog is cancelled.
         /// </summary>
         sealed class Dialog_Driver : IDisposable
         {
             readonly Timer timer = new Timer();
             public int Message_Boxes;
+            public bool Yes;
 
             public Dialog_Driver()
             {
@@ -47,6 +49,10 @@ namespace Project_ID_Card_Part1.Tests
                         else if (F.GetType().Name == "MessageBoxForm")
                         {
                             Message_Boxes++;
+                            F.DialogResult = Yes ? DialogResult.Yes : DialogResult.Cancel;
+                        }
+                        else if (Yes && F.Text == "Save As")
+                        {
                             F.Close();
                         }
                     }
@@ -191,6 +197,41 @@ namespace Project_ID_Card_Part1.Tests
             Assert.Equal("Badge", F1.MyCard_Name);
             Assert.Equal(2, F1.Required_no_of_sides);
             Assert.Equal(323.53f, F1.Final_IDcard_Width, 2);
+            Directory.Delete(Folder, true);
+        }
+
+        [Fact]
+        public void Wizard_keeps_the_chosen_card_type_when_the_preset_changes()
+        {
+            using (Start_page SP = Open_Wizard(New_Form1(), "Staff"))
+            {
+                Find<ComboBox>(SP, "Preset_comboBox").SelectedItem = PRESET.HORIZONTAL;
+                Find<ComboBox>(SP, "Category_comboBox").SelectedItem = CARD_CATEGORY.PVC_Card;
+                ListBox Types = Find<ListBox>(SP, "CardType_listBox");
+                Types.SelectedIndex = 2;
+                Find<ComboBox>(SP, "Preset_comboBox").SelectedItem = PRESET.VERTICAL;
+                Assert.Equal(2, Types.SelectedIndex);
+                // CR90 turned: 60.33 x 92.07 mm.
+                Assert.Equal(60.33m, Find<NumericUpDown>(SP, "Width_numericUpDown").Value);
+            }
+        }
+
+        [Fact]
+        public void My_templates_keeps_the_card_when_its_save_is_cancelled()
+        {
+            Form1 F1 = New_Form1();
+            string Folder = Make_Data_Folder(F1);
+            MethodInfo My_Templates = typeof(Form1).GetMethod("toolStripButton19_Click", BindingFlags.NonPublic | BindingFlags.Instance);
+            using (new Dialog_Driver())
+            {
+                My_Templates.Invoke(F1, new object[] { null, EventArgs.Empty });
+            }
+            Mypanel Card = F1.canvas;
+            using (new Dialog_Driver { Yes = true })
+            {
+                My_Templates.Invoke(F1, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Same(Card, F1.canvas);
             Directory.Delete(Folder, true);
         }
     }
