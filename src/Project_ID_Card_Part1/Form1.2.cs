@@ -203,7 +203,6 @@ namespace Project_ID_Card_Part1
         Stack<List<Class1>> Ucontrol_side2 = new Stack<List<Class1>>();
         Stack<List<Class1>> Rcontrol = new Stack<List<Class1>>();
         Stack<List<Class1>> Rcontrol_side2 = new Stack<List<Class1>>();
-        bool first_time_undo = true;
         string Temp_String1 = string.Empty;
         int _TempComboBox12_SelectedIndex = -1;
         #endregion
@@ -519,7 +518,6 @@ namespace Project_ID_Card_Part1
                     pastToolStripMenuItem.Enabled = false;
                     contextMenuStrip1.Items[2].Enabled = false;
                     contextMenuStrip2.Items[0].Enabled = false;
-                    first_time_undo = true;
                     // The Ucontrol and Rcontrol stacks for both sides are cleared together, so
                     // none keeps lists from the previous design.
                     Ucontrol.Clear();
@@ -926,8 +924,7 @@ namespace Project_ID_Card_Part1
                 {
                     User_profile_F();
                 }
-                Rstack();
-                Ustack();
+                UndoRedo_CLEAR();
                 ThreadCalled = true;
             }
             catch (Exception ex)

@@ -360,13 +360,12 @@ namespace Project_ID_Card_Part1
                     cloned_control.Focus();
                     cloned_control.Parent.Invalidate();
 
+                    // The 10 pixel offset is applied after the item is added and before the stacks
+                    // are updated, so a paste lands down and to the right of the centre of the
+                    // card, and its snapshot holds it there.
+                    cloned_control.SetBounds(cloned_control.Bounds.X + 10, cloned_control.Bounds.Y + 10, cloned_control.Bounds.Width, cloned_control.Bounds.Height);
                     Rstack();
                     Ustack();
-
-                    // The 10 pixel offset is applied after the item is added and after the stacks
-                    // are updated, so a paste lands down and to the right of the centre of the
-                    // card.
-                    cloned_control.SetBounds(cloned_control.Bounds.X + 10, cloned_control.Bounds.Y + 10, cloned_control.Bounds.Width, cloned_control.Bounds.Height);
                 }
             }
             catch (Exception ex)
@@ -387,12 +386,11 @@ namespace Project_ID_Card_Part1
                         }
                         else
                         {
-                            // The stacks are updated before the item is disposed, while it still
-                            // exists.
+                            // The stacks are updated after the item is disposed, so the snapshot
+                            // is the side without it.
+                            Selected_Control.Dispose();
                             Rstack();
                             Ustack();
-
-                            Selected_Control.Dispose();
                             // The field is cleared right after disposal so later handlers never
                             // see a disposed control.
                             Selected_Control = null;

@@ -192,8 +192,8 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// This empties the undo and redo stacks of both sides. Buttons 37 and 38 are the toolbar
-        /// twins of the undo and redo menu items.
+        /// This empties the undo and redo stacks of both sides and gives each side its starting
+        /// snapshot, the state its first undo goes back to.
         /// </summary>
         public void UndoRedo_CLEAR()
         {
@@ -201,10 +201,25 @@ namespace Project_ID_Card_Part1
             Ucontrol_side2.Clear();
             Rcontrol.Clear();
             Rcontrol_side2.Clear();
-            toolStripButton37.Enabled = false;
-            undoToolStripMenuItem.Enabled = false;
-            toolStripButton38.Enabled = false;
-            redoToolStripMenuItem.Enabled = false;
+            ACTIVE_SIDE Shown = MyCard_Active_Side;
+            MyCard_Active_Side = ACTIVE_SIDE.Side_2;
+            Ustack();
+            MyCard_Active_Side = ACTIVE_SIDE.Side_1;
+            Ustack();
+            MyCard_Active_Side = Shown;
+            UndoRedo_Enable();
+        }
+
+        /// <summary>
+        /// The top of a side's undo stack is what the side shows, so undo (button 37 and its menu
+        /// item) is enabled when the shown side has a snapshot below it, and redo (button 38) when
+        /// its redo stack is not empty.
+        /// </summary>
+        public void UndoRedo_Enable()
+        {
+            bool Front = MyCard_Active_Side == ACTIVE_SIDE.Side_1;
+            toolStripButton37.Enabled = undoToolStripMenuItem.Enabled = (Front ? Ucontrol : Ucontrol_side2).Count > 1;
+            toolStripButton38.Enabled = redoToolStripMenuItem.Enabled = (Front ? Rcontrol : Rcontrol_side2).Count > 0;
         }
 
         /// <summary>
@@ -261,11 +276,7 @@ namespace Project_ID_Card_Part1
                 Ucontrol_side2.Push(save1);
             }
 
-            if (Ucontrol.Count > 0)
-            {
-                toolStripButton37.Enabled = true;
-                undoToolStripMenuItem.Enabled = true;
-            }
+            UndoRedo_Enable();
         }
 
         public void LastStack(string Control)
@@ -304,37 +315,19 @@ namespace Project_ID_Card_Part1
             pb.HideHandles();
             pb.Red_Hide();
 
-            // Redo is enabled before checking whether anything can actually be undone.
-            toolStripButton38.Enabled = true;
-            redoToolStripMenuItem.Enabled = true;
-
             if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
             {
-                if (Ucontrol.Count > 0)
+                if (Ucontrol.Count > 1)
                 {
-                    // Side 1 saves the live canvas to the redo stack before restoring. Side 2
-                    // instead pushes the popped snapshot itself onto its redo stack.
+                    // The top entry is what the side shows. Side 1 saves the live canvas to the
+                    // redo stack, drops the top and restores the entry below it, which stays on
+                    // the stack as the state now shown.
                     LastStack("U");
-
-                    // The first undo on side 1 discards the top entry before popping the one to
-                    // restore. The flag is only cleared here, so later undos pop one entry each.
-                    // If that extra pop empties the stack, the next Pop throws and the catch below
-                    // swallows it, so nothing is restored.
-                    if (first_time_undo)
-                    {
-                        try
-                        {
-                            Ucontrol.Pop();
-                            first_time_undo = false;
-                        }
-                        catch (Exception)
-                        {
-                        }
-                    }
+                    Ucontrol.Pop();
 
                     try
                     {
-                        List<Class1> temp = Ucontrol.Pop();
+                        List<Class1> temp = Ucontrol.Peek();
 
                         // The existing controls must be listed before the snapshot is rebuilt.
                         // Otherwise the controls just created would land in this list and be
@@ -368,13 +361,6 @@ namespace Project_ID_Card_Part1
                     {
                     }
                 }
-                else
-                {
-                    // With nothing left to undo on this side, the undo button and menu item are
-                    // disabled.
-                    toolStripButton37.Enabled = false;
-                    undoToolStripMenuItem.Enabled = false;
-                }
                 canvas.Invalidate();
                 // After a restore nothing is selected, so focus returns to the panel and the
                 // selection tools are reset.
@@ -385,12 +371,12 @@ namespace Project_ID_Card_Part1
 
             else if (MyCard_Active_Side == ACTIVE_SIDE.Side_2)
             {
-                if (Ucontrol_side2.Count > 0)
+                if (Ucontrol_side2.Count > 1)
                 {
-                    // Side 2 has no first-undo skip. The entry popped here is restored and also
-                    // becomes the top of the side 2 redo stack.
-                    List<Class1> temp = Ucontrol_side2.Pop();
-                    Rcontrol_side2.Push(temp);
+                    // The top entry, the state shown, moves to the side 2 redo stack and the entry
+                    // below it is restored.
+                    Rcontrol_side2.Push(Ucontrol_side2.Pop());
+                    List<Class1> temp = Ucontrol_side2.Peek();
 
                     Clear_Control_List = new List<Control>();
                     foreach (Control c in side2.Controls)
@@ -413,18 +399,12 @@ namespace Project_ID_Card_Part1
                     Clear_Control_List.Clear();
                 }
 
-                else
-                {
-                    toolStripButton37.Enabled = false;
-                    undoToolStripMenuItem.Enabled = false;
-                }
-
                 side2.Invalidate();
                 GIVE_LAST_FOCUS_TO_ACTIVE_SIDE(side2);
 
                 Right_Side_Properties.Show_RightSide_Properties(this, side2);
             }
-
+            UndoRedo_Enable();
         }
 
         /// <summary>

@@ -353,15 +353,6 @@ namespace Project_ID_Card_Part1
             // below.
             pb.HideHandles();
             pb.Red_Hide();
-            //--------------------------
-            //---------------------------------------------------------------
-            //COMMON UNDO/ REDO BUTTON
-            toolStripButton37.Enabled = true;
-            undoToolStripMenuItem.Enabled = true;
-            //SET BUTTON ENABLE .. SET INVERSE (UNDO/ REDO)
-            //REQIRED BECAUSE REDO IS 'ENABLE = FALSE' AT THE INITIAL STATE
-            //---------------------------------------------------------------------
-            //-----------------------
 
             if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
             {
@@ -369,11 +360,9 @@ namespace Project_ID_Card_Part1
                 // ADD IT TO THE UNDO STACK AND LOAD 'CONTROL FROM REDO STACK TO RESTORE WITH ADD_UNDO_REDO_STACK
                 if (Rcontrol.Count > 0)
                 {
-                    //SAVE LAST CONTROL IN THE UNDO STACK
-                    LastStack("R");
-
-                    //LOAD 'STACK' INTO LIST
+                    //LOAD 'STACK' INTO LIST .. IT IS SHOWN, SO IT GOES BACK ON TOP OF THE UNDO STACK
                     List<Class1> temP1 = Rcontrol.Pop();
+                    Ucontrol.Push(temP1);
 
                     //.. CREATING NEW LIST TO SAVE CONTROL WHICH ARE TO BE CLEAR
 
@@ -415,14 +404,6 @@ namespace Project_ID_Card_Part1
                     }
 
                     Clear_Control_List.Clear();
-                }
-
-                else
-                {
-                    // The redo buttons are disabled only when a click finds the stack empty. The
-                    // click still refreshes the side below.
-                    toolStripButton38.Enabled = false;
-                    redoToolStripMenuItem.Enabled = false;
                 }
 
             
@@ -476,18 +457,12 @@ namespace Project_ID_Card_Part1
                     Clear_Control_List.Clear();
                 }
 
-                else
-                {
-                    toolStripButton38.Enabled = false;
-                    redoToolStripMenuItem.Enabled = false;
-                }
-
                 side2.Invalidate();
                 GIVE_LAST_FOCUS_TO_ACTIVE_SIDE(side2);
                 Right_Side_Properties.Show_RightSide_Properties(this,side2);
 
             }
-
+            UndoRedo_Enable();
         }
 
 
@@ -500,8 +475,6 @@ namespace Project_ID_Card_Part1
 
         void undoToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // Undo makes a redo step available, so the redo menu item is enabled before undoing.
-            redoToolStripMenuItem.Enabled = true;
             toolStripButton37_Click(sender, e);
         }
 

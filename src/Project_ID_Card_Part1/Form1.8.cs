@@ -165,6 +165,7 @@ namespace Project_ID_Card_Part1
                         {
                             Add_All_Events_in_MyCards(contrl);
                         }
+                        UndoRedo_CLEAR();
                         toolStripButton10_Click(sender, e);
                     }
                     panel2.PerformLayout();

@@ -65,6 +65,7 @@ namespace Project_ID_Card_Part1
                 rulerControl2.Visible = true;
                 panel2_SizeChanged(this, EventArgs.Empty);
                 On_MyPanle_MouseClick_Functions(Shown);
+                UndoRedo_Enable();
             }
             catch (Exception) { }
         }

@@ -604,7 +604,8 @@ namespace Project_ID_Card_Part1
         /// Places F1.canvas and F1.side2 in the editor as Form1.File_Extractor does after a load:
         /// the front visible and in front, the back hidden behind it, both wired to the selection
         /// handles and to Form1's events. Then the steps Form1 takes after a load: profile filling,
-        /// the first undo snapshot, the editing tools, and the front side shown and centred.
+        /// each side's starting undo snapshot, the editing tools, and the front side shown and
+        /// centred.
         /// </summary>
         void Show_New_Card()
         {
@@ -646,8 +647,7 @@ namespace Project_ID_Card_Part1
             {
                 F1.User_profile_F();
             }
-            F1.Rstack();
-            F1.Ustack();
+            F1.UndoRedo_CLEAR();
             F1.LOAD_CONDITIONS();
             F1.toolStripButton10_Click(null, EventArgs.Empty);
         }

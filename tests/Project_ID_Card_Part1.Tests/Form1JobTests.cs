@@ -192,6 +192,67 @@ namespace Project_ID_Card_Part1.Tests
             Assert.Equal((204 - 60) / 2, Element("blue").Top);
         }
 
+        /// <summary>
+        /// What the side shows: each element's type and bounds, in a fixed order.
+        /// </summary>
+        static string Shown(Mypanel Side)
+        {
+            return string.Join(";", Side.Controls.Cast<Control>().Where(c => c.GetType() != typeof(Label))
+                .Select(c => c.GetType().Name + c.Bounds).OrderBy(c => c));
+        }
+
+        /// <summary>
+        /// Add, move, paste and delete on the side shown, then Undo steps back through each state,
+        /// Redo re-applies one, and a new change after it drops the rest of the redo history.
+        /// </summary>
+        void Undo_and_redo_step_through_the_changes(Mypanel Side, string Undo, string Redo)
+        {
+            string Start = Shown(Side);
+            Click("rectangleToolStripMenuItem");
+            string Added = Shown(Side);
+            Drag(Side.Controls.Cast<Control>().First(c => c.Name.StartsWith("Rectangle")), 30);
+            string Moved = Shown(Side);
+            Click("copyToolStripMenuItem");
+            Click("pastToolStripMenuItem");
+            string Pasted = Shown(Side);
+            Click("deleteToolStripMenuItem");
+            Assert.NotEqual(Pasted, Shown(Side));
+
+            Click(Undo);
+            Assert.Equal(Pasted, Shown(Side));
+            Click(Undo);
+            Assert.Equal(Moved, Shown(Side));
+            Click(Redo);
+            Assert.Equal(Pasted, Shown(Side));
+            Click("ellipsToolStripMenuItem");
+            Assert.False(Field<ToolStripItem>(Redo).Enabled);
+            Click(Undo);
+            Assert.Equal(Pasted, Shown(Side));
+            Click(Undo);
+            Click(Undo);
+            Assert.Equal(Added, Shown(Side));
+            Click(Undo);
+            Assert.Equal(Start, Shown(Side));
+            Assert.False(Field<ToolStripItem>(Undo).Enabled);
+        }
+
+        [Fact]
+        public void Undo_and_redo_on_the_front()
+        {
+            Undo_and_redo_step_through_the_changes(F1.canvas, "undoToolStripMenuItem", "redoToolStripMenuItem");
+        }
+
+        [Fact]
+        public void Undo_and_redo_on_the_back_follow_the_back_alone()
+        {
+            Click("rectangleToolStripMenuItem");
+            Click("toolStripButton11");
+            Assert.False(Field<ToolStripItem>("toolStripButton37").Enabled);
+            Undo_and_redo_step_through_the_changes(F1.side2, "toolStripButton37", "toolStripButton38");
+            Click("toolStripButton10");
+            Assert.True(Field<ToolStripItem>("toolStripButton37").Enabled);
+        }
+
         [Fact]
         public void Batch_export_writes_one_file_per_row_with_that_rows_values()
         {
