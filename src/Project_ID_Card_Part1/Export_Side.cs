@@ -48,7 +48,7 @@ namespace Project_ID_Card_Part1
 
         #region Properties
         /// <summary>
-        /// The image format choice applies to images only; a PDF export hides it.
+        /// The image format, resolution and text quality apply to images only; a PDF export hides them.
         /// </summary>
         public Export_Type My_Export_type
         {
@@ -109,6 +109,7 @@ namespace Project_ID_Card_Part1
             bool _image = (_My_Export_type == Export_Type.Image);
             label3.Visible = _image;
             comboBox2.Visible = _image;
+            label1.Visible = numericUpDown1.Visible = label2.Visible = comboBox1.Visible = _image;
             // The format is asked only for a batch; a single image takes it from the file dialog.
             comboBox2.Enabled = checkBox2.Checked || checkBox3.Checked;
         }

@@ -106,6 +106,51 @@ namespace Project_ID_Card_Part1.Tests
             }
         }
 
+        /// <summary>
+        /// Clicks the export item and answers its dialogs: Look sees the options, then OK, the
+        /// file name into the file dialog's first type, and the closing message.
+        /// </summary>
+        void Export_Through_Dialogs(string Item, string File_Name, Action<Export_Side> Look)
+        {
+            BindingFlags F = BindingFlags.NonPublic | BindingFlags.Instance;
+            using (Timer T = new Timer { Interval = 100 })
+            {
+                T.Tick += delegate
+                {
+                    Form Top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+                    if (Top is Export_Side) { Look((Export_Side)Top); ((Button)Top.AcceptButton).PerformClick(); }
+                    if (Top.GetType().Name == "MessageBoxForm") { Top.Close(); }
+                    if (Top.GetType().Name != "DialogForm") { return; }
+                    object D = Top.GetType().GetField("owner", F).GetValue(Top);
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", F).GetValue(D)).Text = File_Name;
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", F).GetValue(D)).PerformClick();
+                };
+                T.Start();
+                Click(Item);
+            }
+        }
+
+        [Fact]
+        public void Export_as_image_of_the_JPEG_type_writes_JPEG_data()
+        {
+            string Jpg = Path.Combine(Path.GetTempPath(), "form1_jobs.jpg");
+            File.Delete(Jpg);
+            Export_Through_Dialogs("saveImageToolStripMenuItem", Jpg, D => { });
+            Assert.Equal(new byte[] { 0xFF, 0xD8 }, File.ReadAllBytes(Jpg).Take(2).ToArray());
+        }
+
+        [Fact]
+        public void Export_as_PDF_offers_no_resolution_or_text_quality_it_would_not_use()
+        {
+            string Pdf = Path.Combine(Path.GetTempPath(), "form1_jobs.pdf");
+            File.Delete(Pdf);
+            bool Offered = true;
+            Export_Through_Dialogs("saveAsPdfFileToolStripMenuItem", Pdf,
+                D => Offered = D.Controls.Find("numericUpDown1", true)[0].Visible || D.Controls.Find("comboBox1", true)[0].Visible);
+            Assert.False(Offered);
+            Assert.True(File.Exists(Pdf));
+        }
+
         [Fact]
         public void Front_and_back_buttons_switch_the_side_shown()
         {
