@@ -350,9 +350,8 @@ namespace Project_ID_Card_Part1
                     using (Bitmap _Cell = My_Get_and_Set.Get_Printed_Cell_Bitmap_For_Fit_To_Page(F1.MyCard_LabelSahpe,
                         F1.canvas, F1.side2, _Side, _Gap, _W, _H, true))
                     {
-                        // With both sides the front and the back share the top _H pixels.
-                        g.DrawImage(_Cell, new Rectangle(_Area.X + (_Area.Width - _W) / 2, _Area.Y, _W, _H),
-                            new Rectangle(0, 0, _W, _H), GraphicsUnit.Pixel);
+                        // With both sides the front and the back share the top _H pixels; the rest is empty.
+                        g.DrawImage(_Cell, new Rectangle(_Area.X + (_Area.Width - _W) / 2, _Area.Y, _W, _Cell.Height));
                     }
                     Next_Cell++;
                 }

@@ -16,9 +16,10 @@ namespace Project_ID_Card_Part1.Tests
     {
         /// <summary>
         /// Runs the document's events as PrintDocument.Print does, each page into a bitmap of
-        /// Letter size at 1/100 inch, so no printer is needed. Returns the pages.
+        /// Letter size at 1/100 inch, so no printer is needed; Unit stands for a printer whose
+        /// page units are not its device's. Returns the pages.
         /// </summary>
-        static List<Bitmap> Print_To_Bitmaps(PrintDocument Document)
+        static List<Bitmap> Print_To_Bitmaps(PrintDocument Document, GraphicsUnit Unit = GraphicsUnit.Pixel)
         {
             System.Reflection.BindingFlags F = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
             List<Bitmap> Pages = new List<Bitmap>();
@@ -28,7 +29,9 @@ namespace Project_ID_Card_Part1.Tests
             {
                 Bitmap B = new Bitmap(850, 1100);
                 Pages.Add(B);
-                E = new PrintPageEventArgs(Graphics.FromImage(B), new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
+                Graphics G = Graphics.FromImage(B);
+                G.PageUnit = Unit;
+                E = new PrintPageEventArgs(G, new Rectangle(50, 50, 750, 1000), new Rectangle(0, 0, 850, 1100), null);
                 typeof(PrintDocument).GetMethod("OnPrintPage", F).Invoke(Document, new object[] { E });
             } while (E.HasMorePages && Pages.Count < 10);
             typeof(PrintDocument).GetMethod("OnEndPrint", F).Invoke(Document, new object[] { new PrintEventArgs() });
@@ -127,6 +130,24 @@ namespace Project_ID_Card_Part1.Tests
                 P.Dispose();
             }
             finally { ExcelBatching.MyExcel_Table = null; }
+        }
+
+        [Fact]
+        public void One_card_fit_to_the_page_fills_the_area_in_the_pages_units()
+        {
+            Form1 F1 = new Form1(string.Empty);
+            F1.Required_no_of_sides = 1;
+            F1.canvas = new Mypanel();
+            F1.canvas.Size = new Size(120, 80);
+            F1.canvas.FILL_COLOR_1 = Color.Red;
+            Print P = new Print(F1);
+            ((RadioButton)P.Controls.Find("radioButton5", true)[0]).Checked = true;
+
+            // In points at 96 DPI the 750 x 500 card covers 67..1066 x 67..733 pixels.
+            Bitmap Page = Print_To_Bitmaps(P.printDocument1, GraphicsUnit.Point)[0];
+            Assert.True(Red_Share(Page, new Rectangle(70, 600, 700, 130)) > 0.5);
+            Assert.True(Red_Share(Page, new Rectangle(50, 50, 15, 15)) < 0.01);
+            P.Dispose();
         }
 
         [Fact]
