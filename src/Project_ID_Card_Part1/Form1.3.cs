@@ -900,7 +900,14 @@ namespace Project_ID_Card_Part1
                                 ///////////////////     End of GET IMAGE__________ *******************
                                 if (_MyBitmap != null)
                                 {
-                                    _MyBitmap.Save(_dlg.FileName, _ImageFormat);
+                                    if (System.Drawing.Imaging.ImageFormat.Jpeg == _ImageFormat)
+                                    {
+                                        _MyBitmap.Save(_dlg.FileName, _ImageFormat);
+                                    }
+                                    else
+                                    {
+                                        _MyBitmap.Save(_dlg.FileName, _ImageFormat);
+                                    }
                                     _MyBitmap.Dispose();
                                     _MyBitmap = null;
 
