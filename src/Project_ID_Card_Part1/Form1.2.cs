@@ -314,6 +314,8 @@ namespace Project_ID_Card_Part1
             {
                 comboBox18.Items.Add(BGST);
             }
+            comboBox20.SelectedIndex = 0;
+            comboBox21.SelectedIndex = 0;
 
 
 

@@ -147,7 +147,7 @@ namespace Project_ID_Card_Part1
             if (c.GetType() == typeof(LineControl23))
                 save1.Add(new Class1(0, c.Parent.Name, null, null, Color.Empty, Color.Empty, null, c.GetType().Name, c.Text, c.Location.X, c.Location.Y,
                                     c.Width, c.Height, c.BackColor, null, PictureBoxSizeMode.Normal, Color.Empty, Color.Empty, 0, 0, Color.Empty, Color.Empty, false,
-                                    null, 0, Convert.ToInt32(((LineControl23)c).Line_width), ((LineControl23)c).Line_color, ((LineControl23)c).Line_Style, ((LineControl23)c).Line_color, Color.Empty, 0,
+                                    null, 0, Convert.ToInt32(((LineControl23)c).Line_width), ((LineControl23)c).Line_color, ((LineControl23)c).Line_Style, ((LineControl23)c).Line_color, Color.Empty, ((LineControl23)c).Line_Transprancy,
                                     null, 0, TranspControl.Fillstyle.None, new HatchStyle(), ((LineControl23)c).Start_Cap, ((LineControl23)c).End_Cap, ((LineControl23)c).Line_orientation,
                                     false, false, string.Empty, false, false, false, false, angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
                                    Project_ID_Card_Part1.Fillstyle.None, null, ((LineControl23)c).LOCKED, c.TabIndex, string.Empty, false, 0));

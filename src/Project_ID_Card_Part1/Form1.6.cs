@@ -210,6 +210,7 @@ namespace Project_ID_Card_Part1
                     LC.Line_color = m_control.TC_Bordercolore;
                     LC.Line_Style = m_control.TC_Borderstyle;
                     LC.Line_width = m_control.TC_BorderSize;
+                    LC.Line_Transprancy = (int)m_control.TC_opacity;
                     LC.LOCKED = m_control.LOCK;
                     LC.TabIndex = m_control.TAB_INDEX;
 

@@ -132,6 +132,125 @@ namespace Project_ID_Card_Part1
 
             }
         }
+
+        private void textBox6_TextChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                Right_Side_Properties.RHS_Update_Text = textBox6.Text;
+                Right_Side_Properties.UPDATE_VALUES();
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        private void button15_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                Font New_Font = Right_Side_Properties.GET_FONT(Right_Side_Properties.RHS_Update_Font, Autosize_checkBox.Checked);
+                if (New_Font != null)
+                {
+                    Right_Side_Properties.RHS_Update_Font = New_Font;
+                    label3.Text = New_Font.Name + ", " + New_Font.SizeInPoints + " pt";
+                    Right_Side_Properties.UPDATE_VALUES();
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Autowrap and autosize exclude each other, as in Autosize_checkBox_CheckedChanged.
+        /// </summary>
+        private void Autowrap_checkBox_CheckedChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Right_Side_Properties.RHS_Loading_Properties != true)
+                {
+                    if (Autowrap_checkBox.Checked == true)
+                    {
+                        Autosize_checkBox.Checked = false;
+                    }
+                    groupBox12.Enabled = Autosize_checkBox.Checked || Autowrap_checkBox.Checked;
+                    Right_Side_Properties.RHS_Autowrap = Autowrap_checkBox.Checked;
+                    Right_Side_Properties.UPDATE_VALUES();
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Date and time go in at the text box's caret in the format chosen beside the button.
+        /// </summary>
+        private void InsertDate_button_Click(object sender, EventArgs e)
+        {
+            textBox6.SelectedText = MyFunctions.Getdate(Convert.ToString(comboBox20.SelectedItem));
+        }
+
+        private void InsertTime_button_Click(object sender, EventArgs e)
+        {
+            textBox6.SelectedText = MyFunctions.GetTime(Convert.ToString(comboBox21.SelectedItem));
+        }
+
+        /// <summary>
+        /// Index 0 is typed text and index 1 takes the text from a data series, as the picture
+        /// tab's source does.
+        /// </summary>
+        private void comboBox2_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                if (comboBox2.SelectedIndex == 0)
+                {
+                    comboBox3.SelectedIndex = -1;
+                }
+                if (comboBox2.SelectedIndex == 1)
+                {
+                    Right_Side_Properties.RHS_Update_Dataset_in_ComboBox(ref comboBox3);
+                }
+                comboBox3.Enabled = button12.Enabled = comboBox2.SelectedIndex == 1;
+                Right_Side_Properties.RHS_Have_DataSet = comboBox2.SelectedIndex == 1;
+                Right_Side_Properties.UPDATE_VALUES();
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// The text shows the first value of the chosen series.
+        /// </summary>
+        private void comboBox3_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                Right_Side_Properties.RHS_DataSet_Name = Convert.ToString(comboBox3.SelectedItem);
+                if (comboBox3.SelectedIndex >= 0)
+                {
+                    textBox6.Text = MyFunctions.Get_First_Value_Of_Dataset(Right_Side_Properties.RHS_DataSet_Name);
+                }
+                Right_Side_Properties.UPDATE_VALUES();
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        private void button12_Click(object sender, EventArgs e)
+        {
+            RHS_Show_Dataset(Convert.ToString(comboBox3.SelectedItem));
+        }
         /// <summary>
         /// Single-colour text. CheckedChanged also fires when the button is unchecked, so the
         /// Checked test makes only the newly selected mode act.

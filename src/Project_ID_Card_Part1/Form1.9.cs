@@ -672,7 +672,14 @@ namespace Project_ID_Card_Part1
                 splitContainer1.Panel2Collapsed = false;
                 if (c.GetType() == typeof(OrientedTextLabel))
                 {
+                    // The source comes first: choosing a series puts its first value in the text box.
+                    comboBox2.SelectedIndex = Right_Side_Properties.RHS_Have_DataSet ? 1 : 0;
+                    if (Right_Side_Properties.RHS_Have_DataSet)
+                    {
+                        comboBox3.SelectedItem = Right_Side_Properties.RHS_DataSet_Name;
+                    }
                     textBox6.Text = Right_Side_Properties.RHS_Update_Text;
+                    label3.Text = Right_Side_Properties.RHS_Update_Font.Name + ", " + Right_Side_Properties.RHS_Update_Font.SizeInPoints + " pt";
                     Autosize_checkBox.Checked = Right_Side_Properties.RHS_Autosize;
                     Autowrap_checkBox.Checked = Right_Side_Properties.RHS_Autowrap;
                     groupBox12.Enabled = Autosize_checkBox.Checked || Autowrap_checkBox.Checked;
@@ -730,13 +737,13 @@ namespace Project_ID_Card_Part1
                 }
                 if (c.GetType() == typeof(Logo_Control))
                 {
-                    checkBox5.Checked = Right_Side_Properties.RHS_LogoControl_Shadow;
                     Set_Value(numericUpDown9, Right_Side_Properties.RHS_LogoControl_ShadowTransprncy);
                     Set_Value(numericUpDown10, Right_Side_Properties.RHS_LogoControl_Xoffset);
                     Set_Value(numericUpDown4, Right_Side_Properties.RHS_LogoControl_Yoffset);
-                    checkBox6.Checked = Right_Side_Properties.RHS_Have_Border;
+                    checkBox5.Checked = Right_Side_Properties.RHS_LogoControl_Shadow;
                     textBox21.BackColor = Right_Side_Properties.RHS_Border_Color;
                     Set_Value(numericUpDown11, Right_Side_Properties.RHS_Border_Width);
+                    checkBox6.Checked = Right_Side_Properties.RHS_Have_Border;
                     Set_Value(numericUpDown12, Right_Side_Properties.RHS_Rotate_Angle);
                     Set_Value(numericUpDown13, Right_Side_Properties.RHS_Transprancy);
                     Load_Fill(Right_Side_Properties.RHS_LogoControl_FillStyle, radioButton13, radioButton12, radioButton11, radioButton10,
@@ -744,12 +751,12 @@ namespace Project_ID_Card_Part1
                 }
                 if (c.GetType() == typeof(T_PicBox))
                 {
+                    textBox27.Text = Right_Side_Properties.RHS_Image_Address;
                     comboBox13.SelectedIndex = Right_Side_Properties.RHS_Have_DataSet ? 1 : 0;
                     if (Right_Side_Properties.RHS_Have_DataSet)
                     {
                         comboBox12.SelectedItem = Right_Side_Properties.RHS_DataSet_Name;
                     }
-                    textBox27.Text = Right_Side_Properties.RHS_Image_Address;
                     Set_Value(numericUpDown15, (decimal)Right_Side_Properties.RHS_ImageControl_Hue);
                     Set_Value(numericUpDown16, Right_Side_Properties.RHS_Transprancy);
                     Set_Value(numericUpDown17, (decimal)Right_Side_Properties.RHS_ImageControl_Contrast);

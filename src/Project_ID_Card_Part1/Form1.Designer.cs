@@ -2219,6 +2219,7 @@ namespace Project_ID_Card_Part1
             this.textBox6.Name = "textBox6";
             this.textBox6.Size = new System.Drawing.Size(240, 60);
             this.textBox6.TabIndex = 1;
+            this.textBox6.TextChanged += new System.EventHandler(this.textBox6_TextChanged);
             // 
             // label16
             // 
@@ -2232,10 +2233,14 @@ namespace Project_ID_Card_Part1
             // 
             this.comboBox2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox2.FormattingEnabled = true;
+            this.comboBox2.Items.AddRange(new object[] {
+            "Typed Text",
+            "Data Set"});
             this.comboBox2.Location = new System.Drawing.Point(80, 106);
             this.comboBox2.Name = "comboBox2";
             this.comboBox2.Size = new System.Drawing.Size(140, 21);
             this.comboBox2.TabIndex = 3;
+            this.comboBox2.SelectedIndexChanged += new System.EventHandler(this.comboBox2_SelectedIndexChanged);
             // 
             // pictureBox6
             // 
@@ -2265,6 +2270,7 @@ namespace Project_ID_Card_Part1
             this.comboBox3.Name = "comboBox3";
             this.comboBox3.Size = new System.Drawing.Size(110, 21);
             this.comboBox3.TabIndex = 6;
+            this.comboBox3.SelectedIndexChanged += new System.EventHandler(this.comboBox3_SelectedIndexChanged);
             // 
             // button12
             // 
@@ -2274,6 +2280,7 @@ namespace Project_ID_Card_Part1
             this.button12.TabIndex = 7;
             this.button12.Text = "Show";
             this.button12.UseVisualStyleBackColor = true;
+            this.button12.Click += new System.EventHandler(this.button12_Click);
             // 
             // groupBox8
             // 
@@ -2311,6 +2318,7 @@ namespace Project_ID_Card_Part1
             this.button15.TabIndex = 2;
             this.button15.Text = "Font...";
             this.button15.UseVisualStyleBackColor = true;
+            this.button15.Click += new System.EventHandler(this.button15_Click);
             // 
             // groupBox10
             // 
@@ -2341,6 +2349,7 @@ namespace Project_ID_Card_Part1
             this.Autowrap_checkBox.TabIndex = 1;
             this.Autowrap_checkBox.Text = "Auto wrap";
             this.Autowrap_checkBox.UseVisualStyleBackColor = true;
+            this.Autowrap_checkBox.CheckedChanged += new System.EventHandler(this.Autowrap_checkBox_CheckedChanged);
             // 
             // groupBox12
             // 
@@ -2409,6 +2418,11 @@ namespace Project_ID_Card_Part1
             // 
             this.comboBox20.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox20.FormattingEnabled = true;
+            this.comboBox20.Items.AddRange(new object[] {
+            "dd/MM/yyyy",
+            "MM/dd/yyyy",
+            "yyyy-MM-dd",
+            "dd MMMM yyyy"});
             this.comboBox20.Location = new System.Drawing.Point(10, 20);
             this.comboBox20.Name = "comboBox20";
             this.comboBox20.Size = new System.Drawing.Size(150, 21);
@@ -2422,11 +2436,17 @@ namespace Project_ID_Card_Part1
             this.InsertDate_button.TabIndex = 1;
             this.InsertDate_button.Text = "Insert Date";
             this.InsertDate_button.UseVisualStyleBackColor = true;
+            this.InsertDate_button.Click += new System.EventHandler(this.InsertDate_button_Click);
             // 
             // comboBox21
             // 
             this.comboBox21.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.comboBox21.FormattingEnabled = true;
+            this.comboBox21.Items.AddRange(new object[] {
+            "hh:mm tt",
+            "HH:mm",
+            "hh:mm:ss tt",
+            "HH:mm:ss"});
             this.comboBox21.Location = new System.Drawing.Point(10, 48);
             this.comboBox21.Name = "comboBox21";
             this.comboBox21.Size = new System.Drawing.Size(150, 21);
@@ -2440,6 +2460,7 @@ namespace Project_ID_Card_Part1
             this.InsertTime_button.TabIndex = 3;
             this.InsertTime_button.Text = "Insert Time";
             this.InsertTime_button.UseVisualStyleBackColor = true;
+            this.InsertTime_button.Click += new System.EventHandler(this.InsertTime_button_Click);
             // 
             // groupBox34
             // 

@@ -383,6 +383,8 @@ namespace Project_ID_Card_Part1
                         LineControl23.Line_color = s.TC_Bordercolore;
                         LineControl23.Line_Style = s.TC_Borderstyle;
                         LineControl23.Line_width = s.TC_BorderSize;
+                        // An older file wrote 0 here, which keeps the line's default of fully opaque.
+                        LineControl23.Line_Transprancy = s.TC_opacity == 0 ? 100 : (int)s.TC_opacity;
                         LineControl23.TabIndex = s.Required_Sides;
                         LineControl23.LOCKED = s.LOCK;
                         if (s.Parent_name == "side1")

@@ -409,7 +409,7 @@ namespace Project_ID_Card_Part1
                                             ((LineControl23)(t)).Line_color,
                                             ((LineControl23)(t)).Line_Style,
                                             ((LineControl23)(t)).Line_color,
-                                            Color.Empty, 0,
+                                            Color.Empty, ((LineControl23)(t)).Line_Transprancy,
                                             null, 0, TranspControl.Fillstyle.None, new System.Drawing.Drawing2D.HatchStyle(), ((LineControl23)(t)).Start_Cap,
                                             ((LineControl23)(t)).End_Cap,
                                             ((LineControl23)(t)).Line_orientation, false, false, "", false, false,

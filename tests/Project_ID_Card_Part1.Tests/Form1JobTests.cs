@@ -29,6 +29,8 @@ namespace Project_ID_Card_Part1.Tests
             Front.Controls.Add(new TranspControl.TranspControl { Location = new Point(60, 40), Size = new Size(60, 60), FillColor1 = Color.Blue, TabIndex = 4 });
             Front.Controls.Add(new TranspControl.TranspControl { Location = new Point(40, 20), Size = new Size(60, 60), FillColor1 = Color.Red, TabIndex = 3 });
             Front.Controls.Add(new OrientedTextLabel { Text = "Name", Location = new Point(150, 150), Size = new Size(120, 30) });
+            Front.Controls.Add(new Logo_Control { Text = "A", Location = new Point(270, 20), Size = new Size(45, 45), SHADOW = true, XOFFSET = 4, YOFFSET = 4, OUTLINE = true, OUTLINE_COLOR = Color.Red, OUTLINE_WIDTH = 2 });
+            Front.Controls.Add(new LineControl23 { Location = new Point(10, 150), Size = new Size(100, 6), Line_Transprancy = 60 });
             Maker.Required_no_of_sides = 2;
             Maker.MyCard_Name = "Jobs";
             Maker.Final_IDcard_Width = 324;
@@ -190,6 +192,77 @@ namespace Project_ID_Card_Part1.Tests
             Assert.Equal(0, Element("blue").Left);
             Click("verticalCenterToolStripMenuItem");
             Assert.Equal((204 - 60) / 2, Element("blue").Top);
+        }
+
+        [Fact]
+        public void Text_tab_editors_change_the_selected_text()
+        {
+            string Series = Path.Combine(Application.StartupPath, "DataSet", "jobs_pane");
+            bool Made_Series_Folder = !Directory.Exists(Path.GetDirectoryName(Series));
+            Directory.CreateDirectory(Path.GetDirectoryName(Series));
+            File.WriteAllLines(Series, new[] { "Ann", "Bob" });
+            try
+            {
+                OrientedTextLabel Who = (OrientedTextLabel)Element("who");
+                Drag(Who, 0);
+                Assert.StartsWith(Who.TEXT_FONT.Name, Field<Label>("label3").Text);
+                Field<TextBox>("textBox6").Text = "Staff";
+                Assert.Equal("Staff", Who.Text);
+                Field<CheckBox>("Autowrap_checkBox").Checked = true;
+                Assert.True(Who.AUTOWRAP);
+                ComboBox Format = Field<ComboBox>("comboBox20");
+                Format.SelectedIndex = Format.Items.Count - 1;
+                Field<Button>("InsertDate_button").PerformClick();
+                Assert.Contains(MyFunctions.Getdate((string)Format.SelectedItem), Who.Text);
+                Field<ComboBox>("comboBox2").SelectedIndex = 1;
+                Field<ComboBox>("comboBox3").SelectedItem = "jobs_pane";
+                Assert.Equal(new object[] { true, "jobs_pane", "Ann" }, new object[] { Who.DataSet, Who.Datasetname, Who.Text });
+            }
+            finally
+            {
+                File.Delete(Series);
+                if (Made_Series_Folder) { Directory.Delete(Path.GetDirectoryName(Series)); }
+            }
+        }
+
+        [Fact]
+        public void Symbol_tab_shows_the_symbols_shadow_and_outline_and_keeps_them()
+        {
+            Logo_Control Symbol = F1.canvas.Controls.OfType<Logo_Control>().Single();
+            Drag(Symbol, 0);
+            Assert.Equal(new object[] { 4m, 2m, Color.Red.ToArgb() }, new object[] { Field<NumericUpDown>("numericUpDown10").Value,
+                Field<NumericUpDown>("numericUpDown11").Value, Field<TextBox>("textBox21").BackColor.ToArgb() });
+            Field<CheckBox>("checkBox5").Checked = false;
+            Field<CheckBox>("checkBox5").Checked = true;
+            Assert.Equal(4, Symbol.XOFFSET);
+        }
+
+        [Fact]
+        public void Picture_tab_adjusts_a_picture_added_from_a_file()
+        {
+            string Photo = Path.Combine(Path.GetTempPath(), "jobs_photo.png");
+            using (Bitmap B = new Bitmap(20, 20))
+            {
+                Graphics.FromImage(B).Clear(Color.Gray);
+                B.Save(Photo, ImageFormat.Png);
+            }
+            typeof(Form1).GetMethod("Add_Picture", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(F1, new object[] { Photo });
+            T_PicBox Picture = F1.canvas.Controls.OfType<T_PicBox>().Single();
+            Drag(Picture, 0);
+            Assert.True(Field<GroupBox>("groupBox27").Enabled && Field<GroupBox>("groupBox26").Enabled);
+            int Before = ((Bitmap)Picture.GRAPHIC_IMAGE_TEST).GetPixel(5, 5).ToArgb();
+            Field<NumericUpDown>("numericUpDown18").Value = 50;
+            Assert.NotEqual(Before, ((Bitmap)Picture.GRAPHIC_IMAGE_TEST).GetPixel(5, 5).ToArgb());
+        }
+
+        [Fact]
+        public void Line_transparency_is_kept_by_save_open_and_undo()
+        {
+            Assert.Equal(60, F1.canvas.Controls.OfType<LineControl23>().Single().Line_Transprancy);
+            Drag(F1.canvas.Controls.OfType<LineControl23>().Single(), 30);
+            Click("toolStripButton37");
+            LineControl23 Line = F1.canvas.Controls.OfType<LineControl23>().Single();
+            Assert.Equal(new object[] { 10, 60 }, new object[] { Line.Left, Line.Line_Transprancy });
         }
 
         [Fact]
