@@ -137,8 +137,11 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                Right_Side_Properties.RHS_Update_Text = textBox6.Text;
-                Right_Side_Properties.UPDATE_VALUES();
+                if (!Right_Side_Properties.RHS_Loading_Properties)
+                {
+                    Right_Side_Properties.RHS_Update_Text = textBox6.Text;
+                    Right_Side_Properties.UPDATE_VALUES();
+                }
             }
             catch (Exception)
             {
@@ -234,6 +237,10 @@ namespace Project_ID_Card_Part1
         {
             try
             {
+                if (Right_Side_Properties.RHS_Loading_Properties)
+                {
+                    return;
+                }
                 Right_Side_Properties.RHS_DataSet_Name = Convert.ToString(comboBox3.SelectedItem);
                 if (comboBox3.SelectedIndex >= 0)
                 {
