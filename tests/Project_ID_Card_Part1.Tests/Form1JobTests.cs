@@ -322,7 +322,7 @@ namespace Project_ID_Card_Part1.Tests
                 Assert.EndsWith("(Demo)", Lines[0]);
                 Assert.StartsWith(Lines[0], F1.Text);
                 Assert.DoesNotContain("Jobs", Lines[0]);
-                Assert.Equal("Version " + Application.ProductVersion, Lines[1]);
+                Assert.Equal("Version " + typeof(Form1).Assembly.GetCustomAttribute<AssemblyInformationalVersionAttribute>().InformationalVersion, Lines[1]);
             }
         }
 
