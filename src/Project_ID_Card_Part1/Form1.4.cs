@@ -819,12 +819,10 @@ namespace Project_ID_Card_Part1
                         // The new zoom is stored on both sides before resizing, so each side knows
                         // its zoom even while hidden.
                         side2.Curnt_ZoomValue_For_Mypanel = Convert.ToInt32(curnt_zm);
-                        // Each side is resized by the ratio of the new zoom to the previous one,
-                        // not from a base size. Example: a 400x250 side going from 100% to 150%
-                        // becomes 600x375. Because every step is truncated to whole pixels, many
-                        // zoom changes can drift the size slightly.
-                        canvas.Size = new Size((int)((float)canvas.Width * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))), (int)(canvas.Height * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))));
-                        side2.Size = new Size((int)((float)side2.Width * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))), (int)(side2.Height * float.Parse(curnt_zm) / float.Parse(Currrnt_Zoom_Value.Trim(new char[] { '%' }))));
+                        // Each side is the card's size times the new zoom. Example: a 400x250 card
+                        // at 150% is 600x375.
+                        canvas.Size = new Size((int)(Final_IDcard_Width * float.Parse(curnt_zm) / 100), (int)(Final_IDcard_Height * float.Parse(curnt_zm) / 100));
+                        side2.Size = canvas.Size;
 
                         if (MyCard_Active_Side ==  ACTIVE_SIDE.Side_1)
                         {
@@ -842,8 +840,8 @@ namespace Project_ID_Card_Part1
                     }
 
 
-                    // The stored zoom is updated only after resizing, because the resize above
-                    // divides by the previous value.
+                    // The stored zoom is updated only after resizing, because canvas_SizeChanged
+                    // moves the elements by the ratio to the previous value.
                     Currrnt_Zoom_Value = toolStripComboBox3.SelectedItem.ToString();
 
                     ZoomToolStrip.Focus();

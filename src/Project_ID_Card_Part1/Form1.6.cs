@@ -605,6 +605,16 @@ namespace Project_ID_Card_Part1
         }
 
 
+        /// <summary>
+        /// Reset: the adjustments back to their defaults, and the background applied again
+        /// without them.
+        /// </summary>
+        void button1_Click(object sender, EventArgs e)
+        {
+            Reset_Backgroundsetting();
+            button2_Click(sender, e);
+        }
+
         void panel7_Click(object sender, EventArgs e)
         {
         }

@@ -115,7 +115,9 @@ namespace Project_ID_Card_Part1
                         }
                     }
                 }
-                panel2_SizeChanged(sender, e);
+                // Placed after this event: under Mono the side's old position is applied again
+                // once its resize event is over.
+                BeginInvoke(new EventHandler(panel2_SizeChanged), sender, e);
             }
             catch (Exception) { }
         }
@@ -611,7 +613,7 @@ namespace Project_ID_Card_Part1
             float Scale = 100f / side.Curnt_ZoomValue_For_Mypanel;
             Mypanel Copy = new Mypanel();
             Copy.Name = side.Name;
-            Copy.Size = new Size((int)Math.Round(side.Width * Scale), (int)Math.Round(side.Height * Scale));
+            Copy.Size = new Size((int)Final_IDcard_Width, (int)Final_IDcard_Height);
             Copy.BackColor = side.BackColor;
             Copy.Font = side.Font;
             Copy.MODE_FILLPATTERN = side.MODE_FILLPATTERN;
@@ -819,10 +821,10 @@ namespace Project_ID_Card_Part1
 
         void Load_Border(CheckBox Have_Border, TextBox Colour, NumericUpDown Width, ComboBox Dash)
         {
-            Have_Border.Checked = Right_Side_Properties.RHS_Have_Border;
             Colour.BackColor = Right_Side_Properties.RHS_Border_Color;
             Set_Value(Width, Right_Side_Properties.RHS_Border_Width);
             Dash.SelectedItem = Right_Side_Properties.RHS_Border_Style;
+            Have_Border.Checked = Right_Side_Properties.RHS_Have_Border;
         }
 
         /// <summary>

@@ -1399,6 +1399,7 @@ namespace Project_ID_Card_Part1
             this.button1.TabIndex = 0;
             this.button1.Text = "Reset";
             this.button1.UseVisualStyleBackColor = true;
+            this.button1.Click += new System.EventHandler(this.button1_Click);
             // 
             // button2
             // 

@@ -2,6 +2,7 @@ using System;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Runtime.InteropServices;
+using Img;
 
 namespace Project_ID_Card_Part1
 {
@@ -28,20 +29,22 @@ namespace Project_ID_Card_Part1
             try
             {
                 // The colour steps are applied in this order: hue, saturation, grey, sepia,
-                // contrast, brightness; gamma comes last.
-                float[][] _Matrix = Identity();
+                // contrast, brightness; gamma comes last. Hue, saturation and grey are
+                // QColorMatrix's steps, as Image_Processor uses them for pictures.
+                QColorMatrix _Colour = new QColorMatrix();
                 if (Hue != 0)
                 {
-                    _Matrix = Multiply(_Matrix, Hue_Matrix(Hue));
+                    _Colour.RotateHue(Hue);
                 }
                 if (Saturation != 100)
                 {
-                    _Matrix = Multiply(_Matrix, Saturation_Matrix(Math.Max(0f, Saturation / 100f)));
+                    _Colour.SetSaturation2(Math.Max(0f, Saturation / 100f));
                 }
                 if (GrayScale)
                 {
-                    _Matrix = Multiply(_Matrix, Saturation_Matrix(0f));
+                    _Colour.SetSaturation2(0f);
                 }
+                float[][] _Matrix = Rows(_Colour.ToColorMatrix());
                 if (Sepia)
                 {
                     _Matrix = Multiply(_Matrix, new float[][]
@@ -138,16 +141,17 @@ namespace Project_ID_Card_Part1
             return (int)(Value * 255f + 0.5f);
         }
 
-        static float[][] Identity()
+        /// <summary>
+        /// The rows of a ColorMatrix.
+        /// </summary>
+        static float[][] Rows(ColorMatrix Matrix)
         {
-            return new float[][]
+            float[][] _Rows = new float[5][];
+            for (int i = 0; i < 5; i++)
             {
-                new float[] { 1, 0, 0, 0, 0 },
-                new float[] { 0, 1, 0, 0, 0 },
-                new float[] { 0, 0, 1, 0, 0 },
-                new float[] { 0, 0, 0, 1, 0 },
-                new float[] { 0, 0, 0, 0, 1 }
-            };
+                _Rows[i] = new float[] { Matrix[i, 0], Matrix[i, 1], Matrix[i, 2], Matrix[i, 3], Matrix[i, 4] };
+            }
+            return _Rows;
         }
 
         /// <summary>
@@ -170,47 +174,6 @@ namespace Project_ID_Card_Part1
                 }
             }
             return _C;
-        }
-
-        /// <summary>
-        /// Mixes each colour with its luminance: factor 0 gives grey (R = G = B), 1 the colour as
-        /// it is, above 1 a stronger colour.
-        /// </summary>
-        static float[][] Saturation_Matrix(float Factor)
-        {
-            const float _LR = 0.3086f, _LG = 0.6094f, _LB = 0.0820f;
-            float _R = (1 - Factor) * _LR, _G = (1 - Factor) * _LG, _B = (1 - Factor) * _LB;
-            return new float[][]
-            {
-                new float[] { _R + Factor, _R, _R, 0, 0 },
-                new float[] { _G, _G + Factor, _G, 0, 0 },
-                new float[] { _B, _B, _B + Factor, 0, 0 },
-                new float[] { 0, 0, 0, 1, 0 },
-                new float[] { 0, 0, 0, 0, 1 }
-            };
-        }
-
-        /// <summary>
-        /// Turns the colours about the grey axis (R = G = B) by Degrees, so greys stay grey and
-        /// red goes towards green for a positive angle.
-        /// </summary>
-        static float[][] Hue_Matrix(float Degrees)
-        {
-            double _Angle = Degrees * Math.PI / 180.0;
-            float _Cos = (float)Math.Cos(_Angle);
-            float _Sin = (float)Math.Sin(_Angle);
-            float _A = (1 - _Cos) / 3f;
-            float _S = (float)Math.Sqrt(1.0 / 3.0) * _Sin;
-            float _D = _Cos + _A;
-            // Row i is where input channel i goes.
-            return new float[][]
-            {
-                new float[] { _D, _A + _S, _A - _S, 0, 0 },
-                new float[] { _A - _S, _D, _A + _S, 0, 0 },
-                new float[] { _A + _S, _A - _S, _D, 0, 0 },
-                new float[] { 0, 0, 0, 1, 0 },
-                new float[] { 0, 0, 0, 0, 1 }
-            };
         }
         #endregion
     }

@@ -139,7 +139,7 @@ namespace Project_ID_Card_Part1
                     }
                     break;
                 case MODE_FILLPATTERN.STYLE:
-                    using (HatchBrush Brush = new HatchBrush(Hatch_Style(Side.STYLE_ADDRESS), Side.FILL_COLOR_2, Side.FILL_COLOR_1))
+                    using (HatchBrush Brush = new HatchBrush(Hatch_Style(Side.STYLE_ADDRESS), Side.FILL_COLOR_1, Side.FILL_COLOR_2))
                     {
                         g.FillRectangle(Brush, Card);
                     }

@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Imaging;
 using System.Drawing.Text;
 using System.IO;
@@ -177,6 +178,98 @@ namespace Project_ID_Card_Part1.Tests
             Assert.Equal(new Size(324, 204), F1.Normalize_panel_1.Size);
             Assert.Equal(At_100, Element(F1.Normalize_panel_1, "red").Bounds);
             Assert.Equal(100, F1.Normalize_panel_1.Curnt_ZoomValue_For_Mypanel);
+        }
+
+        [Fact]
+        public void Zoom_steps_keep_the_side_at_the_card_size_times_the_zoom()
+        {
+            // 150, 200, 150, 400, 40 and 80%.
+            foreach (int Step in new[] { 2, 1, 2, 0, 5, 4 })
+            {
+                F1.toolStripComboBox3.SelectedIndex = Step;
+            }
+            Assert.Equal(new Size(259, 163), F1.canvas.Size);
+            F1.toolStripComboBox3.SelectedIndex = 5;
+            F1.Do_Normalize_My_Panels();
+            Assert.Equal(new Size(324, 204), F1.Normalize_panel_1.Size);
+            Click("toolStripButton17");
+            Assert.Equal(new Size(324, 204), F1.side2.Size);
+        }
+
+        [Fact]
+        public void Apply_of_a_larger_card_size_places_the_side_as_the_work_area_layout_does()
+        {
+            Field<ComboBox>("comboBox17").SelectedItem = PRESET.CUSTOM;
+            Field<NumericUpDown>("numericUpDown20").Value = 148;
+            Field<NumericUpDown>("numericUpDown21").Value = 210;
+            Field<Button>("button39").PerformClick();
+            Application.DoEvents();
+            Assert.Equal(new Size(559, 793), F1.canvas.Size);
+            Panel Work = Field<Panel>("panel2");
+            Assert.Equal(new Point(Math.Max(10, (Work.ClientSize.Width - 559) / 2) + Work.AutoScrollPosition.X,
+                Math.Max(10, (Work.ClientSize.Height - 793) / 2) + Work.AutoScrollPosition.Y), F1.canvas.Location);
+        }
+
+        [Fact]
+        public void Pattern_fill_draws_fore_colour_lines_over_the_back_colour()
+        {
+            Field<TextBox>("textBox35").BackColor = Color.Red;
+            Field<TextBox>("textBox34").BackColor = Color.Blue;
+            Field<RadioButton>("radioButton19").Checked = true;
+            F1.Do_Normalize_My_Panels();
+            int Red = 0, Blue = 0;
+            using (Bitmap B = My_Get_and_Set.GET_IMAGE(F1, F1.Normalize_panel_1, F1.Normalize_panel_2, "F", ImageFormat.Png, TextRenderingHint.AntiAlias, 96))
+                for (int x = 130; x < 310; x++)
+                    for (int y = 5; y < 65; y++)
+                    {
+                        Red += B.GetPixel(x, y).ToArgb() == Color.Red.ToArgb() ? 1 : 0;
+                        Blue += B.GetPixel(x, y).ToArgb() == Color.Blue.ToArgb() ? 1 : 0;
+                    }
+            Assert.True(Blue > 4 * Red && Red > 0, Red + " red, " + Blue + " blue");
+        }
+
+        [Fact]
+        public void Background_hue_and_saturation_apply_and_reset_takes_them_off()
+        {
+            string Picture = Path.Combine(Path.GetTempPath(), "jobs_red.png");
+            using (Bitmap Red = new Bitmap(8, 8))
+            {
+                using (Graphics g = Graphics.FromImage(Red)) { g.Clear(Color.Red); }
+                Red.Save(Picture, ImageFormat.Png);
+            }
+            F1.canvas.STYLE_ADDRESS = Picture;
+            F1.canvas.MODE_FILLPATTERN = MODE_FILLPATTERN.IMAGE;
+            Field<Button>("button32").PerformClick();
+            Field<TabControl>("tabControl1").SelectedIndex = 1;
+            Field<TrackBar>("trackBar4").Value = 120;
+            Field<TrackBar>("trackBar5").Value = 50;
+            Field<Button>("button2").PerformClick();
+            // Red turned to green, then half way to its grey.
+            Assert.Equal(Color.FromArgb(78, 205, 78).ToArgb(), Exported_Pixel(300, 20).ToArgb());
+
+            Field<Button>("button1").PerformClick();
+            Assert.Equal(new[] { 0, 100 }, new[] { Field<TrackBar>("trackBar4").Value, Field<TrackBar>("trackBar5").Value });
+            Assert.Equal(Color.Red.ToArgb(), Exported_Pixel(300, 20).ToArgb());
+        }
+
+        [Fact]
+        public void Opening_a_card_with_a_border_shows_its_border_in_the_pane()
+        {
+            F1.canvas.MyCard_Border = true;
+            F1.canvas.BORDER_COLOR = Color.Red;
+            F1.canvas.BORDER_WIDTH = 5;
+            F1.canvas.BORDER_DASHSTYLE = DashStyle.Dot;
+            Save_Design_Log.SAVE_Design_Log_Function(Design, F1.canvas, F1.side2, F1);
+            using (Form1 Opened = new Form1(Design))
+            {
+                Opened.Show();
+                Application.DoEvents();
+                Func<string, object> Editor = Name => typeof(Form1).GetField(Name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Opened);
+                Assert.True(((CheckBox)Editor("checkBox13")).Checked);
+                Assert.Equal(Color.Red.ToArgb(), ((TextBox)Editor("textBox29")).BackColor.ToArgb());
+                Assert.Equal(5, ((NumericUpDown)Editor("numericUpDown19")).Value);
+                Assert.Equal(DashStyle.Dot, ((ComboBox)Editor("comboBox14")).SelectedItem);
+            }
         }
 
         [Fact]

@@ -137,6 +137,7 @@ namespace Project_ID_Card_Part1.Tests
             F1.side2 = new Mypanel();
             // Wider than the dialog's panel1, so Form1 shows the copy shrunk.
             F1.canvas.Size = F1.side2.Size = new Size(700, 300);
+            F1.Final_IDcard_Width = 700; F1.Final_IDcard_Height = 300;
             OrientedTextLabel L = Label_On(F1.canvas, "Old", new Point(100, 50));
             L.TabIndex = 1;
 

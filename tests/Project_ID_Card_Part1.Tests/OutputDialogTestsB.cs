@@ -74,6 +74,7 @@ namespace Project_ID_Card_Part1.Tests
             Form1 f1 = new Form1(string.Empty);
             if (f1.canvas == null) { f1.canvas = new Mypanel(); f1.canvas.Size = new System.Drawing.Size(340, 215); }
             if (f1.side2 == null) { f1.side2 = new Mypanel(); f1.side2.Size = f1.canvas.Size; }
+            f1.Final_IDcard_Width = 340; f1.Final_IDcard_Height = 215;
             return f1;
         }
 
