@@ -241,7 +241,7 @@ namespace Project_ID_Card_Part1
                 CardSize.Populate_ListBox_Acc_to_CardType(CardType_listBox, (CARD_CATEGORY)Category_comboBox.SelectedItem);
                 if (CardType_listBox.Items.Count > 0)
                 {
-                    CardType_listBox.SelectedIndex = Math.Max(0, CardType_listBox.Items.IndexOf(Chosen_Type));
+                    CardType_listBox.SelectedIndex = Chosen_Type == null ? 0 : Math.Max(0, CardType_listBox.Items.IndexOf(Chosen_Type));
                 }
                 else
                 {

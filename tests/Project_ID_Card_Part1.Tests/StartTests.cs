@@ -145,6 +145,21 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
+        public void Wizard_defaults_give_a_CR80_card()
+        {
+            Form1 F1 = New_Form1();
+            // New resets the card settings before it opens the start page.
+            F1.Project_StartUp_Conditions();
+            using (Start_page SP = Open_Wizard(F1, "Staff"))
+            {
+                Find<Button>(SP, "Finish_button").PerformClick();
+            }
+
+            // CR80, 85.60 x 53.98 mm.
+            Assert.Equal(new Size(323, 204), F1.canvas.Size);
+        }
+
+        [Fact]
         public void Wizard_refuses_an_empty_card_name()
         {
             Form1 F1 = New_Form1();
