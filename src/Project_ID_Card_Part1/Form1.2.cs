@@ -276,9 +276,9 @@ namespace Project_ID_Card_Part1
 
             foreach (LineCap lc in Enum.GetValues(typeof(LineCap)))
             {
-                // LineCap.Custom needs a CustomLineCap object and NoAnchor is only an anchor mask,
-                // so neither is offered.
-                if (lc != LineCap.Custom && lc != LineCap.NoAnchor)
+                // LineCap.Custom needs a CustomLineCap object and AnchorMask is only a mask, so
+                // neither is offered.
+                if (lc != LineCap.Custom && lc != LineCap.AnchorMask)
                 {
                     comboBox5.Items.Add(lc);
                     comboBox6.Items.Add(lc);
@@ -1028,9 +1028,7 @@ namespace Project_ID_Card_Part1
 
         /// <summary>
         /// Returns the first line of StartupPath\DataSet\&lt;name&gt;. If the file cannot be
-        /// opened, the built path is returned instead. For example, "Name" gives
-        /// "&lt;startup&gt;\DataSet\Name" when that file is missing, and null when the file is
-        /// empty.
+        /// opened, an empty string is returned, and null when the file is empty.
         /// </summary>
         string Selcted_Dataset_Value(string Dataset_name)
         {
@@ -1044,6 +1042,7 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception ex)
             {
+                Value = string.Empty;
             }
             return Value;
 

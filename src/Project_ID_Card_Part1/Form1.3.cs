@@ -395,11 +395,14 @@ namespace Project_ID_Card_Part1
                 }
 
                 // Returns true only when the file was written. Cancelling the dialog, or any
-                // exception, returns false.
+                // exception, returns false; an exception is shown to the user.
                 return _result;
             }
             catch (Exception ex)
-            { return false; }
+            {
+                MessageBox.Show("Unable to save the design.\n" + ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return false;
+            }
         }
         //end of function
 
@@ -928,6 +931,7 @@ namespace Project_ID_Card_Part1
                             DialogResult _res = MessageBox.Show("The color quality might be reduced if you save the picture in this format.\nDo you want to continue?", "Message", MessageBoxButtons.OKCancel, MessageBoxIcon.Asterisk);
                             if (_res == DialogResult.Cancel)
                             {
+                                _fSaveAsImage.Dispose();
                                 return;
                             }
                         }
@@ -935,6 +939,8 @@ namespace Project_ID_Card_Part1
                         FolderBrowserDialog _fbd = new FolderBrowserDialog();
                         if (_fbd.ShowDialog() != DialogResult.OK)
                         {
+                            _fbd.Dispose();
+                            _fSaveAsImage.Dispose();
                             return;
                         }
                         // With both sources chosen, the larger row count is used, capped at 10000.
@@ -956,6 +962,7 @@ namespace Project_ID_Card_Part1
                         Total_Side_Taken_by_User = Required_no_of_sides;
 
                         batch_export_path = _fbd.SelectedPath;
+                        _fbd.Dispose();
 
 
                         //'*************Batch Export******

@@ -406,7 +406,9 @@ namespace Project_ID_Card_Part1
                     }
                 }
                 #endregion
-                foreach (Control contrl in MySide.Controls)
+                // A copy of the list is walked, since a picture box left without an image is
+                // disposed on the way and leaves the side's own list.
+                foreach (Control contrl in MySide.Controls.Cast<Control>().ToList())
                 {
                     if (contrl.GetType() != typeof(Label))
                     {

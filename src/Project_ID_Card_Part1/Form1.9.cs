@@ -1163,7 +1163,10 @@ namespace Project_ID_Card_Part1
                 Do_Null_My_Normalize_Panels();
                 MessageBox.Show("Template exported successfully.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Unable to export the template.\n" + ex.Message, "Message", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
         }
 
         // SEND_MAIL

@@ -227,6 +227,8 @@ namespace Project_ID_Card_Part1
                             System.Drawing.Image img = System.Drawing.Image.FromFile(_img);
                             // pictureBox2 receives its own instance from a second FromFile call,
                             // so disposing img at 209 leaves the preview intact.
+                            if (pictureBox2.Image != null)
+                                pictureBox2.Image.Dispose();
                             pictureBox2.Image = System.Drawing.Image.FromFile(_img);
 
                             // Adjustments are reset only when a different series is chosen than

@@ -46,9 +46,8 @@ namespace Project_ID_Card_Part1
                 SMTP_Client.UseDefaultCredentials = false;
                 SMTP_Client.Credentials = new System.Net.NetworkCredential(this.Email_ID, this.Password);
 
-                // SSL is always turned on. Enable_SSL and Type_of_Encrypted_Connection are not
-                // read here.
-                SMTP_Client.EnableSsl = true;
+                // SSL follows the settings file. Type_of_Encrypted_Connection is not read here.
+                SMTP_Client.EnableSsl = Enable_SSL;
                 
                 return SMTP_Client;
             }

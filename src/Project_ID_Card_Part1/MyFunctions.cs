@@ -43,6 +43,8 @@ namespace Project_ID_Card_Part1
             }
             catch
             {
+                if (key != null)
+                    key.Close();
                 return string.Empty;
             }
 
@@ -270,13 +272,16 @@ namespace Project_ID_Card_Part1
         }
 
         /// <summary>
-        /// A name counts as valid only if a file can be written at that path and then deleted.
+        /// A name counts as valid only if a file already stands at that path, or one can be written
+        /// there and then deleted.
         /// </summary>
         public static bool Check_ValidFileName(string File_name)
         {
             bool Function_is_ok = true;
             try
             {
+                if (File.Exists(File_name))
+                    return true;
                 File.WriteAllText(File_name, "  ");
                 File.Delete(File_name);
             }

@@ -2,7 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.IO;
+using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using CustomControl.OrientAbleTextControls;
@@ -107,13 +109,38 @@ namespace Project_ID_Card_Part1
         #endregion
 
         #region "Method"
+        /// <summary>
+        /// Lets the formatter make only the types a design file holds: the list of Save records
+        /// and the values of their fields. Any other type in the file stops the load.
+        /// </summary>
+        class Design_File_Binder : SerializationBinder
+        {
+            static readonly Type[] Design_Types = { typeof(List<Save>), typeof(Save), typeof(List<string>), typeof(Bitmap), typeof(Font),
+                typeof(FontStyle), typeof(GraphicsUnit), typeof(Color), typeof(PictureBoxSizeMode), typeof(DashStyle), typeof(HatchStyle),
+                typeof(LineCap), typeof(TranspControl.Fillstyle), typeof(Line_Orientation), typeof(BarcodeLib.TYPE),
+                typeof(BarcodeLib.AlignmentPositions), typeof(BarcodeLib.LabelPositions), typeof(Fillstyle), typeof(Shapes),
+                typeof(List<Shape>), typeof(Shape), typeof(Point), typeof(DataTable), typeof(Version) };
+
+            public override Type BindToType(string assemblyName, string typeName)
+            {
+                foreach (Type T in Design_Types)
+                {
+                    if (T.FullName == typeName)
+                        return T;
+                }
+                throw new SerializationException("A design file holds no " + typeName + ".");
+            }
+        }
+
         public static bool File_Extractor(string File_name,bool Load_FUP_Setting)
         {
+            FileStream fs = null;
             try
             {
-                FileStream fs = new FileStream(File_name, FileMode.Open);
+                fs = new FileStream(File_name, FileMode.Open);
                 BinaryReader br = new BinaryReader(fs);
                 BinaryFormatter formatter = new BinaryFormatter();
+                formatter.Binder = new Design_File_Binder();
                 List<Save> myl = (List<Save>)formatter.Deserialize(fs);
                 foreach (Save s in myl)
                 {
@@ -626,6 +653,8 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception)
             {
+                if (fs != null)
+                    fs.Close();
                 return false;
             }
         }

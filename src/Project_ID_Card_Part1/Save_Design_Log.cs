@@ -24,15 +24,15 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Replaces any existing file at File_Name, since the stream is opened with
         /// FileMode.Create. Side_1 and Side_2 may each be null and are then skipped. Any exception,
-        /// including a failure to open the file, is caught and discarded, so the caller gets no
-        /// sign that the save failed.
+        /// including a failure to open the file, is thrown on to the caller, so a failed save is
+        /// never taken for a saved design.
         /// </summary>
         public static void SAVE_Design_Log_Function(string File_Name, Mypanel Side_1, Mypanel Side_2, Form1 F1)
         {
             try
             {
                 // If this constructor throws, the inner finally is never reached and no stream
-                // exists to close; the outer catch swallows the error.
+                // exists to close; the outer catch throws the error on.
                 System.IO.FileStream MyFileStream = new System.IO.FileStream(File_Name, System.IO.FileMode.Create);
                 // The BinaryWriter is never written to; the formatter writes straight to
                 // MyFileStream. It is closed in the finally block together with the stream.
@@ -242,6 +242,7 @@ namespace Project_ID_Card_Part1
             }
             catch (Exception)
             {
+                throw;
             }
         }
 

@@ -1,8 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Linq;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using BarcodeLib;
 using CustomControl.OrientAbleTextControls;
@@ -108,6 +111,30 @@ namespace Project_ID_Card_Part1.Tests
 
             Assert.Equal(new object[] { true, "Ann Lee", true, 3, "photo.dld" }, new object[] { MyFillUserProfileClass.FillUserProfileEnable, MyFillUserProfileClass.FupName.Text,
                 MyFillUserProfileClass.FupUniqueNo.ExcelBinding, MyFillUserProfileClass.FupUniqueNo.ExcelBinding_ColumnIndex, MyFillUserProfileClass.FupPhoto.Image_Location });
+        }
+
+        /// <summary>A type no design file holds; it notes when it is made from a file.</summary>
+        [Serializable]
+        public class Foreign
+        {
+            public static bool Made;
+
+            [OnDeserialized]
+            void Read(StreamingContext Context) { Made = true; }
+        }
+
+        [Fact]
+        public void File_of_other_types_is_refused_before_they_are_made()
+        {
+            string File_Name = Path.Combine(Path.GetTempPath(), "foreign_" + Guid.NewGuid().ToString("N") + ".idd");
+            using (FileStream Stream = File.Create(File_Name))
+            {
+                new BinaryFormatter().Serialize(Stream, new List<object> { new Foreign() });
+            }
+            Foreign.Made = false;
+            Assert.False(OpenLog.File_Extractor(File_Name, false));
+            Assert.False(Foreign.Made);
+            File.Delete(File_Name);
         }
 
         [Fact]

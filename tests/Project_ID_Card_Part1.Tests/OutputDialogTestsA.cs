@@ -159,6 +159,8 @@ namespace Project_ID_Card_Part1.Tests
             // Wider than the dialog's panel1, so Form1 shows the copy shrunk.
             F1.canvas.Size = F1.side2.Size = new Size(700, 300);
             F1.Final_IDcard_Width = 700; F1.Final_IDcard_Height = 300;
+            // A picture with no image is taken off the side; the label after it is still copied.
+            F1.canvas.Controls.Add(new T_PicBox { TabIndex = 2 });
             OrientedTextLabel L = Label_On(F1.canvas, "Old", new Point(100, 50));
             L.TabIndex = 1;
 
@@ -173,7 +175,7 @@ namespace Project_ID_Card_Part1.Tests
                 foreach (Form F in Application.OpenForms) { if (F is ShowUserProfile) { D = (ShowUserProfile)F; } }
                 if (D == null) { if (++Ticks > 50) { T.Stop(); } return; }
                 T.Stop();
-                Shown_At = D.ActivePanel.Controls[0].Location;
+                Shown_At = Find<OrientedTextLabel>(D.ActivePanel, X => true).Location;
                 Zoom = D.Zoom_Value;
                 TextBox Field = Find<TextBox>(D, B => B.Text == "Old");
                 if (Field != null) { Field.Text = "New"; }

@@ -148,8 +148,8 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         /// <summary>
-        /// One mail over SMTP offering only STARTTLS before TLS and AUTH LOGIN after it; returns
-        /// the user name and the message.
+        /// One mail over SMTP offering only STARTTLS before TLS and AUTH LOGIN after it, or AUTH
+        /// LOGIN at once when there is no certificate; returns the user name and the message.
         /// </summary>
         static string[] Serve_One_Mail(TcpListener listener, X509Certificate2 cert)
         {
@@ -166,9 +166,9 @@ namespace Project_ID_Card_Part1.Tests
                 {
                     if (data != null) { if (line == ".") { message = data; data = null; send("250 OK"); } else data.AppendLine(line); continue; }
                     string cmd = line.ToUpperInvariant();
-                    if (cmd.StartsWith("EHLO")) send(s is SslStream ? "250-localhost\r\n250 AUTH LOGIN" : "250-localhost\r\n250 STARTTLS");
+                    if (cmd.StartsWith("EHLO")) send(s is SslStream || cert == null ? "250-localhost\r\n250 AUTH LOGIN" : "250-localhost\r\n250 STARTTLS");
                     else if (cmd == "STARTTLS") { send("220 Ready"); SslStream ssl = new SslStream(s); ssl.AuthenticateAsServer(cert); s = ssl; r = new StreamReader(s); }
-                    else if (cmd == "AUTH LOGIN" && s is SslStream) { send("334 VXNlcm5hbWU6"); user = Encoding.UTF8.GetString(Convert.FromBase64String(r.ReadLine())); send("334 UGFzc3dvcmQ6"); r.ReadLine(); send("235 OK"); }
+                    else if (cmd == "AUTH LOGIN" && (s is SslStream || cert == null)) { send("334 VXNlcm5hbWU6"); user = Encoding.UTF8.GetString(Convert.FromBase64String(r.ReadLine())); send("334 UGFzc3dvcmQ6"); r.ReadLine(); send("235 OK"); }
                     else if (cmd == "DATA" && user != null) { data = new StringBuilder(); send("354 Go on"); }
                     else if (cmd == "QUIT") { send("221 Bye"); break; }
                     else send(cmd.StartsWith("AUTH") || cmd == "DATA" ? "530 Not allowed" : "250 OK");
@@ -238,6 +238,35 @@ namespace Project_ID_Card_Part1.Tests
                 ServicePointManager.ServerCertificateValidationCallback = null;
                 listener.Stop();
             }
+        }
+
+        [Fact]
+        public void Mail_goes_without_TLS_when_the_settings_turn_SSL_off()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                string[] got = null;
+                Thread server = new Thread(() => { try { got = Serve_One_Mail(listener, null); } catch (Exception) { } }) { IsBackground = true };
+                server.Start();
+                Form1 f1 = New_Form1();
+                f1.App_data_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+                string outcome = null;
+                Through_Dialog<Mail_Send>(f1, "toolStripButton7", d =>
+                {
+                    // As a settings file whose SSL line is False gives.
+                    f1.Mail_Cnfgr.Enable_SSL = false;
+                    f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
+                    Find<TextBox>(d, "textBox1").Text = "someone@example.com";
+                    Find<Button>(d, "button1").PerformClick();
+                    outcome = Find<Label>(d, "label4").Text;
+                });
+                Assert.StartsWith("The card has been sent", outcome);
+                Assert.True(server.Join(20000));
+                Assert.Contains("someone@example.com", got[1]);
+            }
+            finally { listener.Stop(); }
         }
     }
 }

@@ -232,7 +232,7 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
-        public void My_templates_keeps_the_card_when_its_save_is_cancelled()
+        public void My_templates_keeps_the_card_when_its_save_is_cancelled_or_fails()
         {
             Form1 F1 = New_Form1();
             string Folder = Make_Data_Folder(F1);
@@ -245,6 +245,14 @@ namespace Project_ID_Card_Part1.Tests
             using (new Dialog_Driver { Yes = true })
             {
                 My_Templates.Invoke(F1, new object[] { null, EventArgs.Empty });
+            }
+            Assert.Same(Card, F1.canvas);
+            // Saved over a folder: the save fails, the user is told, and the card stays.
+            typeof(Form1).GetField("SaveAS_Filename", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(F1, Folder);
+            using (Dialog_Driver Driver = new Dialog_Driver { Yes = true })
+            {
+                My_Templates.Invoke(F1, new object[] { null, EventArgs.Empty });
+                Assert.True(Driver.Message_Boxes >= 2);
             }
             Assert.Same(Card, F1.canvas);
             Directory.Delete(Folder, true);
