@@ -59,8 +59,9 @@ namespace Project_ID_Card_Part1
                 fontSize = 14;
             }
             // The size is 12 points times the scale, so 2600x2600 gives 12 * 14 = 168 points. Each
-            // call returns a new Font that the caller owns.
-            fo = new Font("Times New Roman", fo.Size * fontSize);
+            // call returns a new Font that the caller owns; the first one, read only for its size,
+            // is disposed.
+            using (Font First = fo) { fo = new Font("Times New Roman", First.Size * fontSize); }
             return fo;
         }
 

@@ -631,9 +631,13 @@ namespace Project_ID_Card_Part1
                     {
                         // The preview is rebuilt from the file at panel7's size on every paint.
                         // The bitmap is disposed right after drawing, so no processed copy is kept
-                        // between paints.
-                        Backgroung_bitmap = new Bitmap(Image.FromFile(canvas.STYLE_ADDRESS), panel7.Width, panel7.Height);
-                        Backgroung_bitmap = Paintclass_BackgroundSetting.Background_Setting_Funtion(Backgroung_bitmap, this.trackBar2.Value, (float)this.trackBar3.Value / 100, this.trackBar1.Value, this.trackBar4.Value, this.trackBar5.Value, checkBox2.Checked, checkBox1.Checked, checkBox3.Checked, checkBox4.Checked);
+                        // between paints; the loaded file and its sized copy are disposed as soon
+                        // as the processed copy is made.
+                        using (Image Source = Image.FromFile(canvas.STYLE_ADDRESS))
+                        using (Bitmap Sized = new Bitmap(Source, panel7.Width, panel7.Height))
+                        {
+                            Backgroung_bitmap = Paintclass_BackgroundSetting.Background_Setting_Funtion(Sized, this.trackBar2.Value, (float)this.trackBar3.Value / 100, this.trackBar1.Value, this.trackBar4.Value, this.trackBar5.Value, checkBox2.Checked, checkBox1.Checked, checkBox3.Checked, checkBox4.Checked);
+                        }
                         e.Graphics.DrawImage(Backgroung_bitmap, new Point(0, 0));
                         Backgroung_bitmap.Dispose();
                         Backgroung_bitmap = null;
@@ -644,7 +648,9 @@ namespace Project_ID_Card_Part1
                         // with the same file reuses them.
                         if ((canvas.STYLE_ADDRESS.ToString() != Temp_String1) || (panel10.BackgroundImage == null))
                         {
-                            Bitmap  r4 = new Bitmap(Image.FromFile(canvas.STYLE_ADDRESS), panel10.Width, panel10.Height);
+                            Image Thumb_Source = Image.FromFile(canvas.STYLE_ADDRESS);
+                            Bitmap  r4 = new Bitmap(Thumb_Source, panel10.Width, panel10.Height);
+                            Thumb_Source.Dispose();
 
                             // The four thumbnails keep brightness 0, contrast 1 and gamma 1, and
                             // vary only hue (-160, -80, 80, 160) and saturation (110 to 140).
@@ -666,8 +672,11 @@ namespace Project_ID_Card_Part1
 
                     if (MyCard_Active_Side == ACTIVE_SIDE.Side_2 && side2.MODE_FILLPATTERN == MODE_FILLPATTERN.IMAGE && File.Exists(side2.STYLE_ADDRESS) == true)
                     {
-                        Backgroung_bitmap = new Bitmap(Image.FromFile(side2.STYLE_ADDRESS), panel7.Width, panel7.Height);
-                        Backgroung_bitmap = Paintclass_BackgroundSetting.Background_Setting_Funtion(Backgroung_bitmap, this.trackBar2.Value, (float)this.trackBar3.Value / 100, this.trackBar1.Value, this.trackBar4.Value, this.trackBar5.Value, checkBox2.Checked, checkBox1.Checked, checkBox3.Checked, checkBox4.Checked);
+                        using (Image Source = Image.FromFile(side2.STYLE_ADDRESS))
+                        using (Bitmap Sized = new Bitmap(Source, panel7.Width, panel7.Height))
+                        {
+                            Backgroung_bitmap = Paintclass_BackgroundSetting.Background_Setting_Funtion(Sized, this.trackBar2.Value, (float)this.trackBar3.Value / 100, this.trackBar1.Value, this.trackBar4.Value, this.trackBar5.Value, checkBox2.Checked, checkBox1.Checked, checkBox3.Checked, checkBox4.Checked);
+                        }
                         e.Graphics.DrawImage(Backgroung_bitmap, new Point(0, 0));
                         Backgroung_bitmap.Dispose();
                         Backgroung_bitmap = null;
@@ -675,7 +684,9 @@ namespace Project_ID_Card_Part1
 
                         if ((side2.STYLE_ADDRESS.ToString() != Temp_String1) || (panel10.BackgroundImage == null))
                         {
-                            Bitmap r4 = new Bitmap(Image.FromFile(side2.STYLE_ADDRESS), panel10.Width, panel10.Height);
+                            Image Thumb_Source = Image.FromFile(side2.STYLE_ADDRESS);
+                            Bitmap r4 = new Bitmap(Thumb_Source, panel10.Width, panel10.Height);
+                            Thumb_Source.Dispose();
 
                             panel10.BackgroundImage = Paintclass_BackgroundSetting.Background_Setting_Funtion(r4, 0, 1, 1, -160, 110, false, false, false, false);
 
@@ -704,7 +715,12 @@ namespace Project_ID_Card_Part1
                     panel13.Enabled = false;
 
                     // Clearing panel10's image also makes the thumbnails rebuild when an image
-                    // background returns, even for the same path.
+                    // background returns, even for the same path. The old thumbnails are disposed
+                    // first, as nothing else holds them.
+                    foreach (Panel Thumbnail in new Panel[] { panel10, panel11, panel12, panel13 })
+                    {
+                        if (Thumbnail.BackgroundImage != null) { Thumbnail.BackgroundImage.Dispose(); }
+                    }
                     panel10.BackgroundImage = null;
                     panel11.BackgroundImage = null;
                     panel12.BackgroundImage = null;
@@ -869,8 +885,9 @@ namespace Project_ID_Card_Part1
                     {
                         // Zoom grows until twice the height would reach the panel. With panel
                         // height 800, a 300 px canvas continues (600 < 800), while a 450 px canvas
-                        // stops (900 ≥ 800).
-                        while (canvas.Height + canvas.Height < panel2.Height)
+                        // stops (900 ≥ 800). The index > 0 test keeps the selection on the first
+                        // item.
+                        while (canvas.Height + canvas.Height < panel2.Height && toolStripComboBox3.SelectedIndex > 0)
                         {
                             toolStripComboBox3.SelectedIndex = toolStripComboBox3.SelectedIndex - 1;
                         }

@@ -219,20 +219,26 @@ namespace Project_ID_Card_Part1
                 }
 
                 // Rotation works on a clone, and the clone is disposed after Utilities.RotateImage
-                // returns.
+                // returns; the bitmap it was cloned from is disposed as soon as the clone exists.
                 if (Rotate >= 0 && Rotate <= 360)
                 {
                     Image MyTemp = (Image)MyTempImage.Clone();
+                    MyTempImage.Dispose();
                     MyTempImage = Utilities.RotateImage(MyTemp, Rotate);
                     MyTemp.Dispose(); MyTemp = null;
                 }
                 if (Brightness >= -100 && Brightness <= 100 && Contrast >= -10 && Contrast <= 10)
                 {
+                    Bitmap Before = MyTempImage;
                     MyTempImage = AdjustBrightness_Contrast((Bitmap)MyTempImage.Clone(), Brightness, Contrast);
+                    Before.Dispose();
                 }
                 if (Transprncy >= 0 && Transprncy <= 100)
                 {
+                    Bitmap Before = MyTempImage;
                     MyTempImage = (Bitmap)SetImgOpacity(MyTempImage, Transprncy);
+                    // SetImgOpacity gives back its input when it fails; that one is kept.
+                    if (MyTempImage != Before) { Before.Dispose(); }
                 }
                 // SET_IMAGE_DIMENSION has already disposed Image by this point, so this is a
                 // second Dispose call on it.

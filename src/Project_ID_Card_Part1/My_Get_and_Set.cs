@@ -355,22 +355,25 @@ namespace Project_ID_Card_Part1
                                         try
                                         {
                                             ((T_PicBox)o1).GRAPHIC_IMAGE_TEST = null;
-                                            System.Drawing.Image IMG = System.Drawing.Image.FromFile(ADDR);
                                             // The picture is copied into a new Bitmap so the
                                             // originals can be disposed right away. Image.FromFile
-                                            // keeps the file locked until its image is disposed.
-                                            Bitmap BMP = new Bitmap(IMG, IMG.Width, IMG.Height);
+                                            // keeps the file locked until its image is disposed,
+                                            // which the using does even when the copy fails.
+                                            using (System.Drawing.Image IMG = System.Drawing.Image.FromFile(ADDR))
+                                            {
+                                                Bitmap BMP = new Bitmap(IMG, IMG.Width, IMG.Height);
 
-                                            ((T_PicBox)o1).GRAPHIC_IMAGE_TEST =
-                                            Image_Processor_f(BMP, ((T_PicBox)o1).SEPIA, ((T_PicBox)o1).GrayScale,
-                                            ((T_PicBox)o1).FIV, ((T_PicBox)o1).FIH,
-                                            ((T_PicBox)o1).Rotational_Angle, ((T_PicBox)o1).BRITNESS,
-                                            ((T_PicBox)o1).CONTRAST, ((T_PicBox)o1).IMAGE_HUE,
-                                            ((T_PicBox)o1).IMAGE_TRANSPRANCY);
+                                                ((T_PicBox)o1).GRAPHIC_IMAGE_TEST =
+                                                Image_Processor_f(BMP, ((T_PicBox)o1).SEPIA, ((T_PicBox)o1).GrayScale,
+                                                ((T_PicBox)o1).FIV, ((T_PicBox)o1).FIH,
+                                                ((T_PicBox)o1).Rotational_Angle, ((T_PicBox)o1).BRITNESS,
+                                                ((T_PicBox)o1).CONTRAST, ((T_PicBox)o1).IMAGE_HUE,
+                                                ((T_PicBox)o1).IMAGE_TRANSPRANCY);
 
-                                            // The processed result is a separate bitmap, so both
-                                            // source images can be released here.
-                                            BMP.Dispose(); BMP = null; IMG.Dispose(); IMG = null;
+                                                // The processed result is a separate bitmap, so the
+                                                // copy can be released here.
+                                                BMP.Dispose(); BMP = null;
+                                            }
                                         }
                                         catch (Exception)
                                         { ((T_PicBox)o1).GRAPHIC_IMAGE_TEST = null; }
@@ -563,17 +566,19 @@ namespace Project_ID_Card_Part1
                                             try
                                             {
                                                 ((T_PicBox)o2).GRAPHIC_IMAGE_TEST = null;
-                                                System.Drawing.Image IMG = System.Drawing.Image.FromFile(ADDR);
-                                                Bitmap BMP = new Bitmap(IMG, IMG.Width, IMG.Height);
+                                                using (System.Drawing.Image IMG = System.Drawing.Image.FromFile(ADDR))
+                                                {
+                                                    Bitmap BMP = new Bitmap(IMG, IMG.Width, IMG.Height);
 
-                                                ((T_PicBox)o2).GRAPHIC_IMAGE_TEST =
-                                                Image_Processor_f(BMP, ((T_PicBox)o2).SEPIA, ((T_PicBox)o2).GrayScale,
-                                                ((T_PicBox)o2).FIV, ((T_PicBox)o2).FIH,
-                                                ((T_PicBox)o2).Rotational_Angle, ((T_PicBox)o2).BRITNESS,
-                                                ((T_PicBox)o2).CONTRAST, ((T_PicBox)o2).IMAGE_HUE,
-                                                ((T_PicBox)o2).IMAGE_TRANSPRANCY);
+                                                    ((T_PicBox)o2).GRAPHIC_IMAGE_TEST =
+                                                    Image_Processor_f(BMP, ((T_PicBox)o2).SEPIA, ((T_PicBox)o2).GrayScale,
+                                                    ((T_PicBox)o2).FIV, ((T_PicBox)o2).FIH,
+                                                    ((T_PicBox)o2).Rotational_Angle, ((T_PicBox)o2).BRITNESS,
+                                                    ((T_PicBox)o2).CONTRAST, ((T_PicBox)o2).IMAGE_HUE,
+                                                    ((T_PicBox)o2).IMAGE_TRANSPRANCY);
 
-                                                BMP.Dispose(); BMP = null; IMG.Dispose(); IMG = null;
+                                                    BMP.Dispose(); BMP = null;
+                                                }
                                             }
                                             catch (Exception)
                                             { ((T_PicBox)o2).GRAPHIC_IMAGE_TEST = null; }
@@ -638,24 +643,31 @@ namespace Project_ID_Card_Part1
                 }
 
                 // Angles 0..359 rotate a clone, so the rotation never works on the bitmap it
-                // replaces. Negative angles or 360 and above skip rotation.
+                // replaces; both are disposed once the turned bitmap exists. Negative angles or
+                // 360 and above skip rotation.
                 if ((Angle >= 0) && (Angle <= 359))
                 {
                     System.Drawing.Image IMG = BMP;
                     System.Drawing.Image IMG2 = (System.Drawing.Image)(IMG.Clone());
                     BMP = (Bitmap)(RotateImage.Utilities.RotateImage(IMG2, (float)Angle));
+                    IMG.Dispose(); IMG2.Dispose();
                 }
 
                 // Brightness and contrast apply only together: both must be in range, -100..100
                 // and -10..10. Brightness is rounded to an int.
                 if (Brightness >= -100 && Brightness <= 100 && Contrast >= -10 && Contrast <= 10)
                 {
+                    Bitmap Before = BMP;
                     BMP = (Bitmap)(Image_Processor.AdjustBrightness_Contrast((Bitmap)(BMP.Clone()), Convert.ToInt32(Brightness), (float)(Contrast)));
+                    Before.Dispose();
                 }
                 // Opacity is applied for values from 0 to 100.
                 if (Transprancy >= 0 && Transprancy <= 100)
                 {
+                    Bitmap Before = BMP;
                     BMP = (Bitmap)(Image_Processor.SetImgOpacity(BMP, (float)Transprancy));
+                    // SetImgOpacity gives back its input when it fails; that one is kept.
+                    if (BMP != Before) { Before.Dispose(); }
                 }
             }
             catch (Exception) { }
@@ -756,7 +768,7 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
                 MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
-                MYBMP1 = new Bitmap(MYBMP1, Printpage_width, Printpage_Height);
+                using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 // For the front only, the target is 1 px short in each direction.
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width - 1, Printpage_Height - 1));
                 MYBMP1.Dispose(); MYBMP1 = null;
@@ -766,7 +778,7 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
                 MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
-                MYBMP1 = new Bitmap(MYBMP1, Printpage_width, Printpage_Height);
+                using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
             }
@@ -782,7 +794,7 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
                 MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
-                MYBMP1 = new Bitmap(MYBMP1, Printpage_width, Printpage_Height);
+                using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 // Each side gives up half the margin, so the two halves plus the full gap between
                 // them add up to twice the per-side height.
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height - (Front_Back_Sides_Margin / 2)));
@@ -792,9 +804,9 @@ namespace Project_ID_Card_Part1
                 Side_2.DrawToBitmap(MYBMP2, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
                 MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
                 // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
-                MYBMP2 = (Bitmap)MYBMP2.Clone();
+                using (Bitmap Shaped = MYBMP2) { MYBMP2 = (Bitmap)Shaped.Clone(); }
                 MYBMP2.RotateFlip(RotateFlipType.Rotate180FlipNone);
-                MYBMP2 = new Bitmap(MYBMP2, Printpage_width, Printpage_Height);
+                using (Bitmap Turned = MYBMP2) { MYBMP2 = new Bitmap(Turned, Printpage_width, Printpage_Height); }
                 G.DrawImage(MYBMP2, new Rectangle(0, Printpage_Height - (Front_Back_Sides_Margin / 2) + Front_Back_Sides_Margin, Printpage_width, Printpage_Height - (Front_Back_Sides_Margin / 2)));
                 MYBMP2.Dispose(); MYBMP2 = null;
             }

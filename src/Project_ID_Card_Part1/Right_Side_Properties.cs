@@ -920,12 +920,17 @@ namespace Project_ID_Card_Part1
                         // copy.
                         if (panel.STYLE_ADDRESS.Length > 0 && File.Exists(panel.STYLE_ADDRESS))
                             {
-                            RHS_Mycard_Image = Image.FromFile(panel.STYLE_ADDRESS);
-                            RHS_Mycard_Image = Paintclass_BackgroundSetting.Background_Setting_Funtion((Bitmap)RHS_Mycard_Image, panel.BRIGHTNESS, panel.CONTRAST, panel.GAMMA, panel.HUE, panel.SATURATION, panel.SEPIA, panel.GRAYSCALE, panel.FIV, panel.FIH);
+                            // The loaded file is disposed once the processed copy is made.
+                            using (Image Source = Image.FromFile(panel.STYLE_ADDRESS))
+                                {
+                                RHS_Mycard_Image = Paintclass_BackgroundSetting.Background_Setting_Funtion((Bitmap)Source, panel.BRIGHTNESS, panel.CONTRAST, panel.GAMMA, panel.HUE, panel.SATURATION, panel.SEPIA, panel.GRAYSCALE, panel.FIV, panel.FIH);
+                                }
                             // If the processed image is null, the card keeps its previous image
-                            // while the working copy holds null.
+                            // while the working copy holds null. Otherwise the previous image,
+                            // which the card alone holds, is disposed as it is replaced.
                             if (RHS_Mycard_Image != null)
                                 {
+                                if (panel.MyCard_Image != null) { panel.MyCard_Image.Dispose(); }
                                 panel.MyCard_Image = RHS_Mycard_Image;
                                 }
                             }

@@ -156,7 +156,7 @@ namespace Project_ID_Card_Part1
 
                 // Filling with a transparent brush leaves the existing pixels unchanged; it does
                 // not clear the tile.
-                graph.FillRectangle(new System.Drawing.SolidBrush(System.Drawing.Color.Transparent), new Rectangle(0, 0, Width, Height));
+                graph.FillRectangle(System.Drawing.Brushes.Transparent, new Rectangle(0, 0, Width, Height));
                 graph.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;        
                 
                 // Horizontal layout stacks front over back. Each half is Height/2 tall, and the
@@ -181,9 +181,8 @@ namespace Project_ID_Card_Part1
                         graph.DrawImage(Img2, new Rectangle(((this.Width) / 2) + 10, 0, (this.Width) / 3, this.Height));
                     }
                 }
-                // This disposes the Graphics object that came in from the paint event args, which
-                // the panel did not create.
-                graph.Dispose();
+                // The Graphics came in from the paint event args; the panel did not create it, so
+                // it is left for the framework to dispose.
                 graph = null;
             }
         }

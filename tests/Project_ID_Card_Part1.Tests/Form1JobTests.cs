@@ -244,6 +244,17 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
+        public void Fit_to_window_keeps_a_zoom_selected_for_a_small_portrait_card()
+        {
+            Field<ComboBox>("comboBox17").SelectedItem = PRESET.CUSTOM;
+            Field<NumericUpDown>("numericUpDown20").Value = 10;
+            Field<NumericUpDown>("numericUpDown21").Value = 15;
+            Field<Button>("button39").PerformClick();
+            Click("toolStripButton43");
+            Assert.Equal("400%", F1.toolStripComboBox3.SelectedItem);
+        }
+
+        [Fact]
         public void Apply_of_a_larger_card_size_places_the_side_as_the_work_area_layout_does()
         {
             Field<ComboBox>("comboBox17").SelectedItem = PRESET.CUSTOM;

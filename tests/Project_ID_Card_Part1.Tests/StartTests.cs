@@ -232,6 +232,21 @@ namespace Project_ID_Card_Part1.Tests
         }
 
         [Fact]
+        public void Template_tile_paint_leaves_the_paint_graphics_to_its_owner()
+        {
+            using (Bitmap Card = new Bitmap(30, 20))
+            using (Template_button Tile = new Template_button { Front_Image = Card, Size = new Size(60, 40) })
+            using (Bitmap Page = new Bitmap(60, 40))
+            using (Graphics G = Graphics.FromImage(Page))
+            {
+                typeof(Template_button).GetMethod("OnPaint", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(Tile, new object[] { new PaintEventArgs(G, Tile.ClientRectangle) });
+                G.Clear(Color.Red);
+                Assert.Equal(Color.Red.ToArgb(), Page.GetPixel(0, 0).ToArgb());
+            }
+        }
+
+        [Fact]
         public void My_templates_keeps_the_card_when_its_save_is_cancelled()
         {
             Form1 F1 = New_Form1();
