@@ -177,6 +177,39 @@ namespace Project_ID_Card_Part1.Tests
             }
         }
 
+        /// <summary>
+        /// Mail &gt; Send of the front to someone@example.com, served by Serve_One_Mail with cert
+        /// on a free loopback port. The settings file shipped beside the exe gives server and
+        /// account; once the dialog has read it, Settings sees and changes it and the port is set.
+        /// Returns what the server got; Outcome is the dialog's message.
+        /// </summary>
+        static string[] Send_Card(X509Certificate2 cert, Action<Mail_Configuration> Settings, out string Outcome)
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                string[] got = null;
+                string outcome = null;
+                Thread server = new Thread(() => { try { got = Serve_One_Mail(listener, cert); } catch (Exception) { } }) { IsBackground = true };
+                server.Start();
+                Form1 f1 = New_Form1();
+                f1.App_data_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
+                Through_Dialog<Mail_Send>(f1, "toolStripButton7", d =>
+                {
+                    Settings(f1.Mail_Cnfgr);
+                    f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
+                    Find<TextBox>(d, "textBox1").Text = "someone@example.com";
+                    Find<Button>(d, "button1").PerformClick();
+                    outcome = Find<Label>(d, "label4").Text;
+                });
+                Outcome = outcome;
+                Assert.True(server.Join(20000));
+                return got;
+            }
+            finally { listener.Stop(); }
+        }
+
         [Fact]
         public void Mail_reaches_a_starttls_server_with_the_card_attached()
         {
@@ -203,32 +236,14 @@ namespace Project_ID_Card_Part1.Tests
             "0GuZtLw0ApcdgZWYX9bOltbYl3FG+WBRbx20n0+dspke36dhX5tojNoDe4k6LDpr1LHJ83QnR58FTKvcO9Ex6xHUToFExCHx" +
             "mTTsZ8oEWkLx2Z4Sf/bW7ZV9pEzlwGHrXzElMCMGCSqGSIb3DQEJFTEWBBQ+6F7O1ayJ11ktwm7X50zKNFBg3jAxMCEwCQYF" +
             "Kw4DAhoFAAQUUbz8/slGHVmmaeYR/4sAPa3edF4ECHwGOmh1yBLYAgIIAA=="), "");
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
             ServicePointManager.ServerCertificateValidationCallback = (o, c, ch, e) => true;
             try
             {
-                string[] got = null;
-                Thread server = new Thread(() => { try { got = Serve_One_Mail(listener, cert); } catch (Exception) { } }) { IsBackground = true };
-                server.Start();
-                Form1 f1 = New_Form1();
-                // The settings file shipped beside the exe gives server, account and STARTTLS;
-                // only the port is this run's free one (set once the dialog has read the file).
-                f1.App_data_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-                string server_name = null, outcome = null;
-                Through_Dialog<Mail_Send>(f1, "toolStripButton7", d =>
-                {
-                    server_name = f1.Mail_Cnfgr.SMTP_Server;
-                    f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
-                    Find<TextBox>(d, "textBox1").Text = "someone@example.com";
-                    Find<Button>(d, "button1").PerformClick();
-                    outcome = Find<Label>(d, "label4").Text;
-                });
+                string server_name = null, email = null, outcome;
+                string[] got = Send_Card(cert, config => { server_name = config.SMTP_Server; email = config.Email_ID; }, out outcome);
                 Assert.Equal("localhost", server_name);
                 Assert.StartsWith("The card has been sent", outcome);
-
-                Assert.True(server.Join(20000));
-                Assert.Equal(f1.Mail_Cnfgr.Email_ID, got[0]);
+                Assert.Equal(email, got[0]);
                 Assert.Contains("someone@example.com", got[1]);
                 Assert.Contains("ID_Card_Front.jpg", got[1]);
                 Assert.Contains("/9j/", got[1]); // base64 of a JPEG's first bytes
@@ -236,37 +251,17 @@ namespace Project_ID_Card_Part1.Tests
             finally
             {
                 ServicePointManager.ServerCertificateValidationCallback = null;
-                listener.Stop();
             }
         }
 
         [Fact]
         public void Mail_goes_without_TLS_when_the_settings_turn_SSL_off()
         {
-            TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                string[] got = null;
-                Thread server = new Thread(() => { try { got = Serve_One_Mail(listener, null); } catch (Exception) { } }) { IsBackground = true };
-                server.Start();
-                Form1 f1 = New_Form1();
-                f1.App_data_Path = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/', '\\');
-                string outcome = null;
-                Through_Dialog<Mail_Send>(f1, "toolStripButton7", d =>
-                {
-                    // As a settings file whose SSL line is False gives.
-                    f1.Mail_Cnfgr.Enable_SSL = false;
-                    f1.Mail_Cnfgr.Port_no = ((IPEndPoint)listener.LocalEndpoint).Port;
-                    Find<TextBox>(d, "textBox1").Text = "someone@example.com";
-                    Find<Button>(d, "button1").PerformClick();
-                    outcome = Find<Label>(d, "label4").Text;
-                });
-                Assert.StartsWith("The card has been sent", outcome);
-                Assert.True(server.Join(20000));
-                Assert.Contains("someone@example.com", got[1]);
-            }
-            finally { listener.Stop(); }
+            string outcome;
+            // As a settings file whose SSL line is False gives.
+            string[] got = Send_Card(null, config => config.Enable_SSL = false, out outcome);
+            Assert.StartsWith("The card has been sent", outcome);
+            Assert.Contains("someone@example.com", got[1]);
         }
     }
 }
