@@ -323,7 +323,7 @@ namespace Project_ID_Card_Part1
         /// Comparison for sorting elements by layer: the result is ascending TabIndex, e.g. 3, 0, 1
         /// sorts to 0, 1, 3.
         /// </summary>
-        public static int CompareDinosByLength(Control x, Control y)
+        public static int CompareByTabIndex(Control x, Control y)
         {
             if (x.TabIndex == 0)
             {

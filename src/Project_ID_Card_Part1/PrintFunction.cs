@@ -306,7 +306,7 @@ namespace Project_ID_Card_Part1
                     Elements.Add(Element);
                 }
             }
-            return Elements.OrderBy(c => c, Comparer<Control>.Create(MyFunctions.CompareDinosByLength)).ToList();
+            return Elements.OrderBy(c => c, Comparer<Control>.Create(MyFunctions.CompareByTabIndex)).ToList();
         }
 
         static void Draw_Element(Graphics g, Mypanel Side, Control Element, float Zoom)
