@@ -149,7 +149,7 @@ namespace Project_ID_Card_Part1
                 {
                     return null;
                 }
-                OpenLog.Get_Bitmap(true);
+                OpenLog.Draw_Side_Bitmaps(true);
 
                 Template_button Tile = new Template_button();
                 Tile.FILE_PATH = File_Path;

@@ -659,7 +659,7 @@ namespace Project_ID_Card_Part1
             }
         }
 
-        public static bool Get_Bitmap(Boolean Show_Text)
+        public static bool Draw_Side_Bitmaps(Boolean Show_Text)
         {
             try
             {
