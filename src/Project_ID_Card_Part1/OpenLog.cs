@@ -141,8 +141,8 @@ namespace Project_ID_Card_Part1
                 BinaryReader br = new BinaryReader(fs);
                 BinaryFormatter formatter = new BinaryFormatter();
                 formatter.Binder = new Design_File_Binder();
-                List<Save> myl = (List<Save>)formatter.Deserialize(fs);
-                foreach (Save s in myl)
+                List<Save> Records = (List<Save>)formatter.Deserialize(fs);
+                foreach (Save s in Records)
                 {
                     if (s.Type == "side1")
                     {
@@ -489,22 +489,22 @@ namespace Project_ID_Card_Part1
                                 barcode_One.Alignment = BarCode_PicBox.ALLINGMENT_POSITION;
                                 barcode_One.RotateFlipType = (RotateFlipType)Enum.Parse(typeof(RotateFlipType), BarCode_PicBox.FILP_TYPE, true);
                                 barcode_One.IncludeLabel = BarCode_PicBox.INCLUDE_BARCODE_LABLE;
-                                Int32 C = (int)BarCode_PicBox.BARCODE_WIDTH;
+                                Int32 Barcode_Width = (int)BarCode_PicBox.BARCODE_WIDTH;
                                 while (true)
                                 {
                                     try
                                     {
                                         if (!BarCode_PicBox.TRANSPARENT_BACKGROUND)
-                                            Final = barcode_One.Encode(BarCode_PicBox.BARCODE_TYPE, st, BarCode_PicBox.BARCODE_FORCOLOR, BarCode_PicBox.BARCODE_BACKCOLOR, C, (int)BarCode_PicBox.BARCODE_HEIGHT);
+                                            Final = barcode_One.Encode(BarCode_PicBox.BARCODE_TYPE, st, BarCode_PicBox.BARCODE_FORCOLOR, BarCode_PicBox.BARCODE_BACKCOLOR, Barcode_Width, (int)BarCode_PicBox.BARCODE_HEIGHT);
                                         else
-                                            Final = Project_ID_Card_Part1.Image_Processor.BARCODE_MAKE_TRASPARENT(barcode_One.Encode(BarCode_PicBox.BARCODE_TYPE, st, BarCode_PicBox.BARCODE_FORCOLOR, BarCode_PicBox.BARCODE_BACKCOLOR, C, (int)BarCode_PicBox.BARCODE_HEIGHT), BarCode_PicBox.BARCODE_BACKCOLOR, BarCode_PicBox.LABLE_POSITION);
+                                            Final = Project_ID_Card_Part1.Image_Processor.BARCODE_MAKE_TRASPARENT(barcode_One.Encode(BarCode_PicBox.BARCODE_TYPE, st, BarCode_PicBox.BARCODE_FORCOLOR, BarCode_PicBox.BARCODE_BACKCOLOR, Barcode_Width, (int)BarCode_PicBox.BARCODE_HEIGHT), BarCode_PicBox.BARCODE_BACKCOLOR, BarCode_PicBox.LABLE_POSITION);
                                         break;
                                     }
                                     catch (Exception)
                                     {
-                                        if (C < Side_1.Width * 2)
+                                        if (Barcode_Width < Side_1.Width * 2)
                                         {
-                                            C += 10;
+                                            Barcode_Width += 10;
                                             continue;
                                         }
                                         Final = null;
