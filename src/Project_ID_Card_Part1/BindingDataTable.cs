@@ -103,22 +103,22 @@ namespace Project_ID_Card_Part1
                     int index = 0;
                     while (SR.Peek() != -1)
                     {
-                        String T1 = SR.ReadLine();
+                        String Value = SR.ReadLine();
                         // Blank lines are skipped and do not take up a row, so a list "A", "", "B"
                         // fills rows 0 and 1.
-                        if (T1.Length != 0)
+                        if (Value.Length != 0)
                         {
                             try
                             {
                                 // Rows already made by an earlier, longer list are reused. A new
                                 // row is added only when the index runs past the end, so the row
                                 // count is the length of the longest list.
-                                Binding_Data_Table.Rows[index][Col_Index] = Convert.ToString(T1);
+                                Binding_Data_Table.Rows[index][Col_Index] = Convert.ToString(Value);
                             }
                             catch (IndexOutOfRangeException)
                             {
                                 Binding_Data_Table.Rows.Add();
-                                Binding_Data_Table.Rows[index][Col_Index] = Convert.ToString(T1);
+                                Binding_Data_Table.Rows[index][Col_Index] = Convert.ToString(Value);
                             }
                             index++;
                         }
