@@ -113,12 +113,12 @@ namespace Project_ID_Card_Part1
                                 // Rows already made by an earlier, longer list are reused. A new
                                 // row is added only when the index runs past the end, so the row
                                 // count is the length of the longest list.
-                                Binding_Data_Table.Rows[index][Col_Index] = Convert.ToString(Value);
+                                Binding_Data_Table.Rows[index][Col_Index] = Value;
                             }
                             catch (IndexOutOfRangeException)
                             {
                                 Binding_Data_Table.Rows.Add();
-                                Binding_Data_Table.Rows[index][Col_Index] = Convert.ToString(Value);
+                                Binding_Data_Table.Rows[index][Col_Index] = Value;
                             }
                             index++;
                         }
