@@ -53,8 +53,8 @@ namespace Project_ID_Card_Part1
                         // PaperSize reports hundredths of an inch, so divide by 100 for inches and
                         // multiply by 25.4 for millimetres. For example, 850 becomes 8.5 in, which
                         // is 215.9 mm.
-                        width = (float)((float)(width / 100.0f) * 25.4f);
-                        height = (float)((float)(height / 100.0f) * 25.4f);
+                        width = (width / 100.0f) * 25.4f;
+                        height = (height / 100.0f) * 25.4f;
                     }                    
                     pageSetupDialog1.Dispose();
                     pageSetupDialog1 = null;
