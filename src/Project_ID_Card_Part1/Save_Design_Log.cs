@@ -65,7 +65,7 @@ namespace Project_ID_Card_Part1
                             new Save
                             (
                                 Side_1.MyCard_Image, 
-                                Convert.ToInt32(F1.Required_no_of_sides), 
+                                F1.Required_no_of_sides, 
                                 Side_1.MyCard_Image_ImageLayout.ToString(), 
                                 F1.MyCard_LabelSahpe.ToString(), 
                                 Side_1.MODE_FILLPATTERN.ToString(), 
@@ -143,7 +143,7 @@ namespace Project_ID_Card_Part1
                             new Save
                             (
                                 Side_2.MyCard_Image, 
-                                Convert.ToInt32(F1.Required_no_of_sides), 
+                                F1.Required_no_of_sides, 
                                 Side_2.MyCard_Image_ImageLayout.ToString(), 
                                 F1.MyCard_LabelSahpe.ToString(), 
                                 Side_2.MODE_FILLPATTERN.ToString(), 
