@@ -567,8 +567,8 @@ namespace Project_ID_Card_Part1
                 F1.MyCard_Category_SubType = template.MySampleSide_SubCardCategory;
                 F1.MyCard_Name = From_Wizard_Page ? CardName_textBox.Text.Trim() : template.MyCard_name;
                 F1.Required_no_of_sides = template.MyCard_Required_no_Sides;
-                F1.Final_IDcard_Width = (float)template.MyCard_Size.Width;
-                F1.Final_IDcard_Height = (float)template.MyCard_Size.Height;
+                F1.Final_IDcard_Width = template.MyCard_Size.Width;
+                F1.Final_IDcard_Height = template.MyCard_Size.Height;
                 F1.MyCard_LabelSahpe = template.MySample_Side_1.LABLE_SHAPE;
                 F1.canvas = template.MySample_Side_1;
                 F1.side2 = template.MySample_Side_2;
