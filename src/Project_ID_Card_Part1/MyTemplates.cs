@@ -227,10 +227,10 @@ namespace Project_ID_Card_Part1
                 }
             }
             Selected_Tile = Tile;
-            // The sizes are kept in pixels; 3.7795276641845703 pixels make one millimetre.
+            // The sizes are kept in pixels, Start_page.Pixels_Per_mm to the millimetre.
             label2.Text = Convert.ToString(Tile.Tag) + "    " +
-                (Tile.MyCard_Width / 3.7795276641845703).ToString("0.#") + " x " +
-                (Tile.MyCard_Height / 3.7795276641845703).ToString("0.#") + " mm";
+                (Tile.MyCard_Width / Start_page.Pixels_Per_mm).ToString("0.#") + " x " +
+                (Tile.MyCard_Height / Start_page.Pixels_Per_mm).ToString("0.#") + " mm";
             button1.Enabled = true;
         }
 

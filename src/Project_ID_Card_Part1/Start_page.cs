@@ -24,7 +24,7 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Pixels per millimetre, the factor Form1.button39_Click sizes the card with.
         /// </summary>
-        const double Pixels_Per_mm = 3.7795276641845703;
+        internal const double Pixels_Per_mm = 3.7795276641845703;
 
         /// <summary>
         /// The page on show: 0 the three options, 1 the card, 2 the user profile.
