@@ -258,7 +258,7 @@ namespace Project_ID_Card_Part1
         /// outside it. Any other Lable_Shape value gives a fully transparent result. The input is
         /// disposed.
         /// </summary>
-        public static Bitmap My_Ha_Ha_Ha_Fnction(Bitmap getbitmap, Lable_Shape MyCard_LabelShape)
+        public static Bitmap Cut_To_Card_Shape(Bitmap getbitmap, Lable_Shape MyCard_LabelShape)
         {
 
             TextureBrush brush1 = new TextureBrush(getbitmap, new Rectangle(0, 0, getbitmap.Width, getbitmap.Height));

@@ -705,7 +705,7 @@ namespace Project_ID_Card_Part1
 
                 // The raw capture is shaped to Mycard_Shape before it is stretched onto the page
                 // cell.
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
             }
@@ -714,7 +714,7 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.Invalidate();
                 Side_2.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
             }
@@ -723,14 +723,14 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.Invalidate();
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
 
                 Bitmap MYBMP2 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.Invalidate();
                 Side_2.DrawToBitmap(MYBMP2, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
+                MYBMP2 = Image_Processor.Cut_To_Card_Shape(MYBMP2, Mycard_Shape);
                 // The back is turned 180 degrees, so in the stacked cell it is upside down
                 // relative to the front.
                 // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
@@ -767,7 +767,7 @@ namespace Project_ID_Card_Part1
             {
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 // For the front only, the target is 1 px short in each direction.
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width - 1, Printpage_Height - 1));
@@ -777,7 +777,7 @@ namespace Project_ID_Card_Part1
             {
                 Bitmap MYBMP1 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
@@ -793,7 +793,7 @@ namespace Project_ID_Card_Part1
                 }
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 // Each side gives up half the margin, so the two halves plus the full gap between
                 // them add up to twice the per-side height.
@@ -802,7 +802,7 @@ namespace Project_ID_Card_Part1
 
                 Bitmap MYBMP2 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.DrawToBitmap(MYBMP2, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
+                MYBMP2 = Image_Processor.Cut_To_Card_Shape(MYBMP2, Mycard_Shape);
                 // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
                 using (Bitmap Shaped = MYBMP2) { MYBMP2 = (Bitmap)Shaped.Clone(); }
                 MYBMP2.RotateFlip(RotateFlipType.Rotate180FlipNone);

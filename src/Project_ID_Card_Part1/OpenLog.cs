@@ -670,7 +670,7 @@ namespace Project_ID_Card_Part1
                     Side_1.DrawToBitmap(Side_1_Bitmap, Side_1.Bounds);
                     Side_1.DrawToBitmap(Side_1_Bitmap, Side_1.Bounds);
                     if (Side_1.LABLE_SHAPE == Lable_Shape.Ellips || Side_1.LABLE_SHAPE == Lable_Shape.Rounded_Rectangle)
-                        Side_1_Bitmap = Image_Processor.My_Ha_Ha_Ha_Fnction(Side_1_Bitmap, Side_1.LABLE_SHAPE);
+                        Side_1_Bitmap = Image_Processor.Cut_To_Card_Shape(Side_1_Bitmap, Side_1.LABLE_SHAPE);
                 }
                 if (Side_2 != null)
                 {
@@ -679,7 +679,7 @@ namespace Project_ID_Card_Part1
                     Side_2.DrawToBitmap(Side_2_Bitmap, Side_2.Bounds);
                     Side_2.DrawToBitmap(Side_2_Bitmap, Side_2.Bounds);
                     if (Side_2.LABLE_SHAPE == Lable_Shape.Ellips || Side_2.LABLE_SHAPE == Lable_Shape.Rounded_Rectangle)
-                        Side_2_Bitmap = Image_Processor.My_Ha_Ha_Ha_Fnction(Side_2_Bitmap, Side_2.LABLE_SHAPE);
+                        Side_2_Bitmap = Image_Processor.Cut_To_Card_Shape(Side_2_Bitmap, Side_2.LABLE_SHAPE);
                 }
                 return true;
             }

@@ -93,7 +93,7 @@ namespace Project_ID_Card_Part1
         #region Side
         /// <summary>
         /// The outline of the card: a rectangle, a rectangle with corner arcs of Diameter, or an
-        /// ellipse, as Form1.GET_REGION and Image_Processor.My_Ha_Ha_Ha_Fnction cut it.
+        /// ellipse, as Form1.GET_REGION and Image_Processor.Cut_To_Card_Shape cut it.
         /// </summary>
         static GraphicsPath Card_Shape_Path(Lable_Shape Shape, Rectangle R, float Diameter)
         {

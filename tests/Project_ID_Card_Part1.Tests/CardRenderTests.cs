@@ -90,7 +90,7 @@ namespace Project_ID_Card_Part1.Tests
 
             Bitmap Capture = new Bitmap(Side.Width, Side.Height);
             Side.DrawToBitmap(Capture, new Rectangle(0, 0, Side.Width, Side.Height));
-            Bitmap Masked = Image_Processor.My_Ha_Ha_Ha_Fnction(Capture, Lable_Shape.Ellips);
+            Bitmap Masked = Image_Processor.Cut_To_Card_Shape(Capture, Lable_Shape.Ellips);
             Assert.Equal(0, Masked.GetPixel(2, 2).A);
             Assert.True(Masked.GetPixel(162, 30).A > 0);
         }
