@@ -37,7 +37,7 @@ namespace PickBoxTest
         public PickBox(Form1 F1)
         {
             this.F1 = F1;
-            lblcalling();
+            Create_Handles();
         }
         #endregion
 
@@ -70,7 +70,7 @@ namespace PickBoxTest
         /// <summary>
         /// Creates the handle labels afresh, detached from any side.
         /// </summary>
-        public void lblcalling()
+        public void Create_Handles()
         {
             for (int i = 0; i < Handles.Length; i++)
             {

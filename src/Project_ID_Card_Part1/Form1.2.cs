@@ -497,7 +497,7 @@ namespace Project_ID_Card_Part1
                         side2.Dispose();
                         side2 = null;
                     }
-                    pb.lblcalling();
+                    pb.Create_Handles();
                     rulerControl1.Visible = false;
                     rulerControl2.Visible = false;
                     splitContainer1.Visible = false;
