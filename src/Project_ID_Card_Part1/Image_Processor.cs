@@ -161,20 +161,20 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                int _720 = IMG.Width, _568 = IMG.Height;
-                if (_720 > 724)
+                int New_Width = IMG.Width, New_Height = IMG.Height;
+                if (New_Width > 724)
                 {
-                    _720 = 724;
+                    New_Width = 724;
                 }
-                if (_568 > 468)
+                if (New_Height > 468)
                 {
-                    _568 = 468;
+                    New_Height = 468;
                 }
 
-                Bitmap aImage1 = new Bitmap(IMG, _720, _568);
+                Bitmap Resized = new Bitmap(IMG, New_Width, New_Height);
                 IMG.Dispose();
                 IMG = null;
-                return aImage1;
+                return Resized;
             }
             catch (Exception)
             {
