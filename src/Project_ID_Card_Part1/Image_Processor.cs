@@ -76,19 +76,19 @@ namespace Project_ID_Card_Part1
         }
         //Simple Image Effect
 
-        public static Bitmap AdjustBrightness_Contrast(Bitmap MyImage, float Value , float C)
+        public static Bitmap AdjustBrightness_Contrast(Bitmap MyImage, float Brightness , float Contrast)
         {
-            // Brightness is added as an offset in 0..1 units, so Value 51 adds 0.2 to every
-            // channel. C scales the channels and is used as given.
-            Single tempValue = ((float)Value) / 255.0f; // initialize with output value
+            // Brightness is added as an offset in 0..1 units, so Brightness 51 adds 0.2 to every
+            // channel. Contrast scales the channels and is used as given.
+            Single Offset = Brightness / 255.0f; // initialize with output value
             Bitmap Temp_MyImage = new Bitmap(MyImage.Width, MyImage.Height);
              Graphics g = Graphics.FromImage(Temp_MyImage);
              float[][] matrix = {
-                        new float[]{C, 0, 0, 0, 0},
-                        new float[]{0, C, 0, 0, 0},
-                        new float[]{0, 0, C, 0, 0},
+                        new float[]{Contrast, 0, 0, 0, 0},
+                        new float[]{0, Contrast, 0, 0, 0},
+                        new float[]{0, 0, Contrast, 0, 0},
                         new float[]{0, 0, 0, 1.0f, 0},
-                        new float[]{tempValue, tempValue, tempValue, 0, 1}
+                        new float[]{Offset, Offset, Offset, 0, 1}
 
                     };
              ColorMatrix cm = new ColorMatrix(matrix);
