@@ -15,10 +15,10 @@ namespace Project_ID_Card_Part1
     class Image_Processor
     {
         // Grayscale Image function Bitmap image
-        public static Bitmap Gray_scale_f(Bitmap TB)
+        public static Bitmap Gray_scale_f(Bitmap MyImage)
         {
             // A fresh bitmap is needed because the input is disposed before returning.
-            Bitmap bm = new Bitmap(TB.Width, TB.Height);
+            Bitmap bm = new Bitmap(MyImage.Width, MyImage.Height);
             Graphics g = Graphics.FromImage(bm);
             //the ColorMatrix is used to define grayscale
             ColorMatrix colorMatrix = new ColorMatrix(
@@ -37,11 +37,11 @@ namespace Project_ID_Card_Part1
             attributes.SetColorMatrix(colorMatrix);
             // The matrix weights red, green and blue by .3, .59 and .11 into every channel, so a
             // pure red pixel becomes gray level 0.3*255, about 77.
-            g.DrawImage(TB, new Rectangle(0, 0, TB.Width, TB.Height), 0, 0, TB.Width, TB.Height, GraphicsUnit.Pixel, attributes);
+            g.DrawImage(MyImage, new Rectangle(0, 0, MyImage.Width, MyImage.Height), 0, 0, MyImage.Width, MyImage.Height, GraphicsUnit.Pixel, attributes);
             //dispose the Graphics object
             g.Dispose(); g = null; attributes.Dispose(); attributes = null;
             // The caller's bitmap is disposed here, so it must not be reused.
-            TB.Dispose(); TB = null;
+            MyImage.Dispose(); MyImage = null;
             return bm;
         }
         
