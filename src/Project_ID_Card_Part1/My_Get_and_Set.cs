@@ -609,7 +609,7 @@ namespace Project_ID_Card_Part1
         /// in range, so an out-of-range value turns that step off. An exception stops the chain and
         /// returns the image with the steps done so far.
         /// </summary>
-        public static Bitmap Image_Processor_f(System.Drawing.Image img, bool S, bool GS, bool FIV, bool FIH, float Angle, float Brightness, float Contrast, int HUE, float Transprancy)
+        public static Bitmap Image_Processor_f(System.Drawing.Image img, bool Sepia, bool GrayScale, bool FIV, bool FIH, float Angle, float Brightness, float Contrast, int HUE, float Transprancy)
         {
             Bitmap BMP = Image_Processor.SET_IMAGE_DIMENSION(img);
 
@@ -620,11 +620,11 @@ namespace Project_ID_Card_Part1
                 {
                     BMP = Image_Processor.UpdateImage(BMP, HUE, 100);
                 }
-                if (GS == true)
+                if (GrayScale == true)
                 {
                     BMP = Image_Processor.Gray_scale_f(BMP);
                 }
-                if (S == true)
+                if (Sepia == true)
                 {
                     BMP = (Bitmap)(Image_Processor.Sepia(BMP));
                 }
