@@ -626,7 +626,7 @@ namespace Project_ID_Card_Part1
                 }
                 if (Sepia == true)
                 {
-                    BMP = (Bitmap)(Image_Processor.Sepia(BMP));
+                    BMP = Image_Processor.Sepia(BMP);
                 }
                 if (FIV == true)
                 {
@@ -649,7 +649,7 @@ namespace Project_ID_Card_Part1
                 {
                     System.Drawing.Image IMG = BMP;
                     System.Drawing.Image IMG2 = (System.Drawing.Image)(IMG.Clone());
-                    BMP = (Bitmap)(RotateImage.Utilities.RotateImage(IMG2, (float)Angle));
+                    BMP = RotateImage.Utilities.RotateImage(IMG2, Angle);
                     IMG.Dispose(); IMG2.Dispose();
                 }
 
@@ -658,14 +658,14 @@ namespace Project_ID_Card_Part1
                 if (Brightness >= -100 && Brightness <= 100 && Contrast >= -10 && Contrast <= 10)
                 {
                     Bitmap Before = BMP;
-                    BMP = (Bitmap)(Image_Processor.AdjustBrightness_Contrast((Bitmap)(BMP.Clone()), Convert.ToInt32(Brightness), (float)(Contrast)));
+                    BMP = Image_Processor.AdjustBrightness_Contrast((Bitmap)BMP.Clone(), Convert.ToInt32(Brightness), Contrast);
                     Before.Dispose();
                 }
                 // Opacity is applied for values from 0 to 100.
                 if (Transprancy >= 0 && Transprancy <= 100)
                 {
                     Bitmap Before = BMP;
-                    BMP = (Bitmap)(Image_Processor.SetImgOpacity(BMP, (float)Transprancy));
+                    BMP = (Bitmap)Image_Processor.SetImgOpacity(BMP, Transprancy);
                     // SetImgOpacity gives back its input when it fails; that one is kept.
                     if (BMP != Before) { Before.Dispose(); }
                 }

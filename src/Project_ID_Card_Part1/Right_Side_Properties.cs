@@ -692,7 +692,7 @@ namespace Project_ID_Card_Part1
                     RHS_Border_Color = linecontrol.Line_color;
                     RHS_Border_Style = linecontrol.Line_Style;
                     RHS_Border_Width =(int)linecontrol.Line_width;
-                    RHS_Transprancy = (int)linecontrol.Line_Transprancy;
+                    RHS_Transprancy = linecontrol.Line_Transprancy;
                 }
                 if (RHS_Control.GetType() == typeof(TranspControl.TranspControl))
                 {
