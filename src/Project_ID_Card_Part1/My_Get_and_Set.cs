@@ -299,7 +299,7 @@ namespace Project_ID_Card_Part1
                             // Stays true except when a dataset-bound picture is shown outside
                             // batch processing. In that case no photo is loaded at all, even if
                             // the control is also Excel-bound.
-                            bool Binding_Type_Is_Dataset = true;
+                            bool Load_Photo = true;
 
                             if (((T_PicBox)o1).DataSet)
                             {
@@ -310,7 +310,7 @@ namespace Project_ID_Card_Part1
                                     ADDR = Convert.ToString(Binding_Data_Table.Rows[Running_Row_index][Column_Index]);
                                 }
                                 else
-                                { Binding_Type_Is_Dataset = false; }
+                                { Load_Photo = false; }
                             }
                             // Excel is checked after the dataset, so an Excel address overrides a
                             // dataset address.
@@ -338,7 +338,7 @@ namespace Project_ID_Card_Part1
                                 }
                             }
 
-                            if (Binding_Type_Is_Dataset)
+                            if (Load_Photo)
                             {
                                 if (ADDR.Trim().Length > 0)
                                 {
@@ -520,7 +520,7 @@ namespace Project_ID_Card_Part1
                             try
                             {
                                 string ADDR = "";
-                                bool Binding_Type_Is_Dataset = true;
+                                bool Load_Photo = true;
 
                                 if (((T_PicBox)o2).DataSet)
                                 {
@@ -531,7 +531,7 @@ namespace Project_ID_Card_Part1
                                         ADDR = Convert.ToString(Binding_Data_Table.Rows[Running_Row_index][Column_Index]);
                                     }
                                     else
-                                    { Binding_Type_Is_Dataset = false; }
+                                    { Load_Photo = false; }
                                 }
                                 if (((T_PicBox)o2).ExcelBinding)
                                 {
@@ -553,7 +553,7 @@ namespace Project_ID_Card_Part1
                                     }
                                 }
 
-                                if (Binding_Type_Is_Dataset)
+                                if (Load_Photo)
                                 {
                                     if (ADDR.Trim().Length > 0)
                                     {
