@@ -15,12 +15,12 @@ namespace Project_ID_Card_Part1
         /// </summary>
         private bool Locked = false;
         private bool cntrl_opacity = true;
-        private Color FC1 = Color.Black;
-        private Color FC2 = Color.White;
-        private DashStyle BS;
-        private Color BC = Color.Black;
+        private Color fill_color_1 = Color.Black;
+        private Color fill_color_2 = Color.White;
+        private DashStyle border_style;
+        private Color border_color = Color.Black;
         private int border_width = 1;
-        private bool B;
+        private bool border;
         private float Angle;
         private int transparacy = 100;
         private Fillstyle fill_style = Fillstyle.Solid;
@@ -62,30 +62,30 @@ namespace Project_ID_Card_Part1
 
         public Color Fill_Color_1
         {
-            get { return FC1; }
+            get { return fill_color_1; }
             set
             {
-                FC1 = value;
+                fill_color_1 = value;
                 Invalidate();
             }
         }
 
         public Color Fill_Color_2
         {
-            get { return FC2; }
+            get { return fill_color_2; }
             set
             {
-                FC2 = value;
+                fill_color_2 = value;
                 Invalidate();
             }
         }
 
         public Color Border_Color
         {
-            get { return BC; }
+            get { return border_color; }
             set
             {
-                BC = value;
+                border_color = value;
                 Invalidate();
             }
         }
@@ -101,19 +101,19 @@ namespace Project_ID_Card_Part1
 
         public DashStyle Border_Style
         {
-            get { return BS; }
+            get { return border_style; }
             set
             {
-                BS = value;
+                border_style = value;
             }
         }
 
         public bool Border
         {
-            get { return B; }
+            get { return border; }
             set
             {
-                B = value;
+                border = value;
             }
         }
 
