@@ -38,8 +38,8 @@ namespace CustomControl.OrientAbleTextControls
 
         private bool cntrl_opacity = true;
 
-        private Color hc1 = Color.Black;
-        private Color hc2 = Color.Black;
+        private Color fore_color1 = Color.Black;
+        private Color fore_color2 = Color.Black;
 
         private bool dataset = false;
         private String datasetname = String.Empty;
@@ -301,11 +301,11 @@ namespace CustomControl.OrientAbleTextControls
         {
             get
             {
-                return this.hc1;
+                return this.fore_color1;
             }
             set
             {
-                this.hc1 = value;
+                this.fore_color1 = value;
                 this.Invalidate();
             }
         }
@@ -315,11 +315,11 @@ namespace CustomControl.OrientAbleTextControls
             get
             {
 
-                return this.hc2;
+                return this.fore_color2;
             }
             set
             {
-                this.hc2 = value;
+                this.fore_color2 = value;
                 this.Invalidate();
             }
 
