@@ -381,16 +381,16 @@ namespace CustomControl.OrientAbleTextControls
         }
         bool Locked = false;
 
-        Text_BackGround_Fillstyle TBGFS;
+        Text_BackGround_Fillstyle text_fillstyle;
         public Text_BackGround_Fillstyle TEXT_FILLSTYLE
         {
             get
-            {return TBGFS;}
+            {return text_fillstyle;}
             set
-            {TBGFS = value;}
+            {text_fillstyle = value;}
         }
 
-        StringAlignment V_SA;
+        StringAlignment vertical_alignment;
         /// <summary>
         /// Stored and followed by a repaint. The stringFormat used for measuring is never given
         /// this alignment.
@@ -399,27 +399,27 @@ namespace CustomControl.OrientAbleTextControls
         {
             get
             {
-                return V_SA;
+                return vertical_alignment;
             }
 
             set
             {
-                V_SA = value;
+                vertical_alignment = value;
                 this.Invalidate();
             }
         }
 
-       StringAlignment H_SA;
+       StringAlignment horizontal_alignment;
         public StringAlignment HORIZONTAL_ALLINGMENT
         {
             get
             {
-                return H_SA;
+                return horizontal_alignment;
             }
 
             set
             {
-                H_SA = value;
+                horizontal_alignment = value;
                 this.Invalidate();
             }
         }
