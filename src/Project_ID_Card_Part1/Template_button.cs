@@ -14,8 +14,8 @@ namespace Project_ID_Card_Part1
     public class Template_button : System.Windows.Forms.Panel
     {
         private bool _MySelect;
-        private System.Drawing.Image Img1;
-        private System.Drawing.Image Img2;
+        private System.Drawing.Image _Front_Image;
+        private System.Drawing.Image _Back_Image;
         private string File_Path;
         private CARD_CATEGORY _MyCard_Category;
         private string _MyCard_Category_SubType = string.Empty;
@@ -47,22 +47,22 @@ namespace Project_ID_Card_Part1
         {
             get
             {
-                return Img1;
+                return _Front_Image;
             }
             set
             {
-                Img1 = value;
+                _Front_Image = value;
             }
         }
         public System.Drawing.Image Back_Image
         {
             get
             {
-                return Img2;
+                return _Back_Image;
             }
             set
             {
-                Img2 = value;
+                _Back_Image = value;
             }
             
         }
@@ -149,7 +149,7 @@ namespace Project_ID_Card_Part1
         {
 
             // With no front image the panel paints nothing at all, even when a back image is set.
-            if (Img1 != null)
+            if (_Front_Image != null)
             {
                 Graphics graph = pe.Graphics;
                 graph.SmoothingMode = System.Drawing.Drawing2D.SmoothingMode.AntiAlias;
@@ -164,10 +164,10 @@ namespace Project_ID_Card_Part1
                 // back at 0,50,117,48.
                 if (vertical == false)
                 {
-                    graph.DrawImage(Img1, new Rectangle(0, 0, this.Width-3, (this.Height) / 2));
-                    if (Img2 != null)
+                    graph.DrawImage(_Front_Image, new Rectangle(0, 0, this.Width-3, (this.Height) / 2));
+                    if (_Back_Image != null)
                     {
-                        graph.DrawImage(Img2, new Rectangle(0, (this.Height) / 2, this.Width-3, (this.Height) / 2 - 2));
+                        graph.DrawImage(_Back_Image, new Rectangle(0, (this.Height) / 2, this.Width-3, (this.Height) / 2 - 2));
                     }
                 }
                 // Vertical layout places the two images side by side, each a third of the width,
@@ -175,10 +175,10 @@ namespace Project_ID_Card_Part1
                 // 15..65 and back at 85..135.
                 if (vertical == true)
                 {
-                    graph.DrawImage(Img1, new Rectangle(15, 0, (this.Width) / 3, this.Height));
-                    if (Img2 != null)
+                    graph.DrawImage(_Front_Image, new Rectangle(15, 0, (this.Width) / 3, this.Height));
+                    if (_Back_Image != null)
                     {
-                        graph.DrawImage(Img2, new Rectangle(((this.Width) / 2) + 10, 0, (this.Width) / 3, this.Height));
+                        graph.DrawImage(_Back_Image, new Rectangle(((this.Width) / 2) + 10, 0, (this.Width) / 3, this.Height));
                     }
                 }
                 // The Graphics came in from the paint event args; the panel did not create it, so
