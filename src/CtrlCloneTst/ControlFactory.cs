@@ -1,4 +1,3 @@
-// Control clone/clipboard helper (CtrlCloneTst.ControlFactory), supplied as source.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

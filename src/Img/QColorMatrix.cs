@@ -1,4 +1,3 @@
-// Colour-matrix helper (Img.QColorMatrix), supplied as source.
 using System;
 using System.Drawing.Imaging;
 

@@ -1,4 +1,3 @@
-// Image-rotation helper (RotateImage.Utilities), supplied as source.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
