@@ -15,10 +15,10 @@ namespace Project_ID_Card_Part1
     class Image_Processor
     {
         // Grayscale Image function Bitmap image
-        public static Bitmap Gray_scale_f(Bitmap TB)
+        public static Bitmap Gray_scale_f(Bitmap MyImage)
         {
             // A fresh bitmap is needed because the input is disposed before returning.
-            Bitmap bm = new Bitmap(TB.Width, TB.Height);
+            Bitmap bm = new Bitmap(MyImage.Width, MyImage.Height);
             Graphics g = Graphics.FromImage(bm);
             //the ColorMatrix is used to define grayscale
             ColorMatrix colorMatrix = new ColorMatrix(
@@ -37,11 +37,11 @@ namespace Project_ID_Card_Part1
             attributes.SetColorMatrix(colorMatrix);
             // The matrix weights red, green and blue by .3, .59 and .11 into every channel, so a
             // pure red pixel becomes gray level 0.3*255, about 77.
-            g.DrawImage(TB, new Rectangle(0, 0, TB.Width, TB.Height), 0, 0, TB.Width, TB.Height, GraphicsUnit.Pixel, attributes);
+            g.DrawImage(MyImage, new Rectangle(0, 0, MyImage.Width, MyImage.Height), 0, 0, MyImage.Width, MyImage.Height, GraphicsUnit.Pixel, attributes);
             //dispose the Graphics object
             g.Dispose(); g = null; attributes.Dispose(); attributes = null;
             // The caller's bitmap is disposed here, so it must not be reused.
-            TB.Dispose(); TB = null;
+            MyImage.Dispose(); MyImage = null;
             return bm;
         }
         
@@ -76,19 +76,19 @@ namespace Project_ID_Card_Part1
         }
         //Simple Image Effect
 
-        public static Bitmap AdjustBrightness_Contrast(Bitmap MyImage, float Value , float C)
+        public static Bitmap AdjustBrightness_Contrast(Bitmap MyImage, float Brightness , float Contrast)
         {
-            // Brightness is added as an offset in 0..1 units, so Value 51 adds 0.2 to every
-            // channel. C scales the channels and is used as given.
-            Single tempValue = ((float)Value) / 255.0f; // initialize with output value
+            // Brightness is added as an offset in 0..1 units, so Brightness 51 adds 0.2 to every
+            // channel. Contrast scales the channels and is used as given.
+            Single Offset = Brightness / 255.0f; // initialize with output value
             Bitmap Temp_MyImage = new Bitmap(MyImage.Width, MyImage.Height);
              Graphics g = Graphics.FromImage(Temp_MyImage);
              float[][] matrix = {
-                        new float[]{C, 0, 0, 0, 0},
-                        new float[]{0, C, 0, 0, 0},
-                        new float[]{0, 0, C, 0, 0},
+                        new float[]{Contrast, 0, 0, 0, 0},
+                        new float[]{0, Contrast, 0, 0, 0},
+                        new float[]{0, 0, Contrast, 0, 0},
                         new float[]{0, 0, 0, 1.0f, 0},
-                        new float[]{tempValue, tempValue, tempValue, 0, 1}
+                        new float[]{Offset, Offset, Offset, 0, 1}
 
                     };
              ColorMatrix cm = new ColorMatrix(matrix);
@@ -161,20 +161,20 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                int _720 = IMG.Width, _568 = IMG.Height;
-                if (_720 > 724)
+                int New_Width = IMG.Width, New_Height = IMG.Height;
+                if (New_Width > 724)
                 {
-                    _720 = 724;
+                    New_Width = 724;
                 }
-                if (_568 > 468)
+                if (New_Height > 468)
                 {
-                    _568 = 468;
+                    New_Height = 468;
                 }
 
-                Bitmap aImage1 = new Bitmap(IMG, _720, _568);
+                Bitmap Resized = new Bitmap(IMG, New_Width, New_Height);
                 IMG.Dispose();
                 IMG = null;
-                return aImage1;
+                return Resized;
             }
             catch (Exception)
             {
@@ -258,7 +258,7 @@ namespace Project_ID_Card_Part1
         /// outside it. Any other Lable_Shape value gives a fully transparent result. The input is
         /// disposed.
         /// </summary>
-        public static Bitmap My_Ha_Ha_Ha_Fnction(Bitmap getbitmap, Lable_Shape MyCard_LabelShape)
+        public static Bitmap Cut_To_Card_Shape(Bitmap getbitmap, Lable_Shape MyCard_LabelShape)
         {
 
             TextureBrush brush1 = new TextureBrush(getbitmap, new Rectangle(0, 0, getbitmap.Width, getbitmap.Height));

@@ -299,7 +299,7 @@ namespace Project_ID_Card_Part1
                             // Stays true except when a dataset-bound picture is shown outside
                             // batch processing. In that case no photo is loaded at all, even if
                             // the control is also Excel-bound.
-                            bool Binding_Type_Is_Dataset = true;
+                            bool Load_Photo = true;
 
                             if (((T_PicBox)o1).DataSet)
                             {
@@ -310,7 +310,7 @@ namespace Project_ID_Card_Part1
                                     ADDR = Convert.ToString(Binding_Data_Table.Rows[Running_Row_index][Column_Index]);
                                 }
                                 else
-                                { Binding_Type_Is_Dataset = false; }
+                                { Load_Photo = false; }
                             }
                             // Excel is checked after the dataset, so an Excel address overrides a
                             // dataset address.
@@ -338,7 +338,7 @@ namespace Project_ID_Card_Part1
                                 }
                             }
 
-                            if (Binding_Type_Is_Dataset)
+                            if (Load_Photo)
                             {
                                 if (ADDR.Trim().Length > 0)
                                 {
@@ -520,7 +520,7 @@ namespace Project_ID_Card_Part1
                             try
                             {
                                 string ADDR = "";
-                                bool Binding_Type_Is_Dataset = true;
+                                bool Load_Photo = true;
 
                                 if (((T_PicBox)o2).DataSet)
                                 {
@@ -531,7 +531,7 @@ namespace Project_ID_Card_Part1
                                         ADDR = Convert.ToString(Binding_Data_Table.Rows[Running_Row_index][Column_Index]);
                                     }
                                     else
-                                    { Binding_Type_Is_Dataset = false; }
+                                    { Load_Photo = false; }
                                 }
                                 if (((T_PicBox)o2).ExcelBinding)
                                 {
@@ -553,7 +553,7 @@ namespace Project_ID_Card_Part1
                                     }
                                 }
 
-                                if (Binding_Type_Is_Dataset)
+                                if (Load_Photo)
                                 {
                                     if (ADDR.Trim().Length > 0)
                                     {
@@ -609,7 +609,7 @@ namespace Project_ID_Card_Part1
         /// in range, so an out-of-range value turns that step off. An exception stops the chain and
         /// returns the image with the steps done so far.
         /// </summary>
-        public static Bitmap Image_Processor_f(System.Drawing.Image img, bool S, bool GS, bool FIV, bool FIH, float Angle, float Brightness, float Contrast, int HUE, float Transprancy)
+        public static Bitmap Image_Processor_f(System.Drawing.Image img, bool Sepia, bool GrayScale, bool FIV, bool FIH, float Angle, float Brightness, float Contrast, int HUE, float Transprancy)
         {
             Bitmap BMP = Image_Processor.SET_IMAGE_DIMENSION(img);
 
@@ -620,13 +620,13 @@ namespace Project_ID_Card_Part1
                 {
                     BMP = Image_Processor.UpdateImage(BMP, HUE, 100);
                 }
-                if (GS == true)
+                if (GrayScale == true)
                 {
                     BMP = Image_Processor.Gray_scale_f(BMP);
                 }
-                if (S == true)
+                if (Sepia == true)
                 {
-                    BMP = (Bitmap)(Image_Processor.Sepia(BMP));
+                    BMP = Image_Processor.Sepia(BMP);
                 }
                 if (FIV == true)
                 {
@@ -649,7 +649,7 @@ namespace Project_ID_Card_Part1
                 {
                     System.Drawing.Image IMG = BMP;
                     System.Drawing.Image IMG2 = (System.Drawing.Image)(IMG.Clone());
-                    BMP = (Bitmap)(RotateImage.Utilities.RotateImage(IMG2, (float)Angle));
+                    BMP = RotateImage.Utilities.RotateImage(IMG2, Angle);
                     IMG.Dispose(); IMG2.Dispose();
                 }
 
@@ -658,14 +658,14 @@ namespace Project_ID_Card_Part1
                 if (Brightness >= -100 && Brightness <= 100 && Contrast >= -10 && Contrast <= 10)
                 {
                     Bitmap Before = BMP;
-                    BMP = (Bitmap)(Image_Processor.AdjustBrightness_Contrast((Bitmap)(BMP.Clone()), Convert.ToInt32(Brightness), (float)(Contrast)));
+                    BMP = Image_Processor.AdjustBrightness_Contrast((Bitmap)BMP.Clone(), Convert.ToInt32(Brightness), Contrast);
                     Before.Dispose();
                 }
                 // Opacity is applied for values from 0 to 100.
                 if (Transprancy >= 0 && Transprancy <= 100)
                 {
                     Bitmap Before = BMP;
-                    BMP = (Bitmap)(Image_Processor.SetImgOpacity(BMP, (float)Transprancy));
+                    BMP = (Bitmap)Image_Processor.SetImgOpacity(BMP, Transprancy);
                     // SetImgOpacity gives back its input when it fails; that one is kept.
                     if (BMP != Before) { Before.Dispose(); }
                 }
@@ -705,7 +705,7 @@ namespace Project_ID_Card_Part1
 
                 // The raw capture is shaped to Mycard_Shape before it is stretched onto the page
                 // cell.
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
             }
@@ -714,7 +714,7 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.Invalidate();
                 Side_2.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
             }
@@ -723,14 +723,14 @@ namespace Project_ID_Card_Part1
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.Invalidate();
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
 
                 Bitmap MYBMP2 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.Invalidate();
                 Side_2.DrawToBitmap(MYBMP2, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
+                MYBMP2 = Image_Processor.Cut_To_Card_Shape(MYBMP2, Mycard_Shape);
                 // The back is turned 180 degrees, so in the stacked cell it is upside down
                 // relative to the front.
                 // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
@@ -767,7 +767,7 @@ namespace Project_ID_Card_Part1
             {
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 // For the front only, the target is 1 px short in each direction.
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width - 1, Printpage_Height - 1));
@@ -777,7 +777,7 @@ namespace Project_ID_Card_Part1
             {
                 Bitmap MYBMP1 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 G.DrawImage(MYBMP1, new Rectangle(0, 0, Printpage_width, Printpage_Height));
                 MYBMP1.Dispose(); MYBMP1 = null;
@@ -793,7 +793,7 @@ namespace Project_ID_Card_Part1
                 }
                 Bitmap MYBMP1 = new Bitmap(Side_1.Width, Side_1.Height);
                 Side_1.DrawToBitmap(MYBMP1, new Rectangle(0, 0, Side_1.Width, Side_1.Height));
-                MYBMP1 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP1, Mycard_Shape);
+                MYBMP1 = Image_Processor.Cut_To_Card_Shape(MYBMP1, Mycard_Shape);
                 using (Bitmap Shaped = MYBMP1) { MYBMP1 = new Bitmap(Shaped, Printpage_width, Printpage_Height); }
                 // Each side gives up half the margin, so the two halves plus the full gap between
                 // them add up to twice the per-side height.
@@ -802,7 +802,7 @@ namespace Project_ID_Card_Part1
 
                 Bitmap MYBMP2 = new Bitmap(Side_2.Width, Side_2.Height);
                 Side_2.DrawToBitmap(MYBMP2, new Rectangle(0, 0, Side_2.Width, Side_2.Height));
-                MYBMP2 = Image_Processor.My_Ha_Ha_Ha_Fnction(MYBMP2, Mycard_Shape);
+                MYBMP2 = Image_Processor.Cut_To_Card_Shape(MYBMP2, Mycard_Shape);
                 // Under Mono a bitmap that has been drawn on does not turn in place; its clone does.
                 using (Bitmap Shaped = MYBMP2) { MYBMP2 = (Bitmap)Shaped.Clone(); }
                 MYBMP2.RotateFlip(RotateFlipType.Rotate180FlipNone);
