@@ -1,3 +1,4 @@
+// Control clone/clipboard helper (CtrlCloneTst.ControlFactory), supplied as source.
 using System;
 using System.Collections.Generic;
 using System.Drawing;

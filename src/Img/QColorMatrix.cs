@@ -1,3 +1,4 @@
+// Colour-matrix helper (Img.QColorMatrix), supplied as source.
 using System;
 using System.Drawing.Imaging;
 

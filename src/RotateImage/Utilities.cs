@@ -1,3 +1,4 @@
+// Image-rotation helper (RotateImage.Utilities), supplied as source.
 using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
