@@ -81,7 +81,7 @@ namespace Project_ID_Card_Part1
             // meant only for logo controls.
             C_lc = (Control)sender;
 
-            if (((Logo_Control)(object)C_lc).LOCKED==false)
+            if (((Logo_Control)C_lc).LOCKED==false)
             {
                 Logo_Propertie LP = new Logo_Propertie(this);
                 LP.ShowDialog(this);
@@ -528,7 +528,7 @@ namespace Project_ID_Card_Part1
             {
                 // The dialog works on the selected control, not on the sender of the event.
                 c = Selected_Control;
-                if (((BarCode_PicBox)(object)c).LOCKED==false)
+                if (((BarCode_PicBox)c).LOCKED==false)
                 {
                     // The dialog is modal; it is disposed once it closes.
                     BarcodeLibTest.TestApp td = new BarcodeLibTest.TestApp(this, "Prop");
@@ -590,23 +590,23 @@ namespace Project_ID_Card_Part1
                 c = Selected_Control;
                 // The else branch shows the lock message both when the item is locked and when the
                 // selected control is not a text label.
-                if (((c.GetType() == typeof(OrientedTextLabel)) && (((OrientedTextLabel)(object)c).LOCKED == false)))
+                if (((c.GetType() == typeof(OrientedTextLabel)) && (((OrientedTextLabel)c).LOCKED == false)))
                 {
                     string DataSetPath;
                    
                     // A text item bound to a data series opens its dialog only when the series
                     // name is not blank and its file exists under the DataSet folder next to the
                     // executable.
-                    if (((OrientedTextLabel)(object)c).DataSet == true)
+                    if (((OrientedTextLabel)c).DataSet == true)
                     {
-                        if (((OrientedTextLabel)(object)c).Datasetname.Trim().Length <= 0)
+                        if (((OrientedTextLabel)c).Datasetname.Trim().Length <= 0)
                         {
                             MessageBox.Show("Please select the series.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
                         else
                         {
-                            DataSetPath = ((OrientedTextLabel)(object)c).Datasetname.Trim();
+                            DataSetPath = ((OrientedTextLabel)c).Datasetname.Trim();
                             if (!File.Exists(Application.StartupPath + "\\" + "DataSet\\" + DataSetPath))
                             {
                                 MessageBox.Show("Please select the series.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -957,7 +957,7 @@ namespace Project_ID_Card_Part1
             c = Selected_Control;
             // Opens the line dialog only when the line is unlocked, and refreshes the side panel
             // afterwards.
-            if (((LineControl23)(object)c).LOCKED==false)
+            if (((LineControl23)c).LOCKED==false)
             {
                 Line_propertie LP = new Line_propertie(this);
                 LP.ShowDialog(this);

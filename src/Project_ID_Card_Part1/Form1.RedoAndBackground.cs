@@ -516,12 +516,12 @@ namespace Project_ID_Card_Part1
             {
                 if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
-                    canvas.BRIGHTNESS = ((int)this.trackBar2.Value);
+                    canvas.BRIGHTNESS = this.trackBar2.Value;
                     // Contrast is the trackbar value divided by 100, e.g. 150 becomes 1.5.
                     canvas.CONTRAST = ((float)this.trackBar3.Value / 100);
-                    canvas.GAMMA = ((int)this.trackBar1.Value);
-                    canvas.HUE = ((int)this.trackBar4.Value);
-                    canvas.SATURATION = ((int)this.trackBar5.Value);
+                    canvas.GAMMA = this.trackBar1.Value;
+                    canvas.HUE = this.trackBar4.Value;
+                    canvas.SATURATION = this.trackBar5.Value;
                     canvas.SEPIA = this.checkBox2.Checked;
                     canvas.GRAYSCALE = this.checkBox1.Checked;
                     canvas.FIV = this.checkBox3.Checked;
@@ -548,8 +548,8 @@ namespace Project_ID_Card_Part1
                     side2.BRIGHTNESS = (Convert.ToInt32(this.textBox2.Text));
                     side2.CONTRAST = ((float)this.trackBar3.Value / 100);
                     side2.GAMMA = float.Parse(this.textBox1.Text);
-                    side2.HUE = ((int)this.trackBar4.Value);
-                    side2.SATURATION = ((int)this.trackBar5.Value);
+                    side2.HUE = this.trackBar4.Value;
+                    side2.SATURATION = this.trackBar5.Value;
                     side2.SEPIA = this.checkBox2.Checked;
                     side2.GRAYSCALE = this.checkBox1.Checked;
                     side2.FIV = this.checkBox3.Checked;

@@ -132,8 +132,8 @@ namespace Project_ID_Card_Part1
                         MyCard_Name = template.MyCard_name;
                         Text = "ELTETIX ID Card Design Software (Demo) ( " + MyCard_Name + " ) ";
                         Required_no_of_sides = template.MyCard_Required_no_Sides;
-                        Final_IDcard_Width = (float)template.MyCard_Size.Width;
-                        Final_IDcard_Height = (float)template.MyCard_Size.Height;
+                        Final_IDcard_Width = template.MyCard_Size.Width;
+                        Final_IDcard_Height = template.MyCard_Size.Height;
                         MyCard_LabelSahpe = template.MySample_Side_1.LABLE_SHAPE;
                         // LOAD-CONDITIONS
                         LOAD_CONDITIONS();
@@ -287,11 +287,11 @@ namespace Project_ID_Card_Part1
                         Change_In_2D_Height = 0;
                     if (Normalize_panel_1.Width > (PP.panel1.Width - tol))
                     {
-                        Error_2D = Normalize_panel_1.Width - (int)(PP.panel1.Width - tol);
+                        Error_2D = Normalize_panel_1.Width - (PP.panel1.Width - tol);
                     }
                     if (Normalize_panel_1.Height > (PP.panel1.Height - tol))
                     {
-                        Error_2D_Height = Normalize_panel_1.Height - (int)(PP.panel1.Height - tol);
+                        Error_2D_Height = Normalize_panel_1.Height - (PP.panel1.Height - tol);
                     }
                     if (Error_2D > 0)
                     {
