@@ -393,7 +393,7 @@ namespace Project_ID_Card_Part1
                 List<Control> Ctrls_Removable = new List<Control>();
                 Ctrls_Removable.Clear();
                 List<Control> Ctrls_Addable = new List<Control>();
-                List<string> Ctrls_Taobindex = new List<string>();
+                List<string> Ctrls_TabIndex = new List<string>();
                 float A1 = MySide.Curnt_ZoomValue_For_Mypanel;
                 A1 = A1 / 100.00F;
                 #region Collecting Updated Controls
@@ -402,7 +402,7 @@ namespace Project_ID_Card_Part1
                     if (cv.GetType() != typeof(Label))
                     {
                         Ctrls_Addable.Add(cv);
-                        Ctrls_Taobindex.Add(cv.TabIndex.ToString());
+                        Ctrls_TabIndex.Add(cv.TabIndex.ToString());
                     }
                 }
                 #endregion
@@ -416,7 +416,7 @@ namespace Project_ID_Card_Part1
                         // still-unclaimed profile control with that index. The claimed one is
                         // removed from Ctrls_Addable below. If none is left, the original is left
                         // as it is.
-                        if (Ctrls_Taobindex.Contains(contrl.TabIndex.ToString()))
+                        if (Ctrls_TabIndex.Contains(contrl.TabIndex.ToString()))
                         {
                             #region Find the Matching Control
                             Control Maching_Control = null;
@@ -553,7 +553,7 @@ namespace Project_ID_Card_Part1
                 MySide.Invalidate();
                 Ctrls_Removable = null;
                 Ctrls_Addable = null;
-                Ctrls_Taobindex = null;
+                Ctrls_TabIndex = null;
             }
             catch (Exception)
             {
