@@ -636,7 +636,7 @@ namespace Project_ID_Card_Part1
 
                 // The progress bar runs from 0 to export_count. export_count must be set before
                 // this runs, by the caller's batch branch.
-                int _imit = export_count, _count = 0;
+                int _limit = export_count, _count = 0;
                 MyPanel_Child_For_Export an_Instance_of_MyPanel_Child_For_Export = new MyPanel_Child_For_Export();
                 an_Instance_of_MyPanel_Child_For_Export.My_Image_Format = System.Drawing.Imaging.ImageFormat.Jpeg;
                 an_Instance_of_MyPanel_Child_For_Export.extension = ".jpg";
@@ -670,14 +670,14 @@ namespace Project_ID_Card_Part1
                         an_Instance_of_MyPanel_Child_For_Export.extension = ".tiff";
                     }
                 }
-                _imit = export_count;
+                _limit = export_count;
                 _count = 0;
                 e.Window.Min = 0;
-                e.Window.Max = _imit;
+                e.Window.Max = _limit;
                 an_Instance_of_MyPanel_Child_For_Export.Image = null;
                 an_Instance_of_MyPanel_Child_For_Export.imagePath = "";
                 MethodInvoker mi = null;
-                for (int Send_Index = 0; Send_Index < _imit; Send_Index++)
+                for (int Send_Index = 0; Send_Index < _limit; Send_Index++)
                 {
                     an_Instance_of_MyPanel_Child_For_Export.Image = null;
                     e.Window.Delay_Dilivery_Message = string.Empty;
@@ -766,7 +766,7 @@ namespace Project_ID_Card_Part1
                     //'*************************
 
                     e.Window.Counter = Send_Index + 1;
-                    e.Window.Message = "Please wait ... " + (Send_Index + 1).ToString() + "/" + _imit.ToString();
+                    e.Window.Message = "Please wait ... " + (Send_Index + 1).ToString() + "/" + _limit.ToString();
                     _count++;
                 }
             }
