@@ -303,14 +303,14 @@ namespace Project_ID_Card_Part1
                     }
                     // Only the active side is searched, matching the side the item is added to
                     // below.
-                    int num1 = 2;
+                    int Top_Layer = 2;
                     if (MyCard_Active_Side ==  ACTIVE_SIDE.Side_1)
                     {
                         foreach (Control control in this.canvas.Controls)
                         {
-                            if (num1 < control.TabIndex)
+                            if (Top_Layer < control.TabIndex)
                             {
-                                num1 = control.TabIndex;
+                                Top_Layer = control.TabIndex;
                             }
                         }
                     }
@@ -318,16 +318,16 @@ namespace Project_ID_Card_Part1
                     {
                         foreach (Control control2 in this.side2.Controls)
                         {
-                            if (num1 < control2.TabIndex)
+                            if (Top_Layer < control2.TabIndex)
                             {
-                                num1 = control2.TabIndex;
+                                Top_Layer = control2.TabIndex;
                             }
                         }
                     }
                     // The pasted item gets a tab index one above the highest on the active side,
                     // and never less than 3, because the search starts from 2. Example: existing
                     // indexes 1, 4 and 7 give 8; an empty side gives 3.
-                    cloned_control.TabIndex = num1 + 1;
+                    cloned_control.TabIndex = Top_Layer + 1;
 
                     /*---for zoom past control at same size as cutted copied selected control ---*/
                     float curnt_zoom = 100;
