@@ -84,7 +84,7 @@ namespace Project_ID_Card_Part1
         {
             // The zoom item is text such as "75%", which gives 75 after trimming. An item that is
             // not a number followed by '%' throws FormatException.
-            int angle_sliderdata1 = Convert.ToInt32(Convert.ToString(toolStripComboBox3.SelectedItem).Trim('%'));
+            int Zoom_Index = Convert.ToInt32(Convert.ToString(toolStripComboBox3.SelectedItem).Trim('%'));
 
             #region - Image Control -
 
@@ -96,7 +96,7 @@ namespace Project_ID_Card_Part1
                        c.Width, c.Height, c.BackColor, ((T_PicBox)c).GRAPHIC_IMAGE_TEST, PictureBoxSizeMode.Normal, Color.Empty, Color.Empty, ((T_PicBox)c).BRITNESS, ((T_PicBox)c).CONTRAST, Color.Empty, Color.Empty, false,
                        null, 0, ((T_PicBox)c).Brder_Width, ((T_PicBox)c).Border_Colore, ((T_PicBox)c).Border_Style, Color.Empty, Color.Empty, ((T_PicBox)c).Rotational_Angle, ((T_PicBox)c).Dataset_Address, ((T_PicBox)c).IMAGE_TRANSPRANCY,
                        TranspControl.Fillstyle.None, new HatchStyle(), System.Drawing.Drawing2D.LineCap.Flat, System.Drawing.Drawing2D.LineCap.Flat, Line_Orientation.Horizontal, ((T_PicBox)c).Border, ((T_PicBox)c).DataSet,
-                       ((T_PicBox)c).Image_Location, ((T_PicBox)c).SEPIA, ((T_PicBox)c).GrayScale, ((T_PicBox)c).FIH, ((T_PicBox)c).FIV, angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT,
+                       ((T_PicBox)c).Image_Location, ((T_PicBox)c).SEPIA, ((T_PicBox)c).GrayScale, ((T_PicBox)c).FIH, ((T_PicBox)c).FIV, Zoom_Index, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT,
                        null, Project_ID_Card_Part1.Fillstyle.None, null, ((T_PicBox)c).LOCKED, c.TabIndex,((T_PicBox)c).MyControl_IDname,((T_PicBox)c).ExcelBinding,((T_PicBox)c).ExcelBinding_ColumnIndex));
             #endregion
 
@@ -113,7 +113,7 @@ namespace Project_ID_Card_Part1
                         ((OrientedTextLabel)c).TEXT_BORDER_COLOR, ((OrientedTextLabel)c).TEXT_BORDERSTYLE, Color.Empty, Color.Empty, 0, null, 0,
                         TranspControl.Fillstyle.None, new HatchStyle(), System.Drawing.Drawing2D.LineCap.Flat, System.Drawing.Drawing2D.LineCap.Flat, Line_Orientation.Horizontal, ((OrientedTextLabel)c).TEXT_BORDER, ((OrientedTextLabel)c).DataSet,
                         ((OrientedTextLabel)c).Datasetname, ((OrientedTextLabel)c).AUTOSIZE, ((OrientedTextLabel)c).AUTOWRAP, false, false,
-                    angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null, Project_ID_Card_Part1.Fillstyle.None, null, ((OrientedTextLabel)c).LOCKED, c.TabIndex,
+                    Zoom_Index, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null, Project_ID_Card_Part1.Fillstyle.None, null, ((OrientedTextLabel)c).LOCKED, c.TabIndex,
                     ((OrientedTextLabel)c).MyControl_IDname, ((OrientedTextLabel)c).ExcelBinding, ((OrientedTextLabel)c).ExcelBinding_ColumnIndex));
 
             #endregion
@@ -125,7 +125,7 @@ namespace Project_ID_Card_Part1
                             c.Width, c.Height, c.BackColor, null, PictureBoxSizeMode.Normal, Color.Empty, Color.Empty, ((TranspControl.TranspControl)c).ANGLE, 0, Color.Empty, Color.Empty, ((TranspControl.TranspControl)c).LOCKED,
                             null, 0, ((TranspControl.TranspControl)c).Border_Size_Ellips, ((TranspControl.TranspControl)c).BorderColorEllipsPen, ((TranspControl.TranspControl)c).BorderStyle,
                             ((TranspControl.TranspControl)c).FillColor1, ((TranspControl.TranspControl)c).FillColor2, ((TranspControl.TranspControl)c).Opacity, ((TranspControl.TranspControl)c).style, ((TranspControl.TranspControl)c).Corner_radius, ((TranspControl.TranspControl)c).Fillpaterrn, ((TranspControl.TranspControl)c).Hatchstyle, System.Drawing.Drawing2D.LineCap.Flat, System.Drawing.Drawing2D.LineCap.Flat,
-                            Line_Orientation.Horizontal, false, false, String.Empty, false, false, false, false, angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
+                            Line_Orientation.Horizontal, false, false, String.Empty, false, false, false, false, Zoom_Index, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
                            Project_ID_Card_Part1.Fillstyle.None, null, ((TranspControl.TranspControl)c).LOCKED, c.TabIndex, string.Empty, false, 0));
 
             #endregion
@@ -137,7 +137,7 @@ namespace Project_ID_Card_Part1
                                    c.Width, c.Height, c.BackColor, null, PictureBoxSizeMode.Normal, ((Logo_Control)c).Fill_Color_1, ((Logo_Control)c).Fill_Color_2, ((Logo_Control)c).Transparncy, ((Logo_Control)c).OUTLINE_WIDTH, Color.Empty, Color.Empty,
                                    ((Logo_Control)c).Opacity, ((Logo_Control)c).Font, Convert.ToInt32(((Logo_Control)c).Rotate_Angle), ((Logo_Control)c).YOFFSET, ((Logo_Control)c).Border_Color, ((Logo_Control)c).Border_Style, ((Logo_Control)c).OUTLINE_COLOR,
                                    Color.Empty, ((Logo_Control)c).XOFFSET, null, ((Logo_Control)c).SHADOW_TRANSPRANCY, TranspControl.Fillstyle.None, new HatchStyle(), System.Drawing.Drawing2D.LineCap.Flat, System.Drawing.Drawing2D.LineCap.Flat, Line_Orientation.Horizontal, ((Logo_Control)c).Border,
-                               ((Logo_Control)c).SHADOW, string.Empty, ((Logo_Control)c).OUTLINE, false, false, false, angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
+                               ((Logo_Control)c).SHADOW, string.Empty, ((Logo_Control)c).OUTLINE, false, false, false, Zoom_Index, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
                                ((Logo_Control)c).FILL_STYLE, null, ((Logo_Control)c).LOCKED, c.TabIndex, string.Empty, false, 0));
 
             #endregion
@@ -149,7 +149,7 @@ namespace Project_ID_Card_Part1
                                     c.Width, c.Height, c.BackColor, null, PictureBoxSizeMode.Normal, Color.Empty, Color.Empty, 0, 0, Color.Empty, Color.Empty, false,
                                     null, 0, Convert.ToInt32(((LineControl23)c).Line_width), ((LineControl23)c).Line_color, ((LineControl23)c).Line_Style, ((LineControl23)c).Line_color, Color.Empty, ((LineControl23)c).Line_Transprancy,
                                     null, 0, TranspControl.Fillstyle.None, new HatchStyle(), ((LineControl23)c).Start_Cap, ((LineControl23)c).End_Cap, ((LineControl23)c).Line_orientation,
-                                    false, false, string.Empty, false, false, false, false, angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
+                                    false, false, string.Empty, false, false, false, false, Zoom_Index, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null,
                                    Project_ID_Card_Part1.Fillstyle.None, null, ((LineControl23)c).LOCKED, c.TabIndex, string.Empty, false, 0));
 
             #endregion
@@ -163,7 +163,7 @@ namespace Project_ID_Card_Part1
                                     ((BarCode_PicBox)c).BARCODE_WIDTH, ((BarCode_PicBox)c).BARCODE_HEIGHT, Color.Empty, Color.Empty, ((BarCode_PicBox)c).INCLUDE_BARCODE_LABLE,
                                     null, 0, ((BarCode_PicBox)c).BARCODE_TYPE_SELCTEDINDEX, Color.Empty, DashStyle.Solid, Color.Empty, Color.Empty, ((BarCode_PicBox)c).TRANSPRANCY, ((BarCode_PicBox)c).BARCODE_VALUE,
                                     0, TranspControl.Fillstyle.None, new HatchStyle(), System.Drawing.Drawing2D.LineCap.Flat, System.Drawing.Drawing2D.LineCap.Flat, Line_Orientation.Horizontal, ((BarCode_PicBox)c).TRANSPARENT_BACKGROUND,
-                                    ((BarCode_PicBox)c).BARCODE_DATASET, ((BarCode_PicBox)c).BARCODE_DATASET_NAME, false, false, false, false, angle_sliderdata1, ((BarCode_PicBox)c).BARCODE_TYPE,
+                                    ((BarCode_PicBox)c).BARCODE_DATASET, ((BarCode_PicBox)c).BARCODE_DATASET_NAME, false, false, false, false, Zoom_Index, ((BarCode_PicBox)c).BARCODE_TYPE,
                                     ((BarCode_PicBox)c).ALLINGMENT_POSITION, ((BarCode_PicBox)c).LABLE_POSITION, null, Project_ID_Card_Part1.Fillstyle.None, null, ((BarCode_PicBox)c).LOCKED, c.TabIndex, string.Empty, false, 0));
             #endregion
 
@@ -185,7 +185,7 @@ namespace Project_ID_Card_Part1
                                        c.Width, c.Height, c.BackColor, ((Signature_Control)c).GRAPHIC_SIGNATURE_IMAGE, PictureBoxSizeMode.Normal, ((Signature_Control)c).PEN_COLOR, ((Signature_Control)c).BACK_COLOR, 0, 0, Color.Empty, Color.Empty, false,
                                        null, 0, (int)((Signature_Control)c).PEN_Width, Color.Empty, DashStyle.Solid, Color.Empty, Color.Empty, 0, string.Empty, 0, TranspControl.Fillstyle.None,
                                        new HatchStyle(), System.Drawing.Drawing2D.LineCap.Flat, System.Drawing.Drawing2D.LineCap.Flat, Line_Orientation.Horizontal, false, false, ((Signature_Control)c).SINGLE_IMAGE_ADD, false, false, ((Signature_Control)c).Hav_SINGLE_IMAGE,
-                                       ((Signature_Control)c).SIGNATURE_TRANSPRANCY, angle_sliderdata1, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null, Project_ID_Card_Part1.Fillstyle.None,
+                                       ((Signature_Control)c).SIGNATURE_TRANSPRANCY, Zoom_Index, TYPE.UNSPECIFIED, AlignmentPositions.CENTER, LabelPositions.TOPLEFT, null, Project_ID_Card_Part1.Fillstyle.None,
                                        Slist, ((Signature_Control)c).LOCKED, c.TabIndex, string.Empty, false, 0));
             }
             #endregion
