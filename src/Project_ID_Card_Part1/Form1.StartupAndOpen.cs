@@ -833,7 +833,7 @@ namespace Project_ID_Card_Part1
         /// </summary>
         public bool File_Extractor(string File_name)
         {
-            bool ThreadCalled;
+            bool Loaded;
             try
             {
                 if (pb == null)
@@ -927,13 +927,13 @@ namespace Project_ID_Card_Part1
                     User_profile_F();
                 }
                 UndoRedo_CLEAR();
-                ThreadCalled = true;
+                Loaded = true;
             }
             catch (Exception ex)
             {
-                ThreadCalled = false;
+                Loaded = false;
             }
-            return ThreadCalled;
+            return Loaded;
         }
         /// <summary>
         /// Exactly one branch runs: LOCK true calls Lck_Cntrl, false calls WireControl.
