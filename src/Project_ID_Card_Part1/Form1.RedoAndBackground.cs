@@ -312,9 +312,9 @@ namespace Project_ID_Card_Part1
             // and 60 at 150. When the zoom is unchanged, the geometry is used as stored.
             if (Convert.ToInt32(Convert.ToString(toolStripComboBox3.SelectedItem).Trim(new char[] { '%' })) != Control_Zoom_Index)
             {
-                string Convertor = Convert.ToString(toolStripComboBox3.SelectedItem).Trim(new char[] { '%' });
-                Added_control.Size = new Size(((int)(Added_control.Width * float.Parse(Convertor) / Control_Zoom_Index)), (int)(Added_control.Height * float.Parse(Convertor) / Control_Zoom_Index));
-                Added_control.Location = new Point((int)(Added_control.Location.X * float.Parse(Convertor) / Control_Zoom_Index), (int)(Added_control.Location.Y * float.Parse(Convertor) / Control_Zoom_Index));
+                string Current_Zoom = Convert.ToString(toolStripComboBox3.SelectedItem).Trim(new char[] { '%' });
+                Added_control.Size = new Size(((int)(Added_control.Width * float.Parse(Current_Zoom) / Control_Zoom_Index)), (int)(Added_control.Height * float.Parse(Current_Zoom) / Control_Zoom_Index));
+                Added_control.Location = new Point((int)(Added_control.Location.X * float.Parse(Current_Zoom) / Control_Zoom_Index), (int)(Added_control.Location.Y * float.Parse(Current_Zoom) / Control_Zoom_Index));
             }
 
 
@@ -362,8 +362,8 @@ namespace Project_ID_Card_Part1
                 if (Rcontrol.Count > 0)
                 {
                     //LOAD 'STACK' INTO LIST .. IT IS SHOWN, SO IT GOES BACK ON TOP OF THE UNDO STACK
-                    List<Class1> temP1 = Rcontrol.Pop();
-                    Ucontrol.Push(temP1);
+                    List<Class1> Snapshot = Rcontrol.Pop();
+                    Ucontrol.Push(Snapshot);
 
                     //.. CREATING NEW LIST TO SAVE CONTROL WHICH ARE TO BE CLEAR
 
@@ -385,7 +385,7 @@ namespace Project_ID_Card_Part1
 
 
                     //RESTORE CONTROL FROM REDO SATCK & ADD CIN CANVAS
-                    foreach (Class1 MyControl in temP1)
+                    foreach (Class1 MyControl in Snapshot)
                     {
                         // Each entry is rebuilt on its own. If one fails inside the creator, its
                         // exception is swallowed there and the remaining entries are still
@@ -424,11 +424,11 @@ namespace Project_ID_Card_Part1
             {
                 if (Rcontrol_side2.Count > 0)
                 {
-                    List<Class1> temP1 = Rcontrol_side2.Pop();
+                    List<Class1> Snapshot = Rcontrol_side2.Pop();
 
                     // The popped snapshot is pushed onto the side-2 undo stack, so the step can be
                     // undone again.
-                    Ucontrol_side2.Push(temP1);
+                    Ucontrol_side2.Push(Snapshot);
                     Clear_Control_List = new List<Control>();
 
 
@@ -443,7 +443,7 @@ namespace Project_ID_Card_Part1
 
 
                     //.. RESTORE CONTROL FROM REDO SATCK & ADD CIN CANVAS
-                    foreach (Class1 MyControl in temP1)
+                    foreach (Class1 MyControl in Snapshot)
                     {
                         Undo_Redo_Control_Creater(MyControl);
                     }
