@@ -203,7 +203,7 @@ namespace Project_ID_Card_Part1
         Stack<List<Class1>> Ucontrol_side2 = new Stack<List<Class1>>();
         Stack<List<Class1>> Rcontrol = new Stack<List<Class1>>();
         Stack<List<Class1>> Rcontrol_side2 = new Stack<List<Class1>>();
-        string Temp_String1 = string.Empty;
+        string Thumbnails_Path = string.Empty;
         int _TempComboBox12_SelectedIndex = -1;
         #endregion
 
