@@ -383,8 +383,8 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Copies edits from the profile panel back onto a card side. Controls are paired by
         /// TabIndex, and plain Label controls are skipped on both sides. Profile coordinates are
-        /// unscaled, so they are multiplied by the side's zoom: at zoom 80, A1 = 0.8 and a profile
-        /// X of 100 becomes 80 on the side.
+        /// unscaled, so they are multiplied by the side's zoom: at zoom 80, Zoom_Scale = 0.8 and a
+        /// profile X of 100 becomes 80 on the side.
         /// </summary>
         private void Update_MyPanle_After_Show_User_Profile(ref Mypanel MySide, Mypanel UpDated_Side)
         {
@@ -394,8 +394,8 @@ namespace Project_ID_Card_Part1
                 Ctrls_Removable.Clear();
                 List<Control> Ctrls_Addable = new List<Control>();
                 List<string> Ctrls_TabIndex = new List<string>();
-                float A1 = MySide.Curnt_ZoomValue_For_Mypanel;
-                A1 = A1 / 100.00F;
+                float Zoom_Scale = MySide.Curnt_ZoomValue_For_Mypanel;
+                Zoom_Scale = Zoom_Scale / 100.00F;
                 #region Collecting Updated Controls
                 foreach (Control cv in UpDated_Side.Controls)
                 {
@@ -436,22 +436,22 @@ namespace Project_ID_Card_Part1
                                 // sub
                                 Point Sub_1 = contrl.Location, Adjust_1 = Maching_Control.Location;
 
-                                Adjust_1 = new Point((int)(Maching_Control.Location.X * A1), (int)(Maching_Control.Location.Y * A1));
+                                Adjust_1 = new Point((int)(Maching_Control.Location.X * Zoom_Scale), (int)(Maching_Control.Location.Y * Zoom_Scale));
                                 Point Sub_2 = new Point(Math.Abs(Sub_1.X - Adjust_1.X), Math.Abs(Sub_1.Y - Adjust_1.Y));
 
                                 Size Sub_3 = contrl.Size, Adjust_3 = Maching_Control.Size;
 
-                                Adjust_3 = new Size((int)(Maching_Control.Size.Width * A1), (int)(Maching_Control.Size.Height * A1));
+                                Adjust_3 = new Size((int)(Maching_Control.Size.Width * Zoom_Scale), (int)(Maching_Control.Size.Height * Zoom_Scale));
                                 Size Sub_4 = new Size(Math.Abs(Sub_3.Width - Adjust_3.Width), Math.Abs(Sub_3.Height - Adjust_3.Height));
                                 // here outer if is to adjust the location
                                 // and inner is to adjust the size of the control if it is changed
                                 if (Sub_2.X > 2 || Sub_2.Y > 2)
                                 {
-                                    contrl.Location = new Point((int)(Maching_Control.Location.X * A1), (int)(Maching_Control.Location.Y * A1));
+                                    contrl.Location = new Point((int)(Maching_Control.Location.X * Zoom_Scale), (int)(Maching_Control.Location.Y * Zoom_Scale));
                                 }
                                 if (Sub_4.Width > 2 || Sub_4.Height > 2)
                                 {
-                                    contrl.Size = new Size((int)(Maching_Control.Size.Width * A1), (int)(Maching_Control.Size.Height * A1));
+                                    contrl.Size = new Size((int)(Maching_Control.Size.Width * Zoom_Scale), (int)(Maching_Control.Size.Height * Zoom_Scale));
                                 }
 
                                 // LABEL
@@ -524,8 +524,8 @@ namespace Project_ID_Card_Part1
                     {
                         // New controls are scaled by the side's zoom in the same way as matched
                         // ones.
-                        cADD.Location = new Point((int)(cADD.Location.X * A1), (int)(cADD.Location.Y * A1));
-                        cADD.Size = new Size((int)(cADD.Size.Width * A1), (int)(cADD.Size.Height * A1));
+                        cADD.Location = new Point((int)(cADD.Location.X * Zoom_Scale), (int)(cADD.Location.Y * Zoom_Scale));
+                        cADD.Size = new Size((int)(cADD.Size.Width * Zoom_Scale), (int)(cADD.Size.Height * Zoom_Scale));
                         // Only oriented text labels, and picture boxes whose image file still
                         // exists, are added to the side. Other control types are scaled but not
                         // added.
