@@ -67,7 +67,7 @@ namespace Project_ID_Card_Part1
                     }
                 }
                 //for primary side
-                if ((int)MyCard_Active_Side == 0)
+                if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
                     if (canvas != null)
                     {

@@ -736,8 +736,8 @@ namespace Project_ID_Card_Part1
                             Required_no_of_sides = 2;
                             toolStripButton11.Enabled = true;
                         }
-                        // MyCard_Active_Side 0 means canvas; any other value means side2.
-                        if ((int)MyCard_Active_Side == 0)
+                        // MyCard_Active_Side Side_1 means canvas; any other value means side2.
+                        if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                         {
                             canvas.Invalidate();
                         }
