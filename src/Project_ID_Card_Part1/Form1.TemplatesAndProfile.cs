@@ -313,10 +313,9 @@ namespace Project_ID_Card_Part1
                         // Odd percentages are raised by one, for example 67 becomes 68.
                         ReSizeCurntValue = ReSizeCurntValue + 1;
                     }
-                    string str = ReSizeCurntValue.ToString();// This is Curnt Zoom Value
                     // Both normalized panels record the same zoom.
-                    Normalize_panel_1.Curnt_ZoomValue_For_Mypanel = Convert.ToInt32(str);
-                    Normalize_panel_2.Curnt_ZoomValue_For_Mypanel = Convert.ToInt32(str);
+                    Normalize_panel_1.Curnt_ZoomValue_For_Mypanel = ReSizeCurntValue;
+                    Normalize_panel_2.Curnt_ZoomValue_For_Mypanel = ReSizeCurntValue;
                     Normalize_panel_1.Size = new Size((int)((float)Normalize_panel_1.Width * ReSizeCurntValue / 100F), (int)((float)Normalize_panel_1.Height * ReSizeCurntValue / 100F));
                     Normalize_panel_2.Size = new Size((int)((float)Normalize_panel_2.Width * ReSizeCurntValue / 100F), (int)((float)Normalize_panel_2.Height * ReSizeCurntValue / 100F));
                     PP.Zoom_Value = ReSizeCurntValue;
@@ -720,8 +719,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                string AppData = App_data_Path;
-                string Path_data = AppData + "\\Mail_Settings.eltetix";
+                string Path_data = App_data_Path + "\\Mail_Settings.eltetix";
                 string[] Each_line = File.ReadAllLines(Path_data);
                 Mail_Cnfgr.User_name = Convert.ToString(Each_line[0]);
                 Mail_Cnfgr.Email_ID = Convert.ToString(Each_line[1]);
