@@ -226,7 +226,7 @@ namespace Project_ID_Card_Part1
                         {
                             System.Drawing.Image img = System.Drawing.Image.FromFile(_img);
                             // pictureBox2 receives its own instance from a second FromFile call,
-                            // so disposing img at 209 leaves the preview intact.
+                            // so disposing img below leaves the preview intact.
                             if (pictureBox2.Image != null)
                                 pictureBox2.Image.Dispose();
                             pictureBox2.Image = System.Drawing.Image.FromFile(_img);
@@ -234,7 +234,7 @@ namespace Project_ID_Card_Part1
                             // Adjustments are reset only when a different series is chosen than
                             // last time. If the handler fires again for the same index, the user's
                             // hue, contrast and other settings are kept.
-                            // _TempComboBox12_SelectedIndex is recorded at 237, after every path.
+                            // _TempComboBox12_SelectedIndex is recorded at the end, after every path.
                             if (_TempComboBox12_SelectedIndex != this.comboBox12.SelectedIndex)
                             {
                                 RHS_Reset_Image_Properties_For_Image_Control();
@@ -699,7 +699,7 @@ namespace Project_ID_Card_Part1
 
                             // The millimetre values are scaled by this fixed factor into canvas
                             // units. For example, a width of 100 becomes about 377.95;
-                            // Final_IDcard_Width keeps that float, while the control Size at 629
+                            // Final_IDcard_Width keeps that float, while the control Size below
                             // truncates it to 377.
                             float _w = (float)(3.7795276641845703 * (double)numericUpDown20.Value);
                             float _h = (float)(3.7795276641845703 * (double)numericUpDown21.Value);

@@ -18,7 +18,7 @@ namespace Project_ID_Card_Part1
     public partial class Form1 : Form
     {
 
-        #region STEP_1 Events
+        #region Background image
         // Loading Background Image
         private void button33_Click(object sender, EventArgs e)
         {
@@ -245,8 +245,8 @@ namespace Project_ID_Card_Part1
 
         #endregion
 
-        #region STEP_4 Events
-        // To_Picture_Pdf
+        #region User profile
+        // USER_PROFILE
         private void toolStripButton13_Click(object sender, EventArgs e)
         {
             try
