@@ -844,7 +844,7 @@ namespace Project_ID_Card_Part1
 
                     ZoomToolStrip.Focus();
 
-                    string z_fact = Currrnt_Zoom_Value.Trim(new char[] { '%' }).ToString();
+                    string z_fact = Currrnt_Zoom_Value.Trim(new char[] { '%' });
                     float ZoomFactor = float.Parse(z_fact);
                     ZoomFactor  /= 100.0f;
                     // Rulers use 0.7 times the zoom as a fraction. Example: 150% gives 1.5, and

@@ -877,7 +877,7 @@ namespace Project_ID_Card_Part1
                     textBox19.BackColor = Color.White; textBox18.BackColor = Color.White;textBox17.BackColor = Color.White;textBox16.BackColor = Color.White;
 
                     Right_Side_Properties.RHS_DrawTool_FillStyle = TranspControl.Fillstyle.Solid;
-                    (Right_Side_Properties.RHS_Update_BackColor1) = textBox20.BackColor;
+                    Right_Side_Properties.RHS_Update_BackColor1 = textBox20.BackColor;
                     Right_Side_Properties.UPDATE_VALUES();
                 }
             }

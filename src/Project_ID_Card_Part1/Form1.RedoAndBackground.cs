@@ -646,7 +646,7 @@ namespace Project_ID_Card_Part1
                         // Thumbnails are cached by path and rebuilt only when the path changes or
                         // panel10 has no image. Both sides share Thumbnails_Path, so switching sides
                         // with the same file reuses them.
-                        if ((canvas.STYLE_ADDRESS.ToString() != Thumbnails_Path) || (panel10.BackgroundImage == null))
+                        if ((canvas.STYLE_ADDRESS != Thumbnails_Path) || (panel10.BackgroundImage == null))
                         {
                             Image Thumb_Source = Image.FromFile(canvas.STYLE_ADDRESS);
                             Bitmap  r4 = new Bitmap(Thumb_Source, panel10.Width, panel10.Height);
@@ -664,7 +664,7 @@ namespace Project_ID_Card_Part1
                             // pixels.
                             r4.Dispose();
                             r4 = null;
-                            Thumbnails_Path = canvas.STYLE_ADDRESS.ToString();
+                            Thumbnails_Path = canvas.STYLE_ADDRESS;
 
                         }
                     }
@@ -682,7 +682,7 @@ namespace Project_ID_Card_Part1
                         Backgroung_bitmap = null;
 
 
-                        if ((side2.STYLE_ADDRESS.ToString() != Thumbnails_Path) || (panel10.BackgroundImage == null))
+                        if ((side2.STYLE_ADDRESS != Thumbnails_Path) || (panel10.BackgroundImage == null))
                         {
                             Image Thumb_Source = Image.FromFile(side2.STYLE_ADDRESS);
                             Bitmap r4 = new Bitmap(Thumb_Source, panel10.Width, panel10.Height);
@@ -696,7 +696,7 @@ namespace Project_ID_Card_Part1
 
                             r4.Dispose();
                             r4 = null;
-                            Thumbnails_Path = side2.STYLE_ADDRESS.ToString();
+                            Thumbnails_Path = side2.STYLE_ADDRESS;
 
                         }
                     }
