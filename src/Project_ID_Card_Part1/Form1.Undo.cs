@@ -279,7 +279,7 @@ namespace Project_ID_Card_Part1
             UndoRedo_Enable();
         }
 
-        public void LastStack(string Control)
+        public void LastStack(string Undo_Or_Redo)
         {
             List<Class1> save1 = new List<Class1>();
 
@@ -291,12 +291,12 @@ namespace Project_ID_Card_Part1
 
             // "U" feeds the redo stack and "R" feeds the undo stack. Any other string does
             // nothing.
-            if (Control == "U")
+            if (Undo_Or_Redo == "U")
             {
                 Rcontrol.Push(save1);
             }
 
-            if (Control == "R")
+            if (Undo_Or_Redo == "R")
             {
                 Ucontrol.Push(save1);
             }
