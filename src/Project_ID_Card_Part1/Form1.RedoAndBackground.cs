@@ -312,9 +312,9 @@ namespace Project_ID_Card_Part1
             // and 60 at 150. When the zoom is unchanged, the geometry is used as stored.
             if (Convert.ToInt32(Convert.ToString(toolStripComboBox3.SelectedItem).Trim(new char[] { '%' })) != Control_Zoom_Index)
             {
-                string Convertor = Convert.ToString(toolStripComboBox3.SelectedItem).Trim(new char[] { '%' });
-                Added_control.Size = new Size(((int)(Added_control.Width * float.Parse(Convertor) / Control_Zoom_Index)), (int)(Added_control.Height * float.Parse(Convertor) / Control_Zoom_Index));
-                Added_control.Location = new Point((int)(Added_control.Location.X * float.Parse(Convertor) / Control_Zoom_Index), (int)(Added_control.Location.Y * float.Parse(Convertor) / Control_Zoom_Index));
+                string Current_Zoom = Convert.ToString(toolStripComboBox3.SelectedItem).Trim(new char[] { '%' });
+                Added_control.Size = new Size(((int)(Added_control.Width * float.Parse(Current_Zoom) / Control_Zoom_Index)), (int)(Added_control.Height * float.Parse(Current_Zoom) / Control_Zoom_Index));
+                Added_control.Location = new Point((int)(Added_control.Location.X * float.Parse(Current_Zoom) / Control_Zoom_Index), (int)(Added_control.Location.Y * float.Parse(Current_Zoom) / Control_Zoom_Index));
             }
 
 
@@ -362,8 +362,8 @@ namespace Project_ID_Card_Part1
                 if (Rcontrol.Count > 0)
                 {
                     //LOAD 'STACK' INTO LIST .. IT IS SHOWN, SO IT GOES BACK ON TOP OF THE UNDO STACK
-                    List<Class1> temP1 = Rcontrol.Pop();
-                    Ucontrol.Push(temP1);
+                    List<Class1> Snapshot = Rcontrol.Pop();
+                    Ucontrol.Push(Snapshot);
 
                     //.. CREATING NEW LIST TO SAVE CONTROL WHICH ARE TO BE CLEAR
 
@@ -385,7 +385,7 @@ namespace Project_ID_Card_Part1
 
 
                     //RESTORE CONTROL FROM REDO SATCK & ADD CIN CANVAS
-                    foreach (Class1 MyControl in temP1)
+                    foreach (Class1 MyControl in Snapshot)
                     {
                         // Each entry is rebuilt on its own. If one fails inside the creator, its
                         // exception is swallowed there and the remaining entries are still
@@ -424,11 +424,11 @@ namespace Project_ID_Card_Part1
             {
                 if (Rcontrol_side2.Count > 0)
                 {
-                    List<Class1> temP1 = Rcontrol_side2.Pop();
+                    List<Class1> Snapshot = Rcontrol_side2.Pop();
 
                     // The popped snapshot is pushed onto the side-2 undo stack, so the step can be
                     // undone again.
-                    Ucontrol_side2.Push(temP1);
+                    Ucontrol_side2.Push(Snapshot);
                     Clear_Control_List = new List<Control>();
 
 
@@ -443,7 +443,7 @@ namespace Project_ID_Card_Part1
 
 
                     //.. RESTORE CONTROL FROM REDO SATCK & ADD CIN CANVAS
-                    foreach (Class1 MyControl in temP1)
+                    foreach (Class1 MyControl in Snapshot)
                     {
                         Undo_Redo_Control_Creater(MyControl);
                     }
@@ -516,12 +516,12 @@ namespace Project_ID_Card_Part1
             {
                 if (MyCard_Active_Side == ACTIVE_SIDE.Side_1)
                 {
-                    canvas.BRIGHTNESS = ((int)this.trackBar2.Value);
+                    canvas.BRIGHTNESS = this.trackBar2.Value;
                     // Contrast is the trackbar value divided by 100, e.g. 150 becomes 1.5.
                     canvas.CONTRAST = ((float)this.trackBar3.Value / 100);
-                    canvas.GAMMA = ((int)this.trackBar1.Value);
-                    canvas.HUE = ((int)this.trackBar4.Value);
-                    canvas.SATURATION = ((int)this.trackBar5.Value);
+                    canvas.GAMMA = this.trackBar1.Value;
+                    canvas.HUE = this.trackBar4.Value;
+                    canvas.SATURATION = this.trackBar5.Value;
                     canvas.SEPIA = this.checkBox2.Checked;
                     canvas.GRAYSCALE = this.checkBox1.Checked;
                     canvas.FIV = this.checkBox3.Checked;
@@ -548,8 +548,8 @@ namespace Project_ID_Card_Part1
                     side2.BRIGHTNESS = (Convert.ToInt32(this.textBox2.Text));
                     side2.CONTRAST = ((float)this.trackBar3.Value / 100);
                     side2.GAMMA = float.Parse(this.textBox1.Text);
-                    side2.HUE = ((int)this.trackBar4.Value);
-                    side2.SATURATION = ((int)this.trackBar5.Value);
+                    side2.HUE = this.trackBar4.Value;
+                    side2.SATURATION = this.trackBar5.Value;
                     side2.SEPIA = this.checkBox2.Checked;
                     side2.GRAYSCALE = this.checkBox1.Checked;
                     side2.FIV = this.checkBox3.Checked;
@@ -644,9 +644,9 @@ namespace Project_ID_Card_Part1
 
 
                         // Thumbnails are cached by path and rebuilt only when the path changes or
-                        // panel10 has no image. Both sides share Temp_String1, so switching sides
+                        // panel10 has no image. Both sides share Thumbnails_Path, so switching sides
                         // with the same file reuses them.
-                        if ((canvas.STYLE_ADDRESS.ToString() != Temp_String1) || (panel10.BackgroundImage == null))
+                        if ((canvas.STYLE_ADDRESS != Thumbnails_Path) || (panel10.BackgroundImage == null))
                         {
                             Image Thumb_Source = Image.FromFile(canvas.STYLE_ADDRESS);
                             Bitmap  r4 = new Bitmap(Thumb_Source, panel10.Width, panel10.Height);
@@ -664,7 +664,7 @@ namespace Project_ID_Card_Part1
                             // pixels.
                             r4.Dispose();
                             r4 = null;
-                            Temp_String1 = canvas.STYLE_ADDRESS.ToString();
+                            Thumbnails_Path = canvas.STYLE_ADDRESS;
 
                         }
                     }
@@ -682,7 +682,7 @@ namespace Project_ID_Card_Part1
                         Backgroung_bitmap = null;
 
 
-                        if ((side2.STYLE_ADDRESS.ToString() != Temp_String1) || (panel10.BackgroundImage == null))
+                        if ((side2.STYLE_ADDRESS != Thumbnails_Path) || (panel10.BackgroundImage == null))
                         {
                             Image Thumb_Source = Image.FromFile(side2.STYLE_ADDRESS);
                             Bitmap r4 = new Bitmap(Thumb_Source, panel10.Width, panel10.Height);
@@ -696,7 +696,7 @@ namespace Project_ID_Card_Part1
 
                             r4.Dispose();
                             r4 = null;
-                            Temp_String1 = side2.STYLE_ADDRESS.ToString();
+                            Thumbnails_Path = side2.STYLE_ADDRESS;
 
                         }
                     }

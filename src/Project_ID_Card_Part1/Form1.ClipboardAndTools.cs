@@ -81,7 +81,7 @@ namespace Project_ID_Card_Part1
             // meant only for logo controls.
             C_lc = (Control)sender;
 
-            if (((Logo_Control)(object)C_lc).LOCKED==false)
+            if (((Logo_Control)C_lc).LOCKED==false)
             {
                 Logo_Propertie LP = new Logo_Propertie(this);
                 LP.ShowDialog(this);
@@ -303,14 +303,14 @@ namespace Project_ID_Card_Part1
                     }
                     // Only the active side is searched, matching the side the item is added to
                     // below.
-                    int num1 = 2;
+                    int Top_Layer = 2;
                     if (MyCard_Active_Side ==  ACTIVE_SIDE.Side_1)
                     {
                         foreach (Control control in this.canvas.Controls)
                         {
-                            if (num1 < control.TabIndex)
+                            if (Top_Layer < control.TabIndex)
                             {
-                                num1 = control.TabIndex;
+                                Top_Layer = control.TabIndex;
                             }
                         }
                     }
@@ -318,16 +318,16 @@ namespace Project_ID_Card_Part1
                     {
                         foreach (Control control2 in this.side2.Controls)
                         {
-                            if (num1 < control2.TabIndex)
+                            if (Top_Layer < control2.TabIndex)
                             {
-                                num1 = control2.TabIndex;
+                                Top_Layer = control2.TabIndex;
                             }
                         }
                     }
                     // The pasted item gets a tab index one above the highest on the active side,
                     // and never less than 3, because the search starts from 2. Example: existing
                     // indexes 1, 4 and 7 give 8; an empty side gives 3.
-                    cloned_control.TabIndex = num1 + 1;
+                    cloned_control.TabIndex = Top_Layer + 1;
 
                     /*---for zoom past control at same size as cutted copied selected control ---*/
                     float curnt_zoom = 100;
@@ -528,7 +528,7 @@ namespace Project_ID_Card_Part1
             {
                 // The dialog works on the selected control, not on the sender of the event.
                 c = Selected_Control;
-                if (((BarCode_PicBox)(object)c).LOCKED==false)
+                if (((BarCode_PicBox)c).LOCKED==false)
                 {
                     // The dialog is modal; it is disposed once it closes.
                     BarcodeLibTest.TestApp td = new BarcodeLibTest.TestApp(this, "Prop");
@@ -590,23 +590,23 @@ namespace Project_ID_Card_Part1
                 c = Selected_Control;
                 // The else branch shows the lock message both when the item is locked and when the
                 // selected control is not a text label.
-                if (((c.GetType() == typeof(OrientedTextLabel)) && (((OrientedTextLabel)(object)c).LOCKED == false)))
+                if (((c.GetType() == typeof(OrientedTextLabel)) && (((OrientedTextLabel)c).LOCKED == false)))
                 {
                     string DataSetPath;
                    
                     // A text item bound to a data series opens its dialog only when the series
                     // name is not blank and its file exists under the DataSet folder next to the
                     // executable.
-                    if (((OrientedTextLabel)(object)c).DataSet == true)
+                    if (((OrientedTextLabel)c).DataSet == true)
                     {
-                        if (((OrientedTextLabel)(object)c).Datasetname.Trim().Length <= 0)
+                        if (((OrientedTextLabel)c).Datasetname.Trim().Length <= 0)
                         {
                             MessageBox.Show("Please select the series.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             return;
                         }
                         else
                         {
-                            DataSetPath = ((OrientedTextLabel)(object)c).Datasetname.Trim();
+                            DataSetPath = ((OrientedTextLabel)c).Datasetname.Trim();
                             if (!File.Exists(Application.StartupPath + "\\" + "DataSet\\" + DataSetPath))
                             {
                                 MessageBox.Show("Please select the series.", "Message", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -844,7 +844,7 @@ namespace Project_ID_Card_Part1
 
                     ZoomToolStrip.Focus();
 
-                    string z_fact = Currrnt_Zoom_Value.Trim(new char[] { '%' }).ToString();
+                    string z_fact = Currrnt_Zoom_Value.Trim(new char[] { '%' });
                     float ZoomFactor = float.Parse(z_fact);
                     ZoomFactor  /= 100.0f;
                     // Rulers use 0.7 times the zoom as a fraction. Example: 150% gives 1.5, and
@@ -957,7 +957,7 @@ namespace Project_ID_Card_Part1
             c = Selected_Control;
             // Opens the line dialog only when the line is unlocked, and refreshes the side panel
             // afterwards.
-            if (((LineControl23)(object)c).LOCKED==false)
+            if (((LineControl23)c).LOCKED==false)
             {
                 Line_propertie LP = new Line_propertie(this);
                 LP.ShowDialog(this);

@@ -18,7 +18,7 @@ namespace Project_ID_Card_Part1
     public partial class Form1 : Form
     {
 
-        #region STEP_1 Events
+        #region Background image
         // Loading Background Image
         private void button33_Click(object sender, EventArgs e)
         {
@@ -132,8 +132,8 @@ namespace Project_ID_Card_Part1
                         MyCard_Name = template.MyCard_name;
                         Text = "ELTETIX ID Card Design Software (Demo) ( " + MyCard_Name + " ) ";
                         Required_no_of_sides = template.MyCard_Required_no_Sides;
-                        Final_IDcard_Width = (float)template.MyCard_Size.Width;
-                        Final_IDcard_Height = (float)template.MyCard_Size.Height;
+                        Final_IDcard_Width = template.MyCard_Size.Width;
+                        Final_IDcard_Height = template.MyCard_Size.Height;
                         MyCard_LabelSahpe = template.MySample_Side_1.LABLE_SHAPE;
                         // LOAD-CONDITIONS
                         LOAD_CONDITIONS();
@@ -245,8 +245,8 @@ namespace Project_ID_Card_Part1
 
         #endregion
 
-        #region STEP_4 Events
-        // To_Picture_Pdf
+        #region User profile
+        // USER_PROFILE
         private void toolStripButton13_Click(object sender, EventArgs e)
         {
             try
@@ -287,11 +287,11 @@ namespace Project_ID_Card_Part1
                         Change_In_2D_Height = 0;
                     if (Normalize_panel_1.Width > (PP.panel1.Width - tol))
                     {
-                        Error_2D = Normalize_panel_1.Width - (int)(PP.panel1.Width - tol);
+                        Error_2D = Normalize_panel_1.Width - (PP.panel1.Width - tol);
                     }
                     if (Normalize_panel_1.Height > (PP.panel1.Height - tol))
                     {
-                        Error_2D_Height = Normalize_panel_1.Height - (int)(PP.panel1.Height - tol);
+                        Error_2D_Height = Normalize_panel_1.Height - (PP.panel1.Height - tol);
                     }
                     if (Error_2D > 0)
                     {
@@ -313,10 +313,9 @@ namespace Project_ID_Card_Part1
                         // Odd percentages are raised by one, for example 67 becomes 68.
                         ReSizeCurntValue = ReSizeCurntValue + 1;
                     }
-                    string str = ReSizeCurntValue.ToString();// This is Curnt Zoom Value
                     // Both normalized panels record the same zoom.
-                    Normalize_panel_1.Curnt_ZoomValue_For_Mypanel = Convert.ToInt32(str);
-                    Normalize_panel_2.Curnt_ZoomValue_For_Mypanel = Convert.ToInt32(str);
+                    Normalize_panel_1.Curnt_ZoomValue_For_Mypanel = ReSizeCurntValue;
+                    Normalize_panel_2.Curnt_ZoomValue_For_Mypanel = ReSizeCurntValue;
                     Normalize_panel_1.Size = new Size((int)((float)Normalize_panel_1.Width * ReSizeCurntValue / 100F), (int)((float)Normalize_panel_1.Height * ReSizeCurntValue / 100F));
                     Normalize_panel_2.Size = new Size((int)((float)Normalize_panel_2.Width * ReSizeCurntValue / 100F), (int)((float)Normalize_panel_2.Height * ReSizeCurntValue / 100F));
                     PP.Zoom_Value = ReSizeCurntValue;
@@ -383,8 +382,8 @@ namespace Project_ID_Card_Part1
         /// <summary>
         /// Copies edits from the profile panel back onto a card side. Controls are paired by
         /// TabIndex, and plain Label controls are skipped on both sides. Profile coordinates are
-        /// unscaled, so they are multiplied by the side's zoom: at zoom 80, A1 = 0.8 and a profile
-        /// X of 100 becomes 80 on the side.
+        /// unscaled, so they are multiplied by the side's zoom: at zoom 80, Zoom_Scale = 0.8 and a
+        /// profile X of 100 becomes 80 on the side.
         /// </summary>
         private void Update_MyPanle_After_Show_User_Profile(ref Mypanel MySide, Mypanel UpDated_Side)
         {
@@ -393,16 +392,16 @@ namespace Project_ID_Card_Part1
                 List<Control> Ctrls_Removable = new List<Control>();
                 Ctrls_Removable.Clear();
                 List<Control> Ctrls_Addable = new List<Control>();
-                List<string> Ctrls_Taobindex = new List<string>();
-                float A1 = MySide.Curnt_ZoomValue_For_Mypanel;
-                A1 = A1 / 100.00F;
+                List<string> Ctrls_TabIndex = new List<string>();
+                float Zoom_Scale = MySide.Curnt_ZoomValue_For_Mypanel;
+                Zoom_Scale = Zoom_Scale / 100.00F;
                 #region Collecting Updated Controls
                 foreach (Control cv in UpDated_Side.Controls)
                 {
                     if (cv.GetType() != typeof(Label))
                     {
                         Ctrls_Addable.Add(cv);
-                        Ctrls_Taobindex.Add(cv.TabIndex.ToString());
+                        Ctrls_TabIndex.Add(cv.TabIndex.ToString());
                     }
                 }
                 #endregion
@@ -416,7 +415,7 @@ namespace Project_ID_Card_Part1
                         // still-unclaimed profile control with that index. The claimed one is
                         // removed from Ctrls_Addable below. If none is left, the original is left
                         // as it is.
-                        if (Ctrls_Taobindex.Contains(contrl.TabIndex.ToString()))
+                        if (Ctrls_TabIndex.Contains(contrl.TabIndex.ToString()))
                         {
                             #region Find the Matching Control
                             Control Maching_Control = null;
@@ -436,22 +435,22 @@ namespace Project_ID_Card_Part1
                                 // sub
                                 Point Sub_1 = contrl.Location, Adjust_1 = Maching_Control.Location;
 
-                                Adjust_1 = new Point((int)(Maching_Control.Location.X * A1), (int)(Maching_Control.Location.Y * A1));
+                                Adjust_1 = new Point((int)(Maching_Control.Location.X * Zoom_Scale), (int)(Maching_Control.Location.Y * Zoom_Scale));
                                 Point Sub_2 = new Point(Math.Abs(Sub_1.X - Adjust_1.X), Math.Abs(Sub_1.Y - Adjust_1.Y));
 
                                 Size Sub_3 = contrl.Size, Adjust_3 = Maching_Control.Size;
 
-                                Adjust_3 = new Size((int)(Maching_Control.Size.Width * A1), (int)(Maching_Control.Size.Height * A1));
+                                Adjust_3 = new Size((int)(Maching_Control.Size.Width * Zoom_Scale), (int)(Maching_Control.Size.Height * Zoom_Scale));
                                 Size Sub_4 = new Size(Math.Abs(Sub_3.Width - Adjust_3.Width), Math.Abs(Sub_3.Height - Adjust_3.Height));
                                 // here outer if is to adjust the location
                                 // and inner is to adjust the size of the control if it is changed
                                 if (Sub_2.X > 2 || Sub_2.Y > 2)
                                 {
-                                    contrl.Location = new Point((int)(Maching_Control.Location.X * A1), (int)(Maching_Control.Location.Y * A1));
+                                    contrl.Location = new Point((int)(Maching_Control.Location.X * Zoom_Scale), (int)(Maching_Control.Location.Y * Zoom_Scale));
                                 }
                                 if (Sub_4.Width > 2 || Sub_4.Height > 2)
                                 {
-                                    contrl.Size = new Size((int)(Maching_Control.Size.Width * A1), (int)(Maching_Control.Size.Height * A1));
+                                    contrl.Size = new Size((int)(Maching_Control.Size.Width * Zoom_Scale), (int)(Maching_Control.Size.Height * Zoom_Scale));
                                 }
 
                                 // LABEL
@@ -524,8 +523,8 @@ namespace Project_ID_Card_Part1
                     {
                         // New controls are scaled by the side's zoom in the same way as matched
                         // ones.
-                        cADD.Location = new Point((int)(cADD.Location.X * A1), (int)(cADD.Location.Y * A1));
-                        cADD.Size = new Size((int)(cADD.Size.Width * A1), (int)(cADD.Size.Height * A1));
+                        cADD.Location = new Point((int)(cADD.Location.X * Zoom_Scale), (int)(cADD.Location.Y * Zoom_Scale));
+                        cADD.Size = new Size((int)(cADD.Size.Width * Zoom_Scale), (int)(cADD.Size.Height * Zoom_Scale));
                         // Only oriented text labels, and picture boxes whose image file still
                         // exists, are added to the side. Other control types are scaled but not
                         // added.
@@ -553,7 +552,7 @@ namespace Project_ID_Card_Part1
                 MySide.Invalidate();
                 Ctrls_Removable = null;
                 Ctrls_Addable = null;
-                Ctrls_Taobindex = null;
+                Ctrls_TabIndex = null;
             }
             catch (Exception)
             {
@@ -720,8 +719,7 @@ namespace Project_ID_Card_Part1
         {
             try
             {
-                string AppData = App_data_Path;
-                string Path_data = AppData + "\\Mail_Settings.eltetix";
+                string Path_data = App_data_Path + "\\Mail_Settings.eltetix";
                 string[] Each_line = File.ReadAllLines(Path_data);
                 Mail_Cnfgr.User_name = Convert.ToString(Each_line[0]);
                 Mail_Cnfgr.Email_ID = Convert.ToString(Each_line[1]);
