@@ -701,8 +701,8 @@ namespace Project_ID_Card_Part1
                             // units. For example, a width of 100 becomes about 377.95;
                             // Final_IDcard_Width keeps that float, while the control Size below
                             // truncates it to 377.
-                            float _w = (float)(3.7795276641845703 * (double)numericUpDown20.Value);
-                            float _h = (float)(3.7795276641845703 * (double)numericUpDown21.Value);
+                            float _w = (float)(Start_page.Pixels_Per_mm * (double)numericUpDown20.Value);
+                            float _h = (float)(Start_page.Pixels_Per_mm * (double)numericUpDown21.Value);
 
                             Final_IDcard_Width = _w;
                             Final_IDcard_Height = _h;

@@ -814,8 +814,8 @@ namespace Project_ID_Card_Part1
                     {
                         listBox1.SelectedItem = MyCard_Category_SubType;
                     }
-                    Set_Value(numericUpDown20, (decimal)(Final_IDcard_Width / 3.7795276641845703));
-                    Set_Value(numericUpDown21, (decimal)(Final_IDcard_Height / 3.7795276641845703));
+                    Set_Value(numericUpDown20, (decimal)(Final_IDcard_Width / Start_page.Pixels_Per_mm));
+                    Set_Value(numericUpDown21, (decimal)(Final_IDcard_Height / Start_page.Pixels_Per_mm));
                     Tempp_Width = numericUpDown20.Value;
                     Tempp_Height = numericUpDown21.Value;
                 }

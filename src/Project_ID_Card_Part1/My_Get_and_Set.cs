@@ -122,8 +122,8 @@ namespace Project_ID_Card_Part1
                     }
 
                     PdfSharp.Pdf.PdfPage MyPage = MyDocument.AddPage();
-                    MyPage.Width = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Width / 3.7795276641845703);
-                    MyPage.Height = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Height / 3.7795276641845703);
+                    MyPage.Width = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Width / Start_page.Pixels_Per_mm);
+                    MyPage.Height = PdfSharp.Drawing.XUnit.FromMillimeter(MySide.Height / Start_page.Pixels_Per_mm);
 
                     // The bitmap goes to the page as PNG data, stretched over the whole page.
                     using (System.IO.MemoryStream MyStream = new System.IO.MemoryStream())

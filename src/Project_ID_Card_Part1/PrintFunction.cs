@@ -226,7 +226,7 @@ namespace Project_ID_Card_Part1
         /// </summary>
         static void Draw_Grid(Graphics g, Mypanel Side, Rectangle Card, float Zoom)
         {
-            float Step = 5 * 3.7795276641845703f * Zoom;
+            float Step = 5 * (float)Start_page.Pixels_Per_mm * Zoom;
             using (Pen Grid_Pen = new Pen(Side.GRID_COLOR, 1))
             {
                 Grid_Pen.DashStyle = DashStyle.Dot;
